@@ -1,0 +1,313 @@
+using MelveVo.Plugin.Misc.eBayConnector.Extensions;
+using MelveVo.Plugin.Misc.eBayConnector.Logger;
+using MelveVo.Plugin.Misc.eBayConnector.Models;
+using MelveVo.Plugin.Misc.eBayConnector.Security;
+using MelveVo.Plugin.Misc.eBayConnector.Services;
+using Nop.Core;
+using Nop.Core.Configuration;
+using Nop.Core.Domain.Common;
+using Nop.Core.Domain.Configuration;
+using Nop.Core.Domain.ScheduleTasks;
+using Nop.Core.Domain.Security;
+using Nop.Services.Configuration;
+using Nop.Services.Directory;
+using Nop.Services.Localization;
+using Nop.Services.Messages;
+using Nop.Services.ScheduleTasks;
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Mvc;
+using Nop.Core.Caching;
+using Nop.Web.Areas.Admin.Models.Settings;
+using Nop.Web.Areas.Admin.Infrastructure.Mapper.Extensions;
+using Microsoft.AspNetCore.Mvc.Rendering;
+using Nop.Core.Domain.Catalog;
+using Nop.Web.Areas.Admin.Models.Catalog;
+using Nop.Services.Security;
+using Nop.Web.Framework.Mvc.Filters;
+using Nop.Web.Framework.Controllers;
+
+namespace MelveVo.Plugin.Misc.eBayConnector.Controllers;
+[AuthorizeAdmin]
+[Area(AreaNames.Admin)]
+public class EBayConnectorSettingsController : BasePluginController
+{
+    #region Fields
+    private readonly ISettingService _settingService;
+    private readonly IPermissionService _permissionService;
+    private readonly IScheduleTaskService _scheduleTaskService;
+    private readonly ILocalizationService _localizationService;
+    private readonly INotificationService _notificationService;
+    private readonly IStoreContext _storeContext;
+    private readonly IScheduleTaskRunner _taskRunner;
+    private readonly IStaticCacheManager _staticCacheManager;
+
+    private readonly TestDataPlugin _pluginData;
+
+    private bool DebugInfo;
+    private readonly FNSLogger _logger;
+    #endregion
+    #region Ctor
+    public EBayConnectorSettingsController(ISettingService settingService,
+        IPermissionService permissionService,
+        IScheduleTaskService scheduleTaskService,
+        ILocalizationService localizationService,
+        INotificationService notificationService,
+        IStoreContext storeContext,
+        IScheduleTaskRunner taskRunner,
+        IStaticCacheManager staticCacheManager,
+        eBaySettings pluginSettings)
+    {
+        _settingService = settingService;
+        _permissionService = permissionService;
+        _scheduleTaskService = scheduleTaskService;
+        _localizationService = localizationService;
+        _notificationService = notificationService;
+        _storeContext = storeContext;
+        _taskRunner = taskRunner;
+        _staticCacheManager = staticCacheManager;
+
+        _pluginData = new TestDataPlugin();
+
+        DebugInfo = pluginSettings.showDebugInfo;
+        _logger = new FNSLogger(DebugInfo);
+    }
+    #endregion
+    #region Utilites
+    private async Task Log(string message)
+    {
+        if (DebugInfo)
+           await _logger.LogMessageAsync(message);
+    }
+    private void Error(string message, bool ensureNotifyAbility = true)
+    {
+        _notificationService.ErrorNotification(message, ensureNotifyAbility);
+    }
+    private void Success(string message, bool ensureNotifyAbility = true)
+    {
+        _notificationService.SuccessNotification(message, ensureNotifyAbility);
+    }
+    private string GetSetting(string name)
+    {
+        return PluginDefaults.AreaName + "." + name;
+    }
+    #endregion
+    #region Methods
+    public async Task<IActionResult> Configure()
+    {
+        var permissionRecords = await _permissionService.GetAllPermissionRecordsAsync();
+        if (!permissionRecords.Any(c => c.SystemName.Equals(eBayConnectorPermissionProvider.AccessManageEbayConnector.SystemName)))
+            await _permissionService.InstallPermissionsAsync(new eBayConnectorPermissionProvider());
+        await ScheduleTaskExtentions.InsertTasksAsync();
+
+        if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector)) //System name Permission for Man. plugins
+            return AccessDeniedView();
+
+        await InstallLocaleResources.UpdateAsync();
+        int storeScope = await _storeContext.GetActiveStoreScopeConfigurationAsync();
+
+        var eBaySets = await _settingService.LoadSettingAsync<eBaySettings>(storeScope);
+        var m = eBaySets.ToSettingsModel<ConfigureModel>();
+
+        m.ActiveStoreScopeConfiguration = storeScope;
+
+        foreach (NewProductAdjustment product in System.Enum.GetValues(typeof(NewProductAdjustment)))
+        {
+            m.AvailableNewProducts.Add(new SelectListItem()
+            {
+                Text = CommonHelper.ConvertEnum(product.ToString()),
+                Value = product.ToString(),
+                Selected = product == eBaySets.NewProduct
+            });
+        }
+
+        foreach (ProductKey product in System.Enum.GetValues(typeof(ProductKey)))
+        {
+            m.AvailableProductKeys.Add(new SelectListItem()
+            {
+                Text = CommonHelper.ConvertEnum(product.ToString()),
+                Value = product.ToString(),
+                Selected = product == eBaySets.ProductKey
+            });
+        }
+
+        foreach (SiteCodeType eBaySite in System.Enum.GetValues(typeof(SiteCodeType)))
+        {
+            m.AvailableeBaySites.Add(new SelectListItem()
+            {
+                Text = eBaySite.ToString(),
+                Value = eBaySite.ToString(),
+                Selected = eBaySite == eBaySets.eBaySite
+            });
+        }
+
+        m.IsRegisted = _pluginData.IsRegisted;
+        m.StoreUrl = _pluginData.StoreUrl;
+        //Для мультимагазинов)
+        if (storeScope > 0)
+        {
+            m.AppId_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.AppId, storeScope);
+            m.DevId_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.DevId, storeScope);
+            m.CertID_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.CertID, storeScope);
+            m.eBayToken_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBayToken, storeScope);
+
+            m.UseSandbox_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UseSandbox, storeScope);
+
+            m.eBaySite_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBaySite, storeScope);
+            m.ImportOrders_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ImportOrders, storeScope);
+            m.CalcualteTAX_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.CalcualteTAX, storeScope);
+            m.eBayTaxPercent_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBayTaxPercent, storeScope);
+            m.ConvertToPrimaryStoreCurrency_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ConvertToPrimaryStoreCurrency, storeScope);
+            m.PriceMarkup_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.PriceMarkup, storeScope);
+            m.UploadPrice_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UploadPrice, storeScope);
+            m.UploadStockQuantity_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UploadStockQuantity, storeScope);
+            m.ProductKey_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ProductKey, storeScope);
+        }
+
+        await PreparePluginSettingsAsync();
+
+        return View(GetSetting("Configure"), m);
+    }
+    [HttpPost]
+    public async Task<IActionResult> Configure(ConfigureModel model)
+    {
+        if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector)) //System name Permission for Man. plugins
+            return AccessDeniedView();
+
+        if (!ModelState.IsValid)
+            return await Configure();
+
+        int eBaySettingsId = await _storeContext.GetActiveStoreScopeConfigurationAsync();
+
+        //load settings for a chosen store scope
+        var eBaySets = await _settingService.LoadSettingAsync<eBaySettings>(eBaySettingsId);
+
+        eBaySets = model.ToSettings(eBaySets);
+        eBaySets.SerialNumber =((string.IsNullOrEmpty(model.SerialNumber) ? "" : model.SerialNumber.Trim()));
+        eBaySets.VirtualEmailAddress = (string.IsNullOrEmpty(model.VirtualEmailAddress) ? "useqwe@test.com" : model.VirtualEmailAddress.Trim());
+        if(!string.IsNullOrEmpty(model.eBaySite))
+            eBaySets.eBaySite = (SiteCodeType)System.Enum.Parse(typeof(SiteCodeType), model.eBaySite);
+        else
+            eBaySets.eBaySite = SiteCodeType.US;
+
+        if (!string.IsNullOrEmpty(model.NewProduct))
+            eBaySets.NewProduct = (NewProductAdjustment)System.Enum.Parse(typeof(NewProductAdjustment), model.NewProduct);
+
+        ProductKey pk = ProductKey.Sku;
+        if (!string.IsNullOrEmpty(model.ProductKey))
+            pk = (ProductKey)System.Enum.Parse(typeof(ProductKey), model.ProductKey);
+        eBaySets.ProductKey = pk;
+
+        //debug
+        await _settingService.SaveSettingAsync(eBaySets, x => x.showDebugInfo, clearCache: false);
+
+        //data to receive 
+        await _settingService.SaveSettingAsync(eBaySets, x => x.SerialNumber, clearCache: false);
+        await _settingService.SaveSettingAsync(eBaySets, x => x.UseOneCustomerForAllOrders, clearCache: false);
+
+        //default param
+        await _settingService.SaveSettingAsync(eBaySets, x => x.NewProduct, clearCache: false);
+        await _settingService.SaveSettingAsync(eBaySets, x => x.LastUpdated, clearCache: false); // save LastUpdated date
+        await _settingService.SaveSettingAsync(eBaySets, x => x.VirtualEmailAddress, clearCache: false);
+        await _settingService.SaveSettingAsync(eBaySets, x => x.SendTrackNumber, clearCache: false);
+
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.AppId, model.AppId_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.DevId, model.DevId_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.CertID, model.CertID_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBayToken, model.eBayToken_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UseSandbox, model.UseSandbox_OverrideForStore, eBaySettingsId, false);
+
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBaySite, model.eBaySite_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ImportOrders, model.ImportOrders_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ProductKey, model.ProductKey_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.PriceMarkup, model.PriceMarkup_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UploadPrice, model.UploadPrice_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UploadStockQuantity, model.UploadStockQuantity_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.CalcualteTAX, model.CalcualteTAX_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBayTaxPercent, model.eBayTaxPercent_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ConvertToPrimaryStoreCurrency, model.ConvertToPrimaryStoreCurrency_OverrideForStore, eBaySettingsId, false);
+
+        //clear cache
+        await _settingService.ClearCacheAsync();
+        await _staticCacheManager.RemoveByPrefixAsync(ModelCacheEventConsumer.PRODUCT_ATTRIBUTE_MAPPING_MODEL); //якшо щось мінять
+        await _staticCacheManager.RemoveByPrefixAsync(ModelCacheEventConsumer.STORE_MODEL); //якшо щось мінять
+
+        await _pluginData.RefreshRegisterAsync();
+        var result = await _localizationService.GetResourceAsync("Plugins.ebayconnector.Configuration.Saved");
+        Success(result);
+        return await Configure();
+    }
+    private async Task PreparePluginSettingsAsync()
+    {
+        if (_pluginData.IsExpired)
+        {
+            var msg = await _localizationService.GetResourceAsync("Plugins.ebayconnector.Configuration.RegistrationInExpert");
+            Error(msg);
+        }
+        else
+            if (!_pluginData.IsRegisted)
+        {
+            var msg = await _localizationService.GetResourceAsync("Plugins.ebayconnector.Configuration.UnregisterCopy");
+            Error(msg);
+        }
+    }
+    #region logFile
+    public async Task<IActionResult> ClearLogFile()
+    {
+        if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector)) //System name Permission for Man. plugins
+            return AccessDeniedView();
+
+        _logger.ClearLogFile();
+
+        return RedirectToAction("List", "Log", new { area = AreaNames.Admin });
+    }
+    public async Task<IActionResult> GetLogFile()
+    {
+        if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector)) //System name Permission for Man. plugins
+            return AccessDeniedView();
+
+        byte[] logFileData = await _logger.ReadAllBytesAsync();
+
+        if (logFileData != null)
+            return File(logFileData, "application/octet-stream", Path.GetFileName(_logger.GetLogFilePath()));
+        else
+            return RedirectToAction("List", "Log", new { area = AreaNames.Admin });
+    }
+    #endregion
+
+    [HttpPost]
+    public async Task<IActionResult> ManualRunTask(int taskid)
+    {
+        if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector)) //System name Permission for Man. plugins
+            return AccessDeniedView();
+
+        if (DebugInfo)
+            await Log($"Try to ManualRunTask: {taskid}");
+        try
+        {
+            ScheduleTask task = null;
+            switch (taskid)
+            {
+                case 1: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.importOrdersTask.Type);
+                    break;
+                case 2: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadProductTask.Type);
+                    break;
+                case 3: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadSalesTask.Type);
+                    break;
+            }
+
+            if (task == null)
+                throw new Exception("task = null");
+
+            await _taskRunner.ExecuteAsync(task, true, true, false);
+        }
+        catch (Exception ex)
+        {
+            return Json(new { success = false, message = string.Format(@"Залогиненная магия {0}", ex.Message) });
+        }
+        return Json(new { success = true, message = @"Закон и порядок" });
+    }
+    #endregion
+}

@@ -1,0 +1,585 @@
+using MelveVo.Plugin.Misc.eBayConnector.Logger;
+using MelveVo.Plugin.Misc.eBayConnector.Services;
+using Nop.Core.Infrastructure;
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml.Serialization;
+
+namespace MelveVo.Plugin.Misc.eBayConnector.Core
+{
+    public class eBayHelper
+    {
+        public static string GetEbaySiteID(SiteCodeType siteCodeType)
+        {
+            int result = 0;
+            switch (siteCodeType)
+            {
+                case SiteCodeType.US:
+                    result = 0;
+                    break;
+                case SiteCodeType.Canada:
+                    result = 2;
+                    break;
+                case SiteCodeType.UK:
+                    result = 3;
+                    break;
+                case SiteCodeType.Australia:
+                    result = 15;
+                    break;
+                case SiteCodeType.Austria:
+                    result = 16;
+                    break;
+                case SiteCodeType.Belgium_French:
+                    result = 23;
+                    break;
+                case SiteCodeType.France:
+                    result = 71;
+                    break;
+                case SiteCodeType.Germany:
+                    result = 77;
+                    break;
+                case SiteCodeType.eBayMotors:
+                    result = 100;
+                    break;
+                case SiteCodeType.Italy:
+                    result = 101;
+                    break;
+                case SiteCodeType.Belgium_Dutch:
+                    result = 123;
+                    break;
+                case SiteCodeType.Netherlands:
+                    result = 146;
+                    break;
+                case SiteCodeType.Spain:
+                    result = 186;
+                    break;
+                case SiteCodeType.Switzerland:
+                    result = 193;
+                    break;
+                case SiteCodeType.HongKong:
+                    result = 201;
+                    break;
+                case SiteCodeType.India:
+                    result = 203;
+                    break;
+                case SiteCodeType.Ireland:
+                    result = 205;
+                    break;
+                case SiteCodeType.Malaysia:
+                    result = 207;
+                    break;
+                case SiteCodeType.CanadaFrench:
+                    result = 210;
+                    break;
+                case SiteCodeType.Philippines:
+                    result = 211;
+                    break;
+                case SiteCodeType.Poland:
+                    result = 212;
+                    break;
+                case SiteCodeType.Singapore:
+                    result = 216;
+                    break;
+            }
+           
+            return result.ToString();
+        }
+
+        public static async Task<(T responseXML, string errors)> PostMethodAsync<T>(eBaySettings ebaySettings, string eBayAPIMethod, string xml) where T : AbstractResponseType
+        {
+            object exDetails = null;
+            string errors = "";
+
+            StringBuilder strBuilder = new StringBuilder();
+
+            var eBayHttpClient = EngineContext.Current.Resolve<eBayHttpClient>();
+
+            try
+            {
+                string responseXML = await eBayHttpClient.RequestClientApiAsync(eBaySettings: ebaySettings,
+                     eBayAPIMethod: eBayAPIMethod,
+                     xml: xml
+                 );
+
+                if (ebaySettings.showDebugInfo)
+                {
+                    ZENDATRALogger logger = new ZENDATRALogger(true);
+                    strBuilder = new StringBuilder();
+                    strBuilder.AppendLine(string.Format("Call '{0}' ", eBayAPIMethod));
+                    strBuilder.AppendLine(string.Format("HTTP Request: {0}", MaskToken(xml, ebaySettings.eBayToken)));
+                    strBuilder.AppendLine(string.Format("Response"));
+                    strBuilder.AppendLine(string.Format("HTTP response: {0}", responseXML));
+                    await logger.LogMessageAsync(msg: strBuilder.ToString());
+                }
+                
+                XmlSerializer ser = new XmlSerializer(typeof(T));
+
+                StringReader rdr;
+                rdr = new StringReader(responseXML);
+                T responseObject = (T)ser.Deserialize(rdr);
+                rdr.Close();
+
+                if (responseObject.Ack != AckCodeType.Success)
+                {
+                    strBuilder = new StringBuilder();
+
+                    foreach (ErrorType error in responseObject.Errors)
+                        strBuilder.AppendLine(string.Format("Code: {0}; Msg: {1}", error.ErrorCode, error.ShortMessage));
+
+                    errors = strBuilder.ToString();
+
+                    if (ebaySettings.showDebugInfo)
+                    {
+                        ZENDATRALogger logger = new ZENDATRALogger(true);
+                        strBuilder = new StringBuilder();
+                        strBuilder.AppendLine(string.Format("ACK Code: {0}", responseObject.Ack));
+
+                        foreach (ErrorType error in responseObject.Errors)
+                            strBuilder.AppendLine(string.Format("Error Code: {0}; Msg: {1}", error.ErrorCode, error.ShortMessage));
+
+                        await logger.LogMessageAsync(msg: strBuilder.ToString());
+                    }
+
+                    return (default, errors: errors);
+                }
+                else
+                {
+                    return (responseObject, errors: errors);
+                }
+            }
+            catch (WebException exception)
+            {
+                try
+                {
+                    HttpWebResponse response = (HttpWebResponse)exception.Response;
+            
+                    using (StreamReader readStream = new StreamReader(response.GetResponseStream()))
+                    {
+                        errors = await readStream.ReadToEndAsync();
+                    }
+
+                    if (ebaySettings.showDebugInfo)
+                    {
+                        ZENDATRALogger logger = new ZENDATRALogger(true);
+                        strBuilder = new StringBuilder();
+                        strBuilder.AppendLine(string.Format("Error with API method '{0}'", eBayAPIMethod));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", errors));
+                        await logger.LogMessageAsync(msg: strBuilder.ToString());
+                    }
+                }
+                catch (Exception ex)
+                {
+                    exDetails = ex;
+                }
+                
+                if (exDetails is Exception ex2)
+                {
+                    errors = ex2.Message;
+
+                    if (ebaySettings.showDebugInfo)
+                    {
+                        ZENDATRALogger logger = new ZENDATRALogger(true);
+                        strBuilder = new StringBuilder();
+                        strBuilder.AppendLine(string.Format("Error with API method '{0}'", eBayAPIMethod));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", ex2.Message));
+                        await logger.LogMessageAsync(msg: strBuilder.ToString());
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                errors = ex.Message;
+
+                if (ebaySettings.showDebugInfo)
+                {
+                    ZENDATRALogger logger = new ZENDATRALogger(true);
+                    strBuilder = new StringBuilder();
+                    strBuilder.AppendLine(string.Format("Error with API method '{0}'", eBayAPIMethod));
+                    strBuilder.AppendLine(string.Format("HTTP response: {0}", ex.Message));
+                    await logger.LogMessageAsync(msg: strBuilder.ToString());
+                }
+            }
+
+            return (default, errors);
+        }
+
+        public static async Task<(T responseXML, string errors)> PostMethodAsync2<T>(eBaySettings ebaySettings, string eBayAPIMethod, string xml) where T : AbstractResponseType
+        {
+            object exDetails = null;
+            string errors = "";
+
+            StringBuilder strBuilder = new StringBuilder();
+
+            string endpoint = GetEndpoint(ebaySettings.UseSandbox);
+
+            var eBayHttpClient = EngineContext.Current.Resolve<eBayHttpClient>();
+
+            try
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(endpoint);
+                request.Method = "POST";
+                request.Accept = "ContentType.XML";
+                request.Headers.Add("X-EBAY-API-SITEID", ((int)ebaySettings.eBaySite).ToString());
+                request.Headers.Add("X-EBAY-API-COMPATIBILITY-LEVEL", eBayConnectorDefaults.Verion);
+                request.Headers.Add("X-EBAY-API-CALL-NAME", eBayAPIMethod);
+
+                if (!string.IsNullOrWhiteSpace(ebaySettings.AppId))
+                    request.Headers.Add("X-EBAY-API-APP-NAME", ebaySettings.AppId);
+
+                if (!string.IsNullOrWhiteSpace(ebaySettings.DevId))
+                    request.Headers.Add("X-EBAY-API-DEV-NAME", ebaySettings.DevId);
+
+                if (!string.IsNullOrWhiteSpace(ebaySettings.CertID))
+                    request.Headers.Add("X-EBAY-API-CERT-NAME", ebaySettings.CertID);
+
+                request.Headers.Add("X-EBAY-API-RESPONSE-ENCODING", "XML");
+
+                byte[] buffer = Encoding.Default.GetBytes(xml);
+                request.ContentLength = buffer.Length;
+                request.ContentType = "ContentType.XML";
+
+                using (Stream newStream = request.GetRequestStream())
+                {
+                    await newStream.WriteAsync(buffer, 0, buffer.Length);
+                }
+
+                if (ebaySettings.showDebugInfo)
+                {
+                    ZENDATRALogger logger = new ZENDATRALogger(true);
+                    strBuilder = new StringBuilder();
+                    strBuilder.AppendLine(string.Format("EBay End Point: {0}", endpoint));
+                    strBuilder.AppendLine(string.Format("HTTP request: {0}", MaskToken(xml, ebaySettings.eBayToken)));
+                    await logger.LogMessageAsync(msg: strBuilder.ToString());
+                }
+
+
+                var response = (HttpWebResponse)request.GetResponse();
+                using (StreamReader sr = new StreamReader(response.GetResponseStream()))
+                {
+                    string responseXML = await sr.ReadToEndAsync();
+                    if (ebaySettings.showDebugInfo)
+                    {
+                        ZENDATRALogger logger = new ZENDATRALogger(true);
+                        strBuilder = new StringBuilder();
+                        strBuilder.AppendLine(string.Format("EBay End Point: {0}", endpoint));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", responseXML));
+                        await logger.LogMessageAsync(msg: strBuilder.ToString());
+                    }
+
+                    XmlSerializer ser = new XmlSerializer(typeof(T));
+
+                    StringReader rdr;
+                    rdr = new StringReader(responseXML);
+                    T responseObject = (T)ser.Deserialize(rdr);
+                    rdr.Close();
+
+                    if (responseObject.Ack != AckCodeType.Success)
+                    {
+                        strBuilder = new StringBuilder();
+
+                        foreach (ErrorType error in responseObject.Errors)
+                            strBuilder.AppendLine(string.Format("Code: {0}; Msg: {1}", error.ErrorCode, error.ShortMessage));
+
+                        errors = strBuilder.ToString();
+
+                        if (ebaySettings.showDebugInfo)
+                        {
+                            ZENDATRALogger logger = new ZENDATRALogger(true);
+                            strBuilder = new StringBuilder();
+                            strBuilder.AppendLine(string.Format("ACK Code: {0}", responseObject.Ack));
+
+                            foreach (ErrorType error in responseObject.Errors)
+                                strBuilder.AppendLine(string.Format("Error Code: {0}; Msg: {1}", error.ErrorCode, error.ShortMessage));
+
+                            await logger.LogMessageAsync(msg: strBuilder.ToString());
+                        }
+
+                        return (default, errors: errors);
+                    }
+                    else
+                    {
+                        return (responseObject, errors: errors);
+                    }
+                }
+            }
+            catch (WebException exception)
+            {
+                try
+                {
+                    HttpWebResponse response = (HttpWebResponse)exception.Response;
+                    using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                    {
+                        errors = await reader.ReadToEndAsync();
+                    }
+                    if (ebaySettings.showDebugInfo)
+                    {
+                        ZENDATRALogger logger = new ZENDATRALogger(true);
+                        strBuilder = new StringBuilder();
+                        strBuilder.AppendLine(string.Format("Error with EBay End Point: {0} | API method : {1}", endpoint, eBayAPIMethod));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", errors));
+                        await logger.LogMessageAsync(msg: strBuilder.ToString());
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                    exDetails = ex;
+                }
+
+                if (exDetails is Exception ex2)
+                {
+                    errors = ex2.Message;
+
+                    if (ebaySettings.showDebugInfo)
+                    {
+                        ZENDATRALogger logger = new ZENDATRALogger(true);
+                        strBuilder = new StringBuilder();
+                        strBuilder.AppendLine(string.Format("Error with EBay End Point: {0} | API method : {1}", endpoint, eBayAPIMethod));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", ex2.Message));
+                        await logger.LogMessageAsync(msg: strBuilder.ToString());
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                errors = ex.Message;
+
+                if (ebaySettings.showDebugInfo)
+                {
+                    ZENDATRALogger logger = new ZENDATRALogger(true);
+                    strBuilder = new StringBuilder();
+                    strBuilder.AppendLine(string.Format("Error with EBay End Point: {0} | API method : {1}", endpoint, eBayAPIMethod));
+                    strBuilder.AppendLine(string.Format("HTTP response: {0}", ex.Message));
+                    await logger.LogMessageAsync(msg: strBuilder.ToString());
+                }
+            }
+
+            return (default, errors);
+        }
+
+        public static async Task<(ebayGetCategoriesResponse responseXML, string errors)> GetCategoriesAsync(eBaySettings ebaySettings, int categoryParent, int levelLimit)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                  $"<GetCategoriesRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                  $"<DetailLevel>ReturnAll</DetailLevel>" +
+                                   (categoryParent > 0 ? $"<CategoryParent>{categoryParent}</CategoryParent>" : null) +
+                                  (levelLimit > 0 ? $"<LevelLimit>{levelLimit}</LevelLimit>" : null) +
+                                  $"</GetCategoriesRequest>";
+
+            return await PostMethodAsync<ebayGetCategoriesResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetCategories, xml: xml);
+        }
+
+        public static async Task<(ebayGetStoreResponse responseXML, string errors)> GetStoreRequestAsync(eBaySettings ebaySettings, int categoryParent = 0, int levelLimit = 0)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<GetStoreRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 (categoryParent > 0 ? $"<CategoryParent>{categoryParent}</CategoryParent>" : null) +
+                                 (levelLimit > 0 ? $"<LevelLimit>{levelLimit}</LevelLimit>" : null) +
+                                 $"</GetStoreRequest>";
+
+            return await PostMethodAsync<ebayGetStoreResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetStore, xml: xml);
+        }
+
+        public static async Task<(ebayGetUserResponse responseXML, string errors)> GetUserAsync(eBaySettings ebaySettings)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<GetUserRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<DetailLevel>ReturnAll</DetailLevel>" +
+                                $"</GetUserRequest>";
+
+            return await PostMethodAsync<ebayGetUserResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetUser, xml: xml);
+        }
+
+        public static async Task<(ebayGetSellerListResponse responseXML, string errors)> GetSellerListAsync(eBaySettings ebaySettings, string sku, int pageIndex, int pageSize)
+        {
+            DateTime dateNow = DateTime.UtcNow;
+
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<GetSellerListRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\"><RequesterCredentials>" +
+                                 $"<eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<DetailLevel>ReturnAll</DetailLevel>" +
+                                 $"<StartTimeFrom>{dateNow.AddDays(-30).ToString(eBayConnectorDefaults.DateFormat)}</StartTimeFrom>" +
+                                 $"<StartTimeTo>{dateNow.AddDays(90).ToString(eBayConnectorDefaults.DateFormat)}</StartTimeTo>" +
+                                 $"<Pagination><EntriesPerPage>{pageSize}</EntriesPerPage><PageNumber>{pageIndex}</PageNumber></Pagination>";
+
+
+            if (!string.IsNullOrWhiteSpace(sku))
+                xml = $"{xml}<SKUArray><SKU>{sku}</SKU></SKUArray>";
+
+            xml = xml + $"</GetSellerListRequest>";
+
+            return await PostMethodAsync<ebayGetSellerListResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetSellerList, xml: xml);
+        }
+
+        public static async Task<(ebayReviseInventoryStatusResponse responseXML, string errors)> GetReviseInventoryStatusAsync(eBaySettings ebaySettings, System.Collections.Generic.IList<ReviseInventoryItem> items)
+        {
+            StringBuilder strBuilder = new StringBuilder(
+                                 $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<ReviseInventoryStatusRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>");
+
+            foreach (var item in items)
+            {
+                strBuilder.Append($"<InventoryStatus>");
+
+                strBuilder.Append($"<ItemID>{item.ItemID}</ItemID>");
+
+                if (item.Quantity != null)
+                    strBuilder.Append($"<Quantity>{item.Quantity}</Quantity>");
+
+                if (item.StartPrice != null)
+                    strBuilder.Append($"<StartPrice>{item.StartPrice}</StartPrice>");
+
+                if (!string.IsNullOrWhiteSpace(item.SKU))
+                    strBuilder.Append($"<SKU>{item.SKU}</SKU>");
+
+                strBuilder.Append($"</InventoryStatus>");
+            }
+
+            strBuilder.Append($"</ReviseInventoryStatusRequest>");
+
+            return await PostMethodAsync<ebayReviseInventoryStatusResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseInventoryStatus, xml: strBuilder.ToString());
+        }
+
+        public static async Task<(ebayEndItemResponse responseXML, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                  $"<EndFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                  $"<ItemID>{itemID}</ItemID><EndingReason>NotAvailable</EndingReason>" +
+                                  $"</EndFixedPriceItemRequest>";
+
+            return await PostMethodAsync<ebayEndItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndFixedPriceItem, xml: xml);
+        }
+
+        public static async Task<(ebayEndItemResponse responseXML, string errors)> EndItemAsync(eBaySettings ebaySettings, string itemID)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                  $"<EndItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                  $"<ItemID>{itemID}</ItemID><EndingReason>NotAvailable</EndingReason>" +
+                                  $"<ErrorLanguage>{eBayConnectorDefaults.Language}</ErrorLanguage>" +
+                                  $"</EndItemRequest>";
+
+            return await PostMethodAsync<ebayEndItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndItem, xml: xml);
+        }
+
+        public static async Task<(ebayRelistFixedPriceItemResponse responseXML, string errors)> RelistFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<RelistFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price}</StartPrice></Item>" +
+                                 $"<ErrorLanguage>{eBayConnectorDefaults.Language}</ErrorLanguage>" +
+                                 $"</RelistFixedPriceItemRequest>";
+
+            return await PostMethodAsync<ebayRelistFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.RelistFixedPriceItem, xml: xml);
+        }
+
+        public static async Task<(ebayRelistItemResponse responseXML, string errors)> RelistItemAsync(eBaySettings ebaySettings, string itemID)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<RelistItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<Item><ItemID>{itemID}</ItemID></Item>" +
+                                 $"<ErrorLanguage>{eBayConnectorDefaults.Language}</ErrorLanguage>" +
+                                 $"</RelistItemRequest>";
+
+            return await PostMethodAsync<ebayRelistItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.RelistItem, xml: xml);
+        }
+
+        public static async Task<(ebayReviseItemResponse responseXML, string errors)> ReviseItemAsync(eBaySettings ebaySettings, string itemID)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<ReviseItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<Item><ItemID>{itemID}</ItemID></Item></ReviseItemRequest>";
+
+            return await PostMethodAsync<ebayReviseItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseItem, xml: xml);
+        }
+
+        public static async Task<(ebayReviseFixedPriceItemResponse responseXML, string errors)> ReviseFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<ReviseFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price}</StartPrice></Item>" +
+                                 $"</ReviseFixedPriceItemRequest>";
+
+            return await PostMethodAsync<ebayReviseFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseFixedPriceItem, xml: xml);
+        }
+
+        public static async Task<(ebayGetItemResponse responseXML, string errors)> GetItemAsync(eBaySettings ebaySettings, string itemID)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<GetItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<ItemID>{itemID}</ItemID></GetItemRequest>";
+
+            return await PostMethodAsync<ebayGetItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetItem, xml: xml);
+        }
+
+        public static async Task<(ebayAddFixedPriceItemResponse responseXML, string errors)> AddFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
+        {
+            string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<GetItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<ItemID>{itemID}</ItemID></GetItemRequest>";
+
+            return await PostMethodAsync<ebayAddFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.AddFixedPriceItem, xml: xml);
+        }
+
+        public static async Task<(ebayGetOrdersResponse responseXML, string errors)> GetOrdersAsync(eBaySettings ebaySettings, int pageNumber)
+        {
+            var xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<GetOrdersRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<DetailLevel>ReturnAll</DetailLevel>" +
+                                 $"<ModTimeFrom>{ebaySettings.LastUpdated.AddDays(-1).ToString(eBayConnectorDefaults.DateTimeFormat)}</ModTimeFrom>" +
+                                 $"<ModTimeTo>{DateTime.UtcNow.AddDays(1).ToString(eBayConnectorDefaults.DateTimeFormat)}</ModTimeTo>" +
+                                 $"<Pagination><PageNumber>{pageNumber}</PageNumber><EntriesPerPage>{eBayConnectorDefaults.EntriesPerPage}</EntriesPerPage></Pagination>" +
+                                 $"<OrderRole>{eBayConnectorDefaults.SellerRole}</OrderRole><Version>{eBayConnectorDefaults.Verion}</Version><OrderStatus>{eBayConnectorDefaults.Completed}</OrderStatus></GetOrdersRequest>";
+
+            return await PostMethodAsync<ebayGetOrdersResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetOrders, xml: xml);
+        }
+
+        public static async Task<(eBayCompleteSaleResponse responseXML, string errors)> CompleteSaleAsync(eBaySettings ebaySettings, CompleteSaleRequestType completeSaleRequest)
+        {
+            var xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
+                                 $"<CompleteSaleRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
+                                 $"<OrderID>{completeSaleRequest.OrderID}</OrderID>" +
+                                 $"<Shipment>" +
+                                $"<ShipmentTrackingDetails>" +
+                                $"<ShipmentTrackingNumber>{ completeSaleRequest.Shipment.ShipmentTrackingNumber}</ShipmentTrackingNumber>" +
+                                $"<ShippingCarrierUsed>{completeSaleRequest.Shipment.ShippingCarrierUsed}</ShippingCarrierUsed>" +
+                                $"</ShipmentTrackingDetails>" +
+                                $"<ShippedTime>{ completeSaleRequest.Shipment.ShippedTime.ToString("o", System.Globalization.CultureInfo.InvariantCulture)}</ShippedTime>" +
+                                $"</Shipment>" +
+                                $"<Paid>true</Paid><Shipped>true</Shipped><DestinationSiteID>{eBayConnectorDefaults.Verion}</DestinationSiteID><MessageID>12345678</MessageID>" +
+                                $"</CompleteSaleRequest>";
+
+
+            return await PostMethodAsync<eBayCompleteSaleResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.CompleteSale, xml: xml);
+        }
+
+        private static string GetEndpoint(bool UseSandbox)
+        {
+            return UseSandbox ? eBayConnectorDefaults.EBaySandboxEndpoint : eBayConnectorDefaults.EBayEndpoint;
+        }
+
+        private static string MaskToken(string xml, string token)
+        {
+            if (string.IsNullOrEmpty(xml) || string.IsNullOrEmpty(token))
+                return xml;
+
+            return xml.Replace(token, "***");
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace MelveVo.Plugin.Misc.eBayConnector;
+
+[GeneratedCode("dotnet-svcutil", "1.0.0.1")]
+[DebuggerStepThrough]
+[XmlType(Namespace = "urn:ebay:apis:eBLBaseComponents")]
+public class ReviseInventoryStatusResponseType : AbstractResponseType
+{
+    [XmlElement("InventoryStatus")]
+    public InventoryStatusType[] InventoryStatus
+    {
+        get;
+        set;
+    }
+
+    [XmlElement("Fees")]
+    public InventoryFeesType[] Fees
+    {
+        get;
+        set;
+    }
+}

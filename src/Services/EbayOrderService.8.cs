@@ -1,0 +1,284 @@
+using Microsoft.AspNetCore.Http;
+using MelveVo.Plugin.Misc.eBayConnector.Core;
+using Nop.Core.Domain.Common;
+using Nop.Core.Domain.Orders;
+using Nop.Core.Domain.Shipping;
+using Nop.Core.Domain.Stores;
+using Nop.Services.Catalog;
+using Nop.Services.Common;
+using Nop.Services.Configuration;
+using Nop.Services.Logging;
+using Nop.Services.Messages;
+using Nop.Services.Orders;
+using Nop.Services.Security;
+using Nop.Services.Shipping;
+using Nop.Services.Stores;
+
+namespace MelveVo.Plugin.Misc.eBayConnector.Services;
+
+/// <summary>
+/// eBay Order Service
+/// </summary>
+public partial class EbayOrderService : IEbayOrderService
+{
+    #region Fields
+
+    private readonly IEBayShipmentService _eBayShipmentService;
+    private readonly IGenericAttributeService _genericAttributeService;
+    private readonly ILogger _logger;
+    private readonly IOrderService _orderService;
+    private readonly ISettingService _settingService;
+    private readonly IShipmentService _shipmentService;
+
+    #endregion
+
+    #region Ctor
+
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="genericAttributeService"></param>
+    /// <param name="orderService"></param>
+    /// <param name="settingService"></param>
+    /// <param name="shipmentService"></param>
+    /// <param name="eBayShipmentService"></param>
+    /// <param name="logger"></param>
+    public EbayOrderService(IGenericAttributeService genericAttributeService, IOrderService orderService, ISettingService settingService, IShipmentService shipmentService, IEBayShipmentService eBayShipmentService, 
+        ILogger logger)
+    {
+        _genericAttributeService = genericAttributeService;
+        _orderService = orderService;
+        _settingService = settingService;
+        _shipmentService = shipmentService;
+        _eBayShipmentService = eBayShipmentService;
+        _logger = logger;
+    }
+
+    #endregion
+
+    #region Utils
+
+    private bool IsEnabled(eBaySettings s)
+    {
+        if (s == null)
+            return false;
+
+        if (!s.EnableEbayOrderImporter)
+            return false;
+
+        if (string.IsNullOrWhiteSpace(s.UserToken))
+            return false;
+
+        return true;
+    }
+
+    #endregion
+    #region Methods
+
+    /// <summary>
+    /// Do Process Stuff
+    /// </summary>
+    /// <param name="store">Site</param>
+    /// <returns></returns>
+    public async Task<bool> DoEBayProcessAsync(Store store)
+    {
+        if (store == null)
+            return false;
+
+        var setting = await _settingService.LoadSettingAsync<eBaySettings>(store.Id);
+
+        if (!IsEnabled(setting))
+            return true;
+
+        if (!setting.SendTrackNumber)
+            return true;
+
+        //Get list shipment Ids
+        var ebayshipments = await _eBayShipmentService.GetEBayShipmentsAsync();
+
+        if (!ebayshipments.Any())
+            return true;
+
+        //Convert it to array
+        var ebayshipmentids = ebayshipments.Select(s => s.ShipmentId).ToArray();
+
+        //Reset ...
+        var dt = DateTime.UtcNow;
+
+        //If different just more than two months then reset just to prevent date off some how 
+        var days = (dt - setting.LastUpdated).Days;
+        if (days < 0 || days > 80)
+            setting.LastUpdated = dt;
+
+        if (IsStartChecking)
+            await CustomerLogDebugAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
+
+        var shipments = await _shipmentService.GetShipmentsByIdsAsync(ebayshipmentids);
+
+        if (!shipments.Any())
+        {
+            if (IsStartChecking)
+                await CustomerLogDebugAsync("shipments is null");
+
+            //Getting an list of where status `at Ebay` is already shipped, then delete.
+            foreach (var eBayShipment in ebayshipments)
+                await _eBayShipmentService.DeleteEBayShipmentAsync(eBayShipment);
+
+            return true;
+        }
+
+        var cnUserName = "";
+        var trackingNumber = "";
+
+        var errorCount = 0;
+        Exception exception = null;
+
+        try
+        {
+            foreach (var s in shipments)
+            {
+                if (!s.ShippedDateUtc.HasValue || string.IsNullOrWhiteSpace(s.TrackingNumber))
+                    continue;
+
+                var order = await _orderService.GetOrderByIdAsync(s.OrderId);
+
+                if (order == null || order.StoreId != store.Id)
+                    continue;
+
+                var shippingMethod = order.ShippingRateComputationMethodSystemName;
+
+                if (string.IsNullOrWhiteSpace(shippingMethod))
+                    continue;
+
+                cnUserName = await _genericAttributeService.GetAttributeAsync<string>(order, eBayConnectorDefaults.eBayConnectorOrderId);
+
+                if (string.IsNullOrWhiteSpace(cnUserName))
+                {
+                    if (IsStartChecking)
+                        await CustomerLogDebugAsync($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
+
+                    continue;
+                }
+
+                if (IsStartChecking)
+                    await CustomerLogDebugAsync($"cnUserName:{s.Id}");
+
+                trackingNumber = s.TrackingNumber;
+
+                var request = new CompleteSaleRequestType
+                {
+                    OrderID = cnUserName,
+                    Shipped = true,
+                    Shipment = new ShipmentType(),
+                    Version = eBayConnectorDefaults.Verion
+                };
+
+                var carrierUsed = "Other";
+
+                #region Setting carrier from NopCommence
+
+                //Set Other if it is not a known carrier.
+                if (shippingMethod.ToLower().Contains(ExternalCarrierType.UPS.ToString().ToLower()))
+                    carrierUsed = ExternalCarrierType.UPS.ToString();
+
+                if (shippingMethod.ToLower().Contains(ExternalCarrierType.IPC.ToString().ToLower()))
+                    carrierUsed = ExternalCarrierType.IPC.ToString();
+
+                if (shippingMethod.ToLower().Contains(ExternalCarrierType.USPS.ToString().ToLower()))
+                    carrierUsed = ExternalCarrierType.USPS.ToString();
+
+                if (shippingMethod.ToLower().Contains(ExternalCarrierType.FedEx.ToString().ToLower()))
+                    carrierUsed = ExternalCarrierType.FedEx.ToString();
+
+                if (shippingMethod.ToLower().Contains(ExternalCarrierType.DHL.ToString().ToLower()))
+                    carrierUsed = ExternalCarrierType.DHL.ToString();
+
+                if (shippingMethod.ToLower().Contains(ExternalCarrierType.EUB.ToString().ToLower()))
+                    carrierUsed = ExternalCarrierType.EUB.ToString();
+
+                #endregion
+
+                request.Shipment.ShipmentTrackingNumber = s.TrackingNumber;
+
+                request.Shipment.ShippingCarrierUsed = carrierUsed;
+                request.Shipment.ShippedTime = s.ShippedDateUtc ?? DateTime.UtcNow;
+
+                if (IsStartChecking)
+                    await CustomerLogDebugAsync($"shipment id:{s.Id}");
+                
+                var (response, error) = await eBayHelper.CompleteSaleAsync(setting, request);
+
+                if (response != null)
+                {
+                    if (IsStartChecking)
+                        await CustomerLogDebugAsync(
+                            $"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
+
+                    await _orderService.InsertOrderNoteAsync(new OrderNote
+                    {
+                        OrderId = order.Id,
+                        Note = "Shipment at Ebay is updated",
+                        DisplayToCustomer = false,
+                        CreatedOnUtc = DateTime.UtcNow
+                    });
+                }
+                else
+                {
+                    if (IsStartChecking)
+                        await CustomerLogDebugAsync($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+
+                    await _logger.ErrorAsync($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+
+                    await _orderService.InsertOrderNoteAsync(new OrderNote
+                    {
+                        OrderId = order.Id,
+                        Note = $"Shipment update at Ebay is failed:{error}",
+                        DisplayToCustomer = false,
+                        CreatedOnUtc = DateTime.UtcNow
+                    });
+                }
+            }
+
+            //Getting an list of where status `at Ebay` is already shipped, then delete.
+            foreach (var eBayShipment in ebayshipments)
+            {
+                //later than 10 days, remove it.
+
+                //check by shipmentid
+                var shipment = shipments.FirstOrDefault(es => es.Id == eBayShipment.ShipmentId);
+
+                if (shipment != null)
+                {
+                    //if earlier than 10 days then don't check
+                    if (shipment.CreatedOnUtc.AddDays(10) > DateTime.UtcNow)
+                    {
+                        //if there is no update, don't check
+                        if (!shipment.ShippedDateUtc.HasValue || string.IsNullOrWhiteSpace(shipment.TrackingNumber))
+                            continue;
+                    }
+                }
+
+                await _eBayShipmentService.DeleteEBayShipmentAsync(eBayShipment);
+            }
+        }
+        catch (Exception ex)
+        {
+            exception = ex;
+            errorCount = 1;
+        }
+
+        if (errorCount > 0)
+        {
+            await _logger.ErrorAsync($"Shipping update failed, cnUserName:{cnUserName},TrackingNumber:{trackingNumber}", exception);
+
+            if (IsStartChecking)
+                await CustomerLogDebugAsync($"Loop failed,{exception.Message},cnUserName:{cnUserName},TrackingNumber:{trackingNumber}");
+
+            return false;
+        }
+
+        return true;
+    }
+
+    #endregion
+}
