@@ -50,7 +50,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
         /// </summary>
         public override string GetConfigurationPageUrl()
         {
-            return $"{_webHelper.GetStoreLocation()}Admin/FNSeBayConnector/Configure";
+            return $"{_webHelper.GetStoreLocation()}Admin/EBayConnectorSettings/Configure";
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 Title = await localizationService.GetResourceAsync("plugins.misc.fnsebayconnector.navbartitle"),
                 ControllerName = "",
                 ActionName = "",
-                Url = "Admin/FNSeBayConnector/Configure",
+                Url = "Admin/EBayConnectorSettings/Configure",
                 Visible = true,
                 RouteValues = new RouteValueDictionary { { "area", null } },
                 SystemName = "FNSeBayConnectorConfigure",
@@ -119,7 +119,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 Title = await localizationService.GetResourceAsync("plugins.misc.fnsebayconnector.newproductassociation"),
                 ControllerName = "",
                 ActionName = "",
-                Url = "Admin/FNSeBayConnector/NewProductAssociation",
+                Url = "Admin/EBayConnectorCategory/List",
                 Visible = true,
                 RouteValues = new RouteValueDictionary { { "area", null } },
                 SystemName = "FNSeBayConnectorNewProductAssociation",
@@ -133,7 +133,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 Title = await localizationService.GetResourceAsync("plugins.misc.fnsebayconnector.inventorysync"),
                 ControllerName = "",
                 ActionName = "",
-                Url = "Admin/FNSeBayConnector/InventorySync",
+                Url = "Admin/EBayConnectorProduct/List",
                 Visible = true,
                 RouteValues = new RouteValueDictionary { { "area", null } },
                 SystemName = "FNSeBayConnectorInventorySync",
@@ -285,13 +285,19 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Task.eBayInventorySync");
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.importOrdersTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Task.eBayRepairOrderTask");
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadProductTask.Type);
+            if (ePollTask != null)
+            {
+                await scheduleTaskService.DeleteTaskAsync(ePollTask);
+            }
+
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadSalesTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);

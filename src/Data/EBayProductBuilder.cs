@@ -18,20 +18,20 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Data
         public override void MapEntity(CreateTableExpressionBuilder table)
         {
             table
-                .WithColumn(nameof(EBayProduct.CategoryName)).AsString(38).NotNullable()
-                .WithColumn(nameof(EBayProduct.ProductId)).AsInt32().NotNullable()
-                .WithColumn(nameof(EBayProduct.CategoryId)).AsInt32().NotNullable();
+                .WithColumn(nameof(EBayProduct.ItemStatusId)).AsInt32().NotNullable()
+                .WithColumn(nameof(EBayProduct.NopProductId)).AsInt32().NotNullable()
+                .WithColumn(nameof(EBayProduct.StoreId)).AsInt32().NotNullable();
             table
-                .WithColumn(nameof(EBayProduct.EBayCategoryId)).AsString(80).Nullable()
-                .WithColumn(nameof(EBayProduct.Condition)).AsString(55).Nullable()
-                .WithColumn(nameof(EBayProduct.ConditionDescription)).AsString(int.MaxValue).Nullable()
-                .WithColumn(nameof(EBayProduct.ConditionDescriptors)).AsString(250).Nullable()
-                .WithColumn(nameof(EBayProduct.Duration)).AsInt32().Nullable()
-                .WithColumn(nameof(EBayProduct.ItemId)).AsString(int.MaxValue).Nullable()
-                .WithColumn(nameof(EBayProduct.QuantitySold)).AsInt32().Nullable()
-                .WithColumn(nameof(EBayProduct.ReasonId)).AsString(int.MaxValue).Nullable()
-                .WithColumn(nameof(EBayProduct.SalesId)).AsInt64().Nullable()
-                .WithColumn(nameof(EBayProduct.ViewItemUrl)).AsString(int.MaxValue).Nullable();
+                .WithColumn(nameof(EBayProduct.Title)).AsString(80).Nullable()
+                .WithColumn(nameof(EBayProduct.SubTitle)).AsString(55).Nullable()
+                .WithColumn(nameof(EBayProduct.Description)).AsString(int.MaxValue).Nullable()
+                .WithColumn(nameof(EBayProduct.EBayCategoryName2)).AsString(250).Nullable()
+                .WithColumn(nameof(EBayProduct.Quantity)).AsInt32().Nullable()
+                .WithColumn(nameof(EBayProduct.ePID)).AsString(int.MaxValue).Nullable()
+                .WithColumn(nameof(EBayProduct.EBayCategoryId)).AsInt32().Nullable()
+                .WithColumn(nameof(EBayProduct.EBayCategoryName)).AsString(int.MaxValue).Nullable()
+                .WithColumn(nameof(EBayProduct.EBayCustomCategoryId)).AsInt64().Nullable()
+                .WithColumn(nameof(EBayProduct.ViewItemURL)).AsString(int.MaxValue).Nullable();
         }
 
         #endregion

@@ -11,6 +11,36 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Extensions
     public static class ScheduleTaskExtentions
     {
         /// <summary>
+        /// Import orders from eBay
+        /// </summary>
+        public static readonly ScheduleTask importOrdersTask = new()
+        {
+            Name = eBayConnectorDefaults.TaskNameImportOrder,
+            Seconds = 3600,
+            Type = eBayConnectorDefaults.TaskTypeImportOrder
+        };
+
+        /// <summary>
+        /// Sync products between eBay and nopCommerce
+        /// </summary>
+        public static readonly ScheduleTask uploadProductTask = new()
+        {
+            Name = eBayConnectorDefaults.TaskNameSyncProduct,
+            Seconds = 86400,
+            Type = eBayConnectorDefaults.TaskTypeSyncProduct
+        };
+
+        /// <summary>
+        /// Upload prices and stock quantities to eBay
+        /// </summary>
+        public static readonly ScheduleTask uploadSalesTask = new()
+        {
+            Name = eBayConnectorDefaults.TaskNameUpdatePriceQuantity,
+            Seconds = 86400,
+            Type = eBayConnectorDefaults.TaskTypeUpdatePriceQuantity
+        };
+
+        /// <summary>
         /// Insert tasks into the database if not exist
         /// </summary>
         /// <returns>A task that represents the asynchronous operation</returns>
@@ -23,38 +53,38 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Extensions
             if (oldTask is not null)
                 await scheduleTaskService.DeleteTaskAsync(oldTask);
 
-            //Product Listing to eBay
-            var task = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Tasks.ListingItemsTask");
+            //Import orders from eBay
+            var task = await scheduleTaskService.GetTaskByTypeAsync(importOrdersTask.Type);
             if (task is null)
                 await scheduleTaskService.InsertTaskAsync(new()
                 {
-                    Name = "Listing Items to eBay",
-                    Seconds = 3600,
-                    Type = "MelveVo.Plugin.Misc.eBayConnector.Tasks.ListingItemsTask",
+                    Name = importOrdersTask.Name,
+                    Seconds = importOrdersTask.Seconds,
+                    Type = importOrdersTask.Type,
                     Enabled = true,
                     StopOnError = false
                 });
 
-            //GetEPIDTask from eBay
-            task = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Tasks.GetEPIDTask");
+            //Sync products from eBay
+            task = await scheduleTaskService.GetTaskByTypeAsync(uploadProductTask.Type);
             if (task is null)
                 await scheduleTaskService.InsertTaskAsync(new()
                 {
-                    Name = "Get EPID from eBay",
-                    Seconds = 86400,
-                    Type = "MelveVo.Plugin.Misc.eBayConnector.Tasks.GetEPIDTask",
+                    Name = uploadProductTask.Name,
+                    Seconds = uploadProductTask.Seconds,
+                    Type = uploadProductTask.Type,
                     Enabled = true,
                     StopOnError = false
                 });
 
-            //SynchronizeStatusTask
-            task = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Tasks.SynchronizeStatusTask");
+            //Upload prices and stock quantities
+            task = await scheduleTaskService.GetTaskByTypeAsync(uploadSalesTask.Type);
             if (task is null)
                 await scheduleTaskService.InsertTaskAsync(new()
                 {
-                    Name = "GetEPIDTask",
-                    Seconds = 86400,
-                    Type = "MelveVo.Plugin.Misc.eBayConnector.Tasks.SynchronizeStatusTask",
+                    Name = uploadSalesTask.Name,
+                    Seconds = uploadSalesTask.Seconds,
+                    Type = uploadSalesTask.Type,
                     Enabled = true,
                     StopOnError = false
                 });

@@ -3,6 +3,7 @@ using MelveVo.Plugin.Misc.eBayConnector.Domain;
 using Nop.Core;
 using Nop.Data;
 using Nop.Data.Extensions;
+using Nop.Data.Mapping;
 using Nop.Data.Migrations;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Migrations
@@ -27,29 +28,24 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Migrations
 
         private void DropTablesIfItExists()
         {
-            if (Schema.Table(nameof(EBayCategory)).Column(nameof(BaseEntity.Id)).Exists())
+            if (Schema.Table(NameCompatibilityManager.GetTableName(typeof(EBayCategory))).Column(nameof(BaseEntity.Id)).Exists())
             {
-                Delete.Table(nameof(EBayCategory));
+                Delete.Table(NameCompatibilityManager.GetTableName(typeof(EBayCategory)));
             }
 
-            if (Schema.Table(nameof(EBayProduct)).Column(nameof(BaseEntity.Id)).Exists())
+            if (Schema.Table(NameCompatibilityManager.GetTableName(typeof(EBayProduct))).Column(nameof(BaseEntity.Id)).Exists())
             {
-                Delete.Table(nameof(EBayProduct));
+                Delete.Table(NameCompatibilityManager.GetTableName(typeof(EBayProduct)));
             }
 
-            if (Schema.Table(nameof(EBayPII)).Column(nameof(BaseEntity.Id)).Exists())
+            if (Schema.Table(NameCompatibilityManager.GetTableName(typeof(EBayPII))).Column(nameof(BaseEntity.Id)).Exists())
             {
-                Delete.Table(nameof(EBayPII));
+                Delete.Table(NameCompatibilityManager.GetTableName(typeof(EBayPII)));
             }
 
-            if (Schema.Table(nameof(EBayShipment)).Column(nameof(BaseEntity.Id)).Exists())
+            if (Schema.Table(NameCompatibilityManager.GetTableName(typeof(EBayShipment))).Column(nameof(BaseEntity.Id)).Exists())
             {
-                Delete.Table(nameof(EBayShipment));
-            }
-
-            if (Schema.Table(nameof(EBayShipment)).Column(nameof(BaseEntity.Id)).Exists())
-            {
-                Delete.Table(nameof(EBayShipment));
+                Delete.Table(NameCompatibilityManager.GetTableName(typeof(EBayShipment)));
             }
         }
     }

@@ -1,6 +1,7 @@
 using FluentMigrator;
 using MelveVo.Plugin.Misc.eBayConnector.Domain;
 using Nop.Data.Extensions;
+using Nop.Data.Mapping;
 using Nop.Data.Migrations;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Migrations
@@ -11,7 +12,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Migrations
     {
         public override void Up()
         {
-            if (!Schema.Table(nameof(EBayCategory)).Column(nameof(EBayCategory.Name)).Exists())
+            if (!Schema.Table(NameCompatibilityManager.GetTableName(typeof(EBayCategory))).Column(nameof(EBayCategory.EBayCategoryName)).Exists())
             {
                 Create.TableFor<EBayCategory>();
                 Create.TableFor<EBayProduct>();

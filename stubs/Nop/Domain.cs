@@ -1,0 +1,151 @@
+// Stand-in for nopCommerce's domain entities (Nop.Core.Domain.*): only the members the plugin and the example host use.
+using System;
+using System.Collections.Generic;
+using Nop.Core.Configuration;
+
+namespace Nop.Core.Domain.Cms
+{
+    public class WidgetSettings : ISettings
+    {
+        public List<string> ActiveWidgetSystemNames { get; set; } = new();
+    }
+}
+
+namespace Nop.Core.Domain.Configuration
+{
+    public class Setting : BaseEntity
+    {
+        public string Name { get; set; }
+        public string Value { get; set; }
+        public int StoreId { get; set; }
+    }
+}
+
+namespace Nop.Core.Domain.Common
+{
+    public class GenericAttribute : BaseEntity
+    {
+        public int EntityId { get; set; }
+        public string KeyGroup { get; set; }
+        public string Key { get; set; }
+        public string Value { get; set; }
+        public int StoreId { get; set; }
+        public DateTime? CreatedOrUpdatedDateUTC { get; set; }
+    }
+}
+
+namespace Nop.Core.Domain.Customers
+{
+    public class Customer : BaseEntity
+    {
+        public Guid CustomerGuid { get; set; }
+        public string Username { get; set; }
+        public string Email { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public bool Active { get; set; }
+        public bool Deleted { get; set; }
+        public int RegisteredInStoreId { get; set; }
+        public DateTime CreatedOnUtc { get; set; }
+        public DateTime LastActivityDateUtc { get; set; }
+    }
+
+    public class CustomerRole : BaseEntity
+    {
+        public string Name { get; set; }
+        public string SystemName { get; set; }
+        public bool Active { get; set; }
+    }
+
+    public class CustomerCustomerRoleMapping : BaseEntity
+    {
+        public int CustomerId { get; set; }
+        public int CustomerRoleId { get; set; }
+    }
+
+    public static class NopCustomerDefaults
+    {
+        public static string AdministratorsRoleName => "Administrators";
+        public static string RegisteredRoleName => "Registered";
+        public static string GuestsRoleName => "Guests";
+    }
+}
+
+namespace Nop.Core.Domain.Localization
+{
+    public class Language : BaseEntity
+    {
+        public string Name { get; set; }
+        public string LanguageCulture { get; set; }
+        public bool Published { get; set; }
+    }
+
+    public class LocaleStringResource : BaseEntity
+    {
+        public int LanguageId { get; set; }
+        public string ResourceName { get; set; }
+        public string ResourceValue { get; set; }
+    }
+}
+
+namespace Nop.Core.Domain.Orders
+{
+    public class Order : BaseEntity
+    {
+        public Guid OrderGuid { get; set; }
+        public string CustomOrderNumber { get; set; }
+        public int StoreId { get; set; }
+        public int CustomerId { get; set; }
+        public DateTime CreatedOnUtc { get; set; }
+        public bool Deleted { get; set; }
+    }
+
+    public class OrderNote : BaseEntity
+    {
+        public int OrderId { get; set; }
+        public string Note { get; set; }
+        public bool DisplayToCustomer { get; set; }
+        public DateTime CreatedOnUtc { get; set; }
+    }
+}
+
+namespace Nop.Core.Domain.ScheduleTasks
+{
+    public class ScheduleTask : BaseEntity
+    {
+        public string Name { get; set; }
+        public int Seconds { get; set; }
+        public string Type { get; set; }
+        public bool Enabled { get; set; }
+        public bool StopOnError { get; set; }
+        public DateTime? LastStartUtc { get; set; }
+        public DateTime? LastEndUtc { get; set; }
+        public DateTime? LastSuccessUtc { get; set; }
+    }
+}
+
+namespace Nop.Core.Domain.Security
+{
+    public class PermissionRecord : BaseEntity
+    {
+        public string Name { get; set; }
+        public string SystemName { get; set; }
+        public string Category { get; set; }
+    }
+
+    public class PermissionRecordCustomerRoleMapping : BaseEntity
+    {
+        public int PermissionRecordId { get; set; }
+        public int CustomerRoleId { get; set; }
+    }
+}
+
+namespace Nop.Core.Domain.Stores
+{
+    public class Store : BaseEntity
+    {
+        public string Name { get; set; }
+        public string Url { get; set; }
+        public int DisplayOrder { get; set; }
+    }
+}
