@@ -1,4 +1,5 @@
 using MelveVo.Plugin.Misc.eBayConnector.Extensions;
+using MelveVo.Plugin.Misc.eBayConnector.Infrastructure.Cache;
 using MelveVo.Plugin.Misc.eBayConnector.Logger;
 using MelveVo.Plugin.Misc.eBayConnector.Models;
 using MelveVo.Plugin.Misc.eBayConnector.Security;
@@ -27,6 +28,7 @@ using Nop.Core.Domain.Catalog;
 using Nop.Web.Areas.Admin.Models.Catalog;
 using Nop.Services.Security;
 using Nop.Web.Framework.Mvc.Filters;
+using Nop.Web.Framework;
 using Nop.Web.Framework.Controllers;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Controllers;
@@ -47,7 +49,7 @@ public class EBayConnectorSettingsController : BasePluginController
     private readonly TestDataPlugin _pluginData;
 
     private bool DebugInfo;
-    private readonly FNSLogger _logger;
+    private readonly ZENDATRALogger _logger;
     #endregion
     #region Ctor
     public EBayConnectorSettingsController(ISettingService settingService,
@@ -72,7 +74,7 @@ public class EBayConnectorSettingsController : BasePluginController
         _pluginData = new TestDataPlugin();
 
         DebugInfo = pluginSettings.showDebugInfo;
-        _logger = new FNSLogger(DebugInfo);
+        _logger = new ZENDATRALogger(DebugInfo);
     }
     #endregion
     #region Utilites

@@ -2,7 +2,6 @@ using MelveVo.Plugin.Misc.eBayConnector.Domain;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System;
-using eBaySoapServiceClient;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Core;
 

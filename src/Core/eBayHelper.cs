@@ -99,9 +99,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
 
             try
             {
-                string responseXML = await eBayHttpClient.RequestClientApiAsync(eBaySettings: ebaySettings,
+                string responseXML = await eBayHttpClient.RequestClientApiAsync(ebaySettings: ebaySettings,
                      eBayAPIMethod: eBayAPIMethod,
-                     xml: xml
+                     xmlRequest: xml
                  );
 
                 if (ebaySettings.showDebugInfo)
@@ -447,7 +447,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayReviseInventoryStatusResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseInventoryStatus, xml: strBuilder.ToString());
         }
 
-        public static async Task<(ebayEndItemResponse responseXML, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayFixedPriceItemItemResponse responseXML, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                   $"<EndFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -455,7 +455,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                                   $"<ItemID>{itemID}</ItemID><EndingReason>NotAvailable</EndingReason>" +
                                   $"</EndFixedPriceItemRequest>";
 
-            return await PostMethodAsync<ebayEndItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndFixedPriceItem, xml: xml);
+            return await PostMethodAsync<ebayFixedPriceItemItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndFixedPriceItem, xml: xml);
         }
 
         public static async Task<(ebayEndItemResponse responseXML, string errors)> EndItemAsync(eBaySettings ebaySettings, string itemID)
@@ -571,7 +571,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
 
         private static string GetEndpoint(bool UseSandbox)
         {
-            return UseSandbox ? eBayConnectorDefaults.EBaySandboxEndpoint : eBayConnectorDefaults.EBayEndpoint;
+            var localUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
+            if (!string.IsNullOrWhiteSpace(localUrl))
+                return localUrl;
+            return UseSandbox ? eBayConnectorDefaults.eBayApiSandBoxeUrl : eBayConnectorDefaults.eBayApiUrl;
         }
 
         private static string MaskToken(string xml, string token)

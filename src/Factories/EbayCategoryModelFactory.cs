@@ -36,7 +36,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
         private readonly IHtmlFormatter _htmlFormatter;
         private readonly CatalogSettings _catalogSettings;
         private readonly eBaySettings _eBaySettings;
-        private readonly FNSLogger _eBayLogger;
+        private readonly ZENDATRALogger _eBayLogger;
         private bool sdl = false;
 
         #endregion
@@ -63,7 +63,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
             this._catalogSettings = catalogSettings;
             this._eBaySettings = eBaySettings;
             this.sdl = this._eBaySettings.showDebugInfo;
-            this._eBayLogger = new FNSLogger(sdl);
+            this._eBayLogger = new ZENDATRALogger(sdl);
         }
 
         #endregion

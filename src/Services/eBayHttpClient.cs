@@ -40,6 +40,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// <returns>API URL</returns>
         private static string GetApiUrl(bool useSandbox)
         {
+            var localUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
+            if (!string.IsNullOrWhiteSpace(localUrl))
+                return localUrl;
             if (!useSandbox)
                 return eBayConnectorDefaults.eBayApiUrl;
             return eBayConnectorDefaults.eBayApiSandBoxeUrl;

@@ -2,6 +2,13 @@
 // registers nopCommerce's services and the plugin's parts, creates and seeds the SQLite database, installs or
 // updates the plugin, serves the admin area and runs the schedule tasks.
 using System.Reflection;
+using AutoMapper;
+using Licence;
+using Microsoft.AspNetCore.Hosting.Server;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using Nop.Core.Caching;
+using Nop.Core.Infrastructure.Mapper;
+using Nop.Services.Messages;
 using MelveVo.Plugin.Misc.eBayConnector;
 using Nop.Core;
 using Nop.Core.Configuration;
@@ -86,6 +93,14 @@ public static class NopHost
 
         foreach (var startup in PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
             ((INopStartup)Activator.CreateInstance(startup)).Configure(app);
+        app.MapLicenceServer("/licence/check");
+        app.Lifetime.ApplicationStarted.Register(() =>
+        {
+            //point the plugin's licence check at the stand-in on this machine, unless a setting names another
+            var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
+            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(TestDataPlugin.LicenceServerUrlVariable)) || options.Urls.EndsWith(":0"))
+                Environment.SetEnvironmentVariable(TestDataPlugin.LicenceServerUrlVariable, address + "/licence/check");
+        });
         app.UseStaticFiles();
         app.UseRouting();
         app.MapControllerRoute("areas", "{area:exists}/{controller=Home}/{action=Index}/{id?}");
@@ -113,6 +128,8 @@ public static class NopHost
         services.AddScoped<IPermissionService, PermissionService>();
         services.AddScoped<IGenericAttributeService, GenericAttributeService>();
         services.AddScoped<IOrderService, OrderService>();
+        services.AddScoped<INotificationService, NotificationService>();
+        services.AddSingleton<IStaticCacheManager, MemoryCacheManager>();
         services.AddScoped<Nop.Services.Logging.ILogger, DefaultLogger>();
         services.AddScoped<PluginService>();
         services.AddScoped<IPluginService>(sp => sp.GetRequiredService<PluginService>());
@@ -134,6 +151,14 @@ public static class NopHost
         //the plugin's own registrations
         foreach (var startup in PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
             ((INopStartup)Activator.CreateInstance(startup)).ConfigureServices(services, configuration);
+
+        //AutoMapper from every ordered mapper profile, as nopCommerce does
+        AutoMapperConfiguration.Init(new MapperConfiguration(config =>
+        {
+            foreach (var profile in PluginAssembly.GetTypes().Where(t => typeof(Profile).IsAssignableFrom(t) && typeof(IOrderedMapperProfile).IsAssignableFrom(t))
+                .Select(t => (IOrderedMapperProfile)Activator.CreateInstance(t)).OrderBy(p => p.Order))
+                config.AddProfile((Profile)profile);
+        }));
 
         var descriptor = PluginDescriptor.Load(Path.Combine(AppContext.BaseDirectory, "plugin.json"), PluginAssembly);
         PluginService.Descriptors.Clear();

@@ -149,3 +149,73 @@ namespace Nop.Core.Domain.Stores
         public int DisplayOrder { get; set; }
     }
 }
+
+namespace Nop.Core.Domain.Catalog
+{
+    public enum ProductType
+    {
+        SimpleProduct = 5,
+        GroupedProduct = 10
+    }
+
+    public enum ManageInventoryMethod
+    {
+        DontManageStock = 0,
+        ManageStock = 1,
+        ManageStockByAttributes = 2
+    }
+
+    public class Product : BaseEntity
+    {
+        public int ProductTypeId { get; set; }
+        public string Name { get; set; }
+        public string ShortDescription { get; set; }
+        public string FullDescription { get; set; }
+        public string Sku { get; set; }
+        public string ManufacturerPartNumber { get; set; }
+        public string Gtin { get; set; }
+        public bool IsShipEnabled { get; set; }
+        public bool IsTaxExempt { get; set; }
+        public int TaxCategoryId { get; set; }
+        public int ManageInventoryMethodId { get; set; }
+        public int StockQuantity { get; set; }
+        public decimal Price { get; set; }
+        public decimal OldPrice { get; set; }
+        public decimal ProductCost { get; set; }
+        public decimal Weight { get; set; }
+        public bool Published { get; set; }
+        public bool Deleted { get; set; }
+        public DateTime CreatedOnUtc { get; set; }
+        public DateTime UpdatedOnUtc { get; set; }
+
+        public ProductType ProductType
+        {
+            get => (ProductType)ProductTypeId;
+            set => ProductTypeId = (int)value;
+        }
+
+        public ManageInventoryMethod ManageInventoryMethod
+        {
+            get => (ManageInventoryMethod)ManageInventoryMethodId;
+            set => ManageInventoryMethodId = (int)value;
+        }
+    }
+
+    public class Category : BaseEntity
+    {
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public int ParentCategoryId { get; set; }
+        public bool Published { get; set; }
+        public bool Deleted { get; set; }
+        public int DisplayOrder { get; set; }
+    }
+
+    public class ProductCategory : BaseEntity
+    {
+        public int ProductId { get; set; }
+        public int CategoryId { get; set; }
+        public bool IsFeaturedProduct { get; set; }
+        public int DisplayOrder { get; set; }
+    }
+}

@@ -202,14 +202,6 @@ namespace Nop.Web.Framework.Menu
     }
 }
 
-namespace Nop.Web.Framework
-{
-    public static class AreaNames
-    {
-        public const string Admin = "Admin";
-    }
-}
-
 namespace Nop.Web.Framework.Infrastructure
 {
     public static class AdminWidgetZones

@@ -258,6 +258,7 @@ namespace Nop.Services.Security
     public interface IPermissionService
     {
         Task<bool> AuthorizeAsync(PermissionRecord permission);
+        Task<IList<PermissionRecord>> GetAllPermissionRecordsAsync();
         Task InstallPermissionsAsync(IPermissionProvider permissionProvider);
         Task UninstallPermissionsAsync(IPermissionProvider permissionProvider);
     }
@@ -292,6 +293,8 @@ namespace Nop.Services.Security
                           where p.SystemName == permission.SystemName && cr.CustomerId == customer.Id
                           select p.Id).AnyAsync();
         }
+
+        public Task<IList<PermissionRecord>> GetAllPermissionRecordsAsync() => _permissionRepository.GetAllAsync();
 
         public async Task InstallPermissionsAsync(IPermissionProvider permissionProvider)
         {
