@@ -408,7 +408,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             var (price, _, _, _) = await _priceCalculationService.GetFinalPriceAsync(product, customer, decimal.Zero);
 
             if (pluginSettings.PriceMarkup > 0)
-                price *= (decimal)(1 + pluginSettings.PriceMarkup / 100);
+                price *= 1 + pluginSettings.PriceMarkup / 100m;
 
             return price;
         }

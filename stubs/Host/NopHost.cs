@@ -3,6 +3,7 @@
 // updates the plugin, serves the admin area and runs the schedule tasks.
 using System.Reflection;
 using AutoMapper;
+using EbayApi;
 using Licence;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
@@ -12,6 +13,7 @@ using Nop.Services.Messages;
 using MelveVo.Plugin.Misc.eBayConnector;
 using Nop.Core;
 using Nop.Core.Configuration;
+using Nop.Core.Domain.Catalog;
 using Nop.Core.Domain.Cms;
 using Nop.Core.Domain.Common;
 using Nop.Core.Domain.Configuration;
@@ -27,7 +29,9 @@ using Nop.Data.Extensions;
 using Nop.Data.Mapping;
 using Nop.Data.Mapping.Builders;
 using Nop.Data.Migrations;
+using Nop.Services.Catalog;
 using Nop.Services.Common;
+using Nop.Services.Stores;
 using Nop.Services.Configuration;
 using Nop.Services.Events;
 using Nop.Services.Localization;
@@ -46,6 +50,7 @@ public class HostOptions
     public string SeedFile { get; set; }
     public string Urls { get; set; }
     public bool RunScheduleTasks { get; set; }
+    public string EbayStateFile { get; set; }
 }
 
 public static class NopHost
@@ -55,7 +60,8 @@ public static class NopHost
     {
         typeof(Setting), typeof(GenericAttribute), typeof(Customer), typeof(CustomerRole), typeof(CustomerCustomerRoleMapping),
         typeof(Language), typeof(LocaleStringResource), typeof(Order), typeof(OrderNote), typeof(ScheduleTask),
-        typeof(PermissionRecord), typeof(PermissionRecordCustomerRoleMapping), typeof(Store), typeof(InstalledPlugin), typeof(Log)
+        typeof(PermissionRecord), typeof(PermissionRecordCustomerRoleMapping), typeof(Store), typeof(InstalledPlugin), typeof(Log),
+        typeof(Product), typeof(Category), typeof(ProductCategory), typeof(ProductAttributeCombination)
     };
 
     public static Assembly PluginAssembly => typeof(eBayConnectorPlugin).Assembly;
@@ -74,6 +80,7 @@ public static class NopHost
         ScheduleTaskRunner.Assemblies.Add(PluginAssembly);
 
         RegisterServices(builder.Services, builder.Configuration, dataProvider);
+        builder.Services.AddSingleton(EbayApiState.Load(options.EbayStateFile ?? Path.Combine(AppContext.BaseDirectory, "sample-ebay.json")));
 
         var app = builder.Build();
         EngineContext.Engine.ServiceProvider = app.Services;
@@ -94,12 +101,14 @@ public static class NopHost
         foreach (var startup in PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
             ((INopStartup)Activator.CreateInstance(startup)).Configure(app);
         app.MapLicenceServer("/licence/check");
+        app.MapEbayTradingApi("/ebay/ws/api.dll", app.Services.GetRequiredService<EbayApiState>());
         app.Lifetime.ApplicationStarted.Register(() =>
         {
-            //point the plugin's licence check at the stand-in on this machine, unless a setting names another
+            //point the plugin's licence check and eBay calls at the stand-ins on this machine, unless a setting names others
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(TestDataPlugin.LicenceServerUrlVariable)) || options.Urls.EndsWith(":0"))
-                Environment.SetEnvironmentVariable(TestDataPlugin.LicenceServerUrlVariable, address + "/licence/check");
+            foreach (var (variable, path) in new[] { (TestDataPlugin.LicenceServerUrlVariable, "/licence/check"), (eBayConnectorDefaults.eBayApiUrlVariable, "/ebay/ws/api.dll") })
+                if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable(variable)) || options.Urls.EndsWith(":0"))
+                    Environment.SetEnvironmentVariable(variable, address + path);
         });
         app.UseStaticFiles();
         app.UseRouting();
@@ -129,6 +138,11 @@ public static class NopHost
         services.AddScoped<IGenericAttributeService, GenericAttributeService>();
         services.AddScoped<IOrderService, OrderService>();
         services.AddScoped<INotificationService, NotificationService>();
+        services.AddScoped<IProductService, ProductService>();
+        services.AddScoped<IProductAttributeService, ProductAttributeService>();
+        services.AddScoped<ICategoryService, CategoryService>();
+        services.AddScoped<IPriceCalculationService, PriceCalculationService>();
+        services.AddScoped<IStoreService, StoreService>();
         services.AddSingleton<IStaticCacheManager, MemoryCacheManager>();
         services.AddScoped<Nop.Services.Logging.ILogger, DefaultLogger>();
         services.AddScoped<PluginService>();

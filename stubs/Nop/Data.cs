@@ -21,7 +21,7 @@ namespace Nop.Data
     public interface IRepository<TEntity> where TEntity : BaseEntity
     {
         IQueryable<TEntity> Table { get; }
-        Task<TEntity> GetByIdAsync(int? id);
+        Task<TEntity> GetByIdAsync(int? id, Func<Core.Caching.IStaticCacheManager, Core.Caching.CacheKey> getCacheKey = null, bool includeDeleted = true);
         Task<IList<TEntity>> GetAllAsync(Func<IQueryable<TEntity>, IQueryable<TEntity>> func = null);
         Task InsertAsync(TEntity entity, bool publishEvent = true);
         Task UpdateAsync(TEntity entity, bool publishEvent = true);
@@ -112,7 +112,7 @@ namespace Nop.Data
 
         public IQueryable<TEntity> Table => _dataProvider.CreateContext().GetTable<TEntity>();
 
-        public async Task<TEntity> GetByIdAsync(int? id)
+        public async Task<TEntity> GetByIdAsync(int? id, Func<Core.Caching.IStaticCacheManager, Core.Caching.CacheKey> getCacheKey = null, bool includeDeleted = true)
         {
             if (!id.HasValue || id == 0)
                 return null;
