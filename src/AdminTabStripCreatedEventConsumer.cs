@@ -1,6 +1,7 @@
+using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Html;
 using Nop.Core.Infrastructure;
-using Nop.Core.Plugins;
 using Nop.Services.Events;
 using Nop.Services.Localization;
 using Nop.Services.Plugins;
@@ -24,7 +25,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
         /// Handle tab strip created event
         /// </summary>
         /// <param name="eventMessage">Event</param>
-        public void HandleEvent(AdminTabStripCreated eventMessage)
+        public async Task HandleEventAsync(AdminTabStripCreated eventMessage)
         {
             if (eventMessage?.Helper == null)
                 return;
@@ -39,7 +40,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 return;
 
             //ensure that the plugin is installed
-            var pluginDescriptor = EngineContext.Current.Resolve<IPluginFinder>().GetPluginDescriptorBySystemName(PluginLog.SystemName, LoadPluginsMode.InstalledOnly);
+            var pluginDescriptor = await EngineContext.Current.Resolve<IPluginService>().GetPluginDescriptorBySystemNameAsync<IPlugin>(PluginLog.SystemName, LoadPluginsMode.InstalledOnly);
             if (pluginDescriptor == null || !pluginDescriptor.Installed)
                 return;
 
@@ -53,7 +54,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 return;
 
             var localizationService = EngineContext.Current.Resolve<ILocalizationService>();
-            eBayEPID eBayEPID = EngineContext.Current.Resolve<IeBayConnectorService>().GetePIDByProductId(productId);
+            var eBayEPID = (await EngineContext.Current.Resolve<IEbayConnectorService>().GetEBayProductsByProductIdAsync(productId))?.FirstOrDefault();
             var eBayEPIDModel = new eBayEPIDModel { ProductId = productId };
 
             if (eBayEPID != null)
@@ -65,7 +66,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
             //add the new tab panel
             var htmlContent = new HtmlString($"<div class=\"card tab-pane\" id=\"{tabName}\" data-tab-name=\"{tabName}\">" +
-                                             $"<div class=\"card-header\">{localizationService.GetResource("MelveVo.Misc.eBayConnector.Options")}</div>" +
+                                             $"<div class=\"card-header\">{await localizationService.GetResourceAsync("MelveVo.Misc.eBayConnector.Options")}</div>" +
                                              $"<div class=\"card-body\" data-tab-strip=\"{tabStripName}\" data-tab-id=\"{tabName}\">{eventMessage.Helper.Partial("Product.ePID", eBayEPIDModel).RenderHtmlContent().Replace("#eBayconnectorGeneralPanel", "")}</div>" +
                                              $"</div>" +
                                              $"<input type='hidden' id='eBayconnectorGeneralPanel' value='{tabStripName}'/>\r\n");
