@@ -97,6 +97,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector
             ["Admin.MelveVo.Plugin.Misc.eBayConnector.Settings.eBayTaxPercent"] = "eBay tax (%)",
             ["Admin.MelveVo.Plugin.Misc.eBayConnector.Settings.eBayToken"] = "eBay token",
             ["Admin.MelveVo.Plugin.Misc.eBayConnector.Settings.showDebugInfo"] = "Show debug information",
+            ["Enums.MelveVo.Plugin.Misc.eBayConnector.Domain.ItemStatus.NotPublished"] = "Not published",
+            ["Enums.MelveVo.Plugin.Misc.eBayConnector.Domain.ItemStatus.Active"] = "Active",
+            ["Enums.MelveVo.Plugin.Misc.eBayConnector.Domain.ItemStatus.Ended"] = "Ended",
+            ["Enums.MelveVo.Plugin.Misc.eBayConnector.Domain.ItemStatus.Unknow"] = "Unknown",
         };
 
         #endregion

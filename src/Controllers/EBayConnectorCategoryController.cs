@@ -86,7 +86,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
 
         private string GetView(string path)
         {
-            return PluginLog.Folder + @"\Areas\Admin\Views\" + path + ".cshtml";
+            return PluginLog.Folder + @"Areas/Admin/Views/" + path + ".cshtml";
         }
         private async Task CheckCredentialsAsync()
         {

@@ -453,7 +453,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             if (eBayproduct == null)
                 return RedirectToAction("List");
 
-            if (eBayproduct.ItemStatus != ItemStatus.Active)
+            if (eBayproduct.ItemStatus != ItemStatus.NotPublished)
                 return RedirectToAction("Edit", "EbayConnectorProduct", new { id });
 
             var product = await _productService.GetProductByIdAsync(eBayproduct.NopProductId);
@@ -480,7 +480,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             }
 
             var (response, resp_error) = await eBayHelper.AddFixedPriceItemAsync(
-                pluginSettings, eBayproduct.ePID);
+                pluginSettings, eBayproduct.ePID, price, quantity);
             
             if (!string.IsNullOrWhiteSpace(resp_error))
                 _notificationService.ErrorNotification(resp_error, true);

@@ -525,12 +525,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetItem, xml: xml);
         }
 
-        public static async Task<(ebayAddFixedPriceItemResponse responseXML, string errors)> AddFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayAddFixedPriceItemResponse responseXML, string errors)> AddFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
-                                 $"<GetItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
+                                 $"<AddFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
-                                 $"<ItemID>{itemID}</ItemID></GetItemRequest>";
+                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price}</StartPrice></Item>" +
+                                 $"</AddFixedPriceItemRequest>";
 
             return await PostMethodAsync<ebayAddFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.AddFixedPriceItem, xml: xml);
         }

@@ -16,7 +16,10 @@ using Nop.Web.Areas.Admin.Models.Catalog;
 using Nop.Web.Framework.Extensions;
 using Nop.Web.Framework.Factories;
 using Nop.Web.Framework.Models.Extensions;
+using System;
+using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Factories
 {
@@ -104,8 +107,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
             //get eBay category
             var eBayCategories = await _ebayConnectorService.GetAllEBayCategoriesAsync(
 
-                searchCategoryName: searchModel.SearchCategoryName,
-                nopCategoryId: searchModel.NopCategoryId,
+                categoryName: searchModel.SearchCategoryName,
+                categoryId: searchModel.NopCategoryId,
                 pageIndex: searchModel.Page - 1,
                 pageSize: searchModel.PageSize,
                 storeId: searchModel.SearchStoreId

@@ -328,10 +328,14 @@ internal static class EbayTradingCalls
     {
         var item = Find(request, "Item") ?? throw new EbayCallException(EbayError.InvalidInput("Item"));
 
+        // an Item naming one of the seller's items by ItemID (the plugin's AddItem sends only that, the quantity and
+        // the price) is listed anew with that item's title, category and texts, under a new ItemID
+        var source = string.IsNullOrEmpty(Text(item, "ItemID")) ? null : state.FindListing(Text(item, "ItemID"));
+
         var errors = new List<EbayError>();
-        if (string.IsNullOrWhiteSpace(Text(item, "Title")))
+        if (string.IsNullOrWhiteSpace(Text(item, "Title") ?? source?.Title))
             errors.Add(EbayError.InvalidInput("Item.Title"));
-        if (string.IsNullOrWhiteSpace(Text(item, "PrimaryCategory", "CategoryID")))
+        if (string.IsNullOrWhiteSpace(Text(item, "PrimaryCategory", "CategoryID") ?? source?.PrimaryCategoryID))
             errors.Add(EbayError.InvalidInput("Item.PrimaryCategory.CategoryID"));
         if (!(OptionalDecimal(item, "StartPrice") > 0))
             errors.Add(EbayError.InvalidInput("Item.StartPrice"));
@@ -343,6 +347,13 @@ internal static class EbayTradingCalls
             ItemID = state.NewItemId(),
             Quantity = 1,
             StartTime = DateTime.UtcNow,
+            SKU = source?.SKU,
+            Title = source?.Title,
+            SubTitle = source?.SubTitle,
+            Description = source?.Description ?? "",
+            PrimaryCategoryID = source?.PrimaryCategoryID,
+            StoreCategoryID = source?.StoreCategoryID,
+            Location = source?.Location,
         };
         ApplyItemFields(listing, item, newListing: true);
         listing.ViewItemURL = ViewItemUrl(listing.ItemID);

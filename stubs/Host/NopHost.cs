@@ -61,7 +61,8 @@ public static class NopHost
         typeof(Setting), typeof(GenericAttribute), typeof(Customer), typeof(CustomerRole), typeof(CustomerCustomerRoleMapping),
         typeof(Language), typeof(LocaleStringResource), typeof(Order), typeof(OrderNote), typeof(ScheduleTask),
         typeof(PermissionRecord), typeof(PermissionRecordCustomerRoleMapping), typeof(Store), typeof(InstalledPlugin), typeof(Log),
-        typeof(Product), typeof(Category), typeof(ProductCategory), typeof(ProductAttributeCombination)
+        typeof(Product), typeof(Category), typeof(ProductCategory), typeof(ProductAttributeCombination),
+        typeof(Nop.Core.Domain.Logging.ActivityLog)
     };
 
     public static Assembly PluginAssembly => typeof(eBayConnectorPlugin).Assembly;
@@ -143,6 +144,10 @@ public static class NopHost
         services.AddScoped<ICategoryService, CategoryService>();
         services.AddScoped<IPriceCalculationService, PriceCalculationService>();
         services.AddScoped<IStoreService, StoreService>();
+        services.AddScoped<Nop.Web.Areas.Admin.Factories.IBaseAdminModelFactory, Nop.Web.Areas.Admin.Factories.BaseAdminModelFactory>();
+        services.AddScoped<Nop.Services.Html.IHtmlFormatter, Nop.Services.Html.HtmlFormatter>();
+        services.AddScoped<ICustomerActivityService, CustomerActivityService>();
+        services.AddTransient(sp => sp.GetRequiredService<ISettingService>().LoadSettingAsync<CatalogSettings>().GetAwaiter().GetResult());
         services.AddSingleton<IStaticCacheManager, MemoryCacheManager>();
         services.AddScoped<Nop.Services.Logging.ILogger, DefaultLogger>();
         services.AddScoped<PluginService>();

@@ -157,6 +157,7 @@ namespace Nop.Services.Localization
         Task<string> GetResourceAsync(string resourceKey);
         Task AddOrUpdateLocaleResourceAsync(IDictionary<string, string> resources, int? languageId = null);
         Task DeleteLocaleResourcesAsync(IList<string> resourceNames, int? languageId = null);
+        Task<string> GetLocalizedEnumAsync<TEnum>(TEnum enumValue, int? languageId = null) where TEnum : struct;
     }
 
     /// <summary>Locale resources of the working language; a missing one reads as its key</summary>
@@ -204,6 +205,14 @@ namespace Nop.Services.Localization
             var keys = resourceNames.Select(n => n.ToLowerInvariant()).ToList();
             var rows = await _resourceRepository.Table.Where(r => keys.Contains(r.ResourceName) && (!languageId.HasValue || r.LanguageId == languageId)).ToListAsync();
             await _resourceRepository.DeleteAsync(rows);
+        }
+
+        /// <summary>The resource "Enums.{full type name}.{value}", else the value's name split into words</summary>
+        public async Task<string> GetLocalizedEnumAsync<TEnum>(TEnum enumValue, int? languageId = null) where TEnum : struct
+        {
+            var key = $"Enums.{typeof(TEnum)}.{enumValue}";
+            var result = await GetResourceAsync(key);
+            return result == key ? CommonHelper.ConvertEnum(enumValue.ToString()) : result;
         }
     }
 }

@@ -216,10 +216,6 @@ namespace Nop.Web.Framework.Controllers
             Json(new { error = await HttpContext.RequestServices.GetRequiredService<ILocalizationService>().GetResourceAsync("Admin.AccessDenied.Description") });
     }
 
-    [Area(AreaNames.Admin)]
-    [AuthorizeAdmin]
-    public abstract class BaseAdminController : BaseController { }
-
     public abstract class BasePluginController : BaseController { }
 }
 
@@ -292,5 +288,14 @@ namespace Nop.Web.Areas.Admin.Models.Common
     public class SystemWarningCreatedEvent
     {
         public IList<SystemWarningModel> SystemWarnings { get; } = new List<SystemWarningModel>();
+    }
+}
+
+namespace Nop.Web.Framework.Infrastructure.Extensions
+{
+    public static class HttpClientBuilderExtensions
+    {
+        /// <summary>nopCommerce adds its proxy settings here; the stand-in has none</summary>
+        public static Microsoft.Extensions.DependencyInjection.IHttpClientBuilder WithProxy(this Microsoft.Extensions.DependencyInjection.IHttpClientBuilder httpClientBuilder) => httpClientBuilder;
     }
 }
