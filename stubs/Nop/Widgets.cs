@@ -48,12 +48,3 @@ namespace Nop.Web.Areas.Admin.Models.Catalog
         public string Name { get; set; }
     }
 }
-
-namespace Nop.Web.Framework.Infrastructure.Extensions
-{
-    public static class HttpClientBuilderExtensions
-    {
-        /// <summary>nopCommerce's proxy setting for the plugin's HTTP clients (no proxy on this machine)</summary>
-        public static Microsoft.Extensions.DependencyInjection.IHttpClientBuilder WithProxy(this Microsoft.Extensions.DependencyInjection.IHttpClientBuilder httpClientBuilder) => httpClientBuilder;
-    }
-}
