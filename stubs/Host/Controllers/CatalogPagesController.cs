@@ -35,6 +35,7 @@ public class CategoryController : Controller
         var category = await categoryService.GetCategoryByIdAsync(id);
         if (category == null || category.Deleted)
             return NotFound();
-        return View(new CategoryModel { Id = category.Id, Name = category.Name });
+        //the plugin ships its own Category/Edit view, so the host page has its own name
+        return View("CategoryEdit", new CategoryModel { Id = category.Id, Name = category.Name });
     }
 }
