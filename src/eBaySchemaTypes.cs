@@ -70,6 +70,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1"), System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public partial class ProductListingDetailsType {
         public string ProductReferenceID { get; set; }
+        public string ISBN { get; set; }
+        public string UPC { get; set; }
+        public string EAN { get; set; }
+        public BrandMPNType BrandMPN { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1"), System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]

@@ -544,7 +544,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                                  $"<ModTimeFrom>{ebaySettings.LastUpdated.AddDays(-1).ToString(eBayConnectorDefaults.DateTimeFormat)}</ModTimeFrom>" +
                                  $"<ModTimeTo>{DateTime.UtcNow.AddDays(1).ToString(eBayConnectorDefaults.DateTimeFormat)}</ModTimeTo>" +
                                  $"<Pagination><PageNumber>{pageNumber}</PageNumber><EntriesPerPage>{eBayConnectorDefaults.EntriesPerPage}</EntriesPerPage></Pagination>" +
-                                 $"<OrderRole>{eBayConnectorDefaults.SellerRole}</OrderRole><Version>{eBayConnectorDefaults.Verion}</Version><OrderStatus>{eBayConnectorDefaults.Completed}</OrderStatus></GetOrdersRequest>";
+                                 $"<OrderRole>{eBayConnectorDefaults.SellerRole}</OrderRole><Version>{eBayConnectorDefaults.Verion}</Version><OrderStatus>All</OrderStatus></GetOrdersRequest>";
 
             return await PostMethodAsync<ebayGetOrdersResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetOrders, xml: xml);
         }

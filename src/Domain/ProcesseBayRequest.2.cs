@@ -7,10 +7,6 @@ using Nop.Core.Domain.Orders;
 using Nop.Core.Domain.Shipping;
 using Nop.Services.Messages;
 
-using TESEBaySDK.APIs.TradingAPI.CompleteSale;
-using TESEBaySDK.Enums;
-using TESEBaySDK.Responses;
-
 namespace MelveVo.Plugin.Misc.eBayConnector.Domain
 {
     /// <summary>  

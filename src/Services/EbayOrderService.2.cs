@@ -32,8 +32,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (string.IsNullOrWhiteSpace(email))
                 return null;
 
-            if (this.logEnabled)
-                await LogAsync(string.Format("{0}-{1}", email, storeId));
+            if (_showdebuginfo)
+                await EBayLog(string.Format("{0}-{1}", email, storeId));
 
             email = email.Trim();
             var customer = await _customerService.GetCustomerByEmailAsync(email);
@@ -125,18 +125,18 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             {
                 var debugMessage = new System.Text.StringBuilder();
 
-                if (this.logEnabled)
+                if (_showdebuginfo)
                 {
                     debugMessage.AppendLine(string.Format("--> Request for Order: {0}", string.Join(",", eBayOrderIds)));
                 }
 
-                var genericAttributes = await _genericAttributeService.Table
+                var genericAttributes = await _addressAttributeRepository.Table
                      .Where(ga => ga.KeyGroup == nameof(Order) && ga.Key == eBayConnectorDefaults.eBayConnectorOrderId && eBayOrderIds.Contains(ga.Value))
                      .ToListAsync();
 
                 if (genericAttributes.Any())
                 {
-                    var orders = await _orderRepository.GetOrdersByIdsAsync(genericAttributes.Select(ga => ga.EntityId).Distinct().ToArray());
+                    var orders = await _orderService.GetOrdersByIdsAsync(genericAttributes.Select(ga => ga.EntityId).Distinct().ToArray());
 
                     foreach (var item in genericAttributes)
                     {
@@ -152,7 +152,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     }
                 }
 
-                if (this.logEnabled)
+                if (_showdebuginfo)
                 {
                     debugMessage.AppendLine("--> Result for Order:");
 
@@ -161,7 +161,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         debugMessage.AppendLine($"--> eBayOrderId: {item.Key}, New ID: {item.Value.Id}");
                     }
 
-                    await LogAsync(debugMessage.ToString());
+                    await EBayLog(debugMessage.ToString());
                 }
             }
 

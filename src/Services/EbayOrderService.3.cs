@@ -1,7 +1,5 @@
 using MelveVo.Plugin.Misc.eBayConnector.Domain;
-using MelveVo.Plugin.Misc.eBayConnector.eBay;
 using MelveVo.Plugin.Misc.eBayConnector.Extensions;
-using MelveVo.Plugin.Misc.eBayConnector.NopCustom;
 using Nop.Core.Domain.Catalog;
 using Nop.Core.Domain.Common;
 using Nop.Core.Domain.Customers;
@@ -36,7 +34,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// </summary>
         /// <param name="orderItem"></param>
         /// <returns></returns>
-        public async System.Threading.Tasks.Task<(Product prod, ProductAttributeCombination ProdAttrComb)> RetrieveProductAsync(eBayEbatns.Model.OrderItemType orderItem)
+        public async System.Threading.Tasks.Task<(Product prod, ProductAttributeCombination ProdAttrComb)> RetrieveProductAsync(TransactionType orderItem, eBaySettings ebaySettings)
         {
             if (orderItem == null)
                 return (null, null);
@@ -74,17 +72,17 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
 
             // verbose logging
-            if (ebaySettings.VerboseLogging)
-                await ebayLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Item Listing - SKU={SKU}; ItemID={orderItem.Item.ItemID}; UPC={UPC}; MPN={MPN}; Brand={Manf}; Title={title}; variationSKU={VariationSKU}");
+            if (ebaySettings.showDebugInfo)
+                await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Item Listing - SKU={SKU}; ItemID={orderItem.Item.ItemID}; UPC={UPC}; MPN={MPN}; Brand={Manf}; Title={title}; variationSKU={VariationSKU}");
 
             // By eBayItemId
-            if (ebaySettings.VerboseLogging)
-                await ebayLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Attempting to lookup product by eBayItemID");
+            if (ebaySettings.showDebugInfo)
+                await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Attempting to lookup product by eBayItemID");
             Product prod1 = await GetProductByePIDAsync($"{orderItem.Item.ItemID}");
             if (prod1 != null && await prod1.CheckProductForEbayAsync()) // found by eBayItemID
             {
-                if (ebaySettings.VerboseLogging)
-                    await ebayLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Found product by eBayItemID: ProductID={prod1.Id} VariationSKU={VariationSKU}");
+                if (ebaySettings.showDebugInfo)
+                    await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Found product by eBayItemID: ProductID={prod1.Id} VariationSKU={VariationSKU}");
                 return (prod1, null);
             }
 
@@ -101,7 +99,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             Product prod2 = await _productService.GetProductByIdAsync(pid);
                             if (prod2 != null && await prod2.CheckProductForEbayAsync()) // found the sku
                             {
-                                await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by nopCommerceID {SKU}; ProductID={prod2.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by nopCommerceID {SKU}; ProductID={prod2.Id}");
                                 return (prod2, null);    // quit now
                             }
                         }
@@ -111,7 +109,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             Product prod3 = await _productService.GetProductByIdAsync(pid);
                             if (prod3 != null && await prod3.CheckProductForEbayAsync()) // found the sku
                             {
-                                await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation nopCommerceID {VariationSKU}; ProductID={prod3.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation nopCommerceID {VariationSKU}; ProductID={prod3.Id}");
                                 return (prod3, null);    // quit now
                             }
                         }
@@ -129,7 +127,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                 Product thisProd = await _productService.GetProductByIdAsync(pac.ProductId);
                                 if (thisProd != null && await thisProd.CheckProductForEbayAsync())
                                 {   // got the product and its in a status to use
-                                    await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce attribute product by Variation SKU {VariationSKU}; ProductID={thisProd.Id}");
+                                    await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce attribute product by Variation SKU {VariationSKU}; ProductID={thisProd.Id}");
                                     return (thisProd, pac);
                                 }
                             }
@@ -140,7 +138,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             Product thisProd2 = await _productService.GetProductBySkuAsync(VariationSKU);
                             if (thisProd2 != null && await thisProd2.CheckProductForEbayAsync()) // found the sku
                             {   // found the sku,
-                                await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation SKU {VariationSKU} after checking for valid product attrubutes; ProductID={thisProd2.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation SKU {VariationSKU} after checking for valid product attrubutes; ProductID={thisProd2.Id}");
                                 return (thisProd2, null);    // quit now
                             }
                         }
@@ -151,7 +149,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             var prodSKU = await _productService.GetProductBySkuAsync(SKU);
                             if (prodSKU != null && await prodSKU.CheckProductForEbayAsync())
                             {
-                                await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by SKU {SKU}; ProductID={prodSKU.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by SKU {SKU}; ProductID={prodSKU.Id}");
                                 return (prodSKU, null);    // found it
                             }
 
@@ -162,7 +160,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                 Product thisProd = await _productService.GetProductByIdAsync(pacSku.ProductId);
                                 if (thisProd != null && await thisProd.CheckProductForEbayAsync())
                                 {   // got the product and its in a status to use
-                                    await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce attribute product by SKU {SKU}; ProductID={thisProd.Id}");
+                                    await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce attribute product by SKU {SKU}; ProductID={thisProd.Id}");
                                     return (thisProd, pacSku);    // found it
                                 }
                             }
@@ -176,7 +174,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             Product prodMpn = await _productService.GetProductByManufacturerPartNumberAsync(MPN);
                             if (prodMpn != null && await prodMpn.CheckProductForEbayAsync())
                             {
-                                await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by MPN {MPN}; ProductID={prodMpn.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by MPN {MPN}; ProductID={prodMpn.Id}");
                                 return (prodMpn, null);    // found it
                             }
                             else
@@ -188,7 +186,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                     Product thisPacProduct = await _productService.GetProductByIdAsync(pacMpn.ProductId);
                                     if (thisPacProduct != null && await thisPacProduct.CheckProductForEbayAsync())
                                     {   // found it
-                                        await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by attribute MPN {MPN}; ProductID={thisPacProduct.Id}");
+                                        await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by attribute MPN {MPN}; ProductID={thisPacProduct.Id}");
                                         return (thisPacProduct, pacMpn);    // found it
                                     }
                                 }
@@ -203,7 +201,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             Product prodUpc = await _productService.GetProductByGtinAsync(UPC);
                             if (prodUpc != null && await prodUpc.CheckProductForEbayAsync())
                             {
-                                await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by UPC/GTIN {UPC}; ProductID={prodUpc.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by UPC/GTIN {UPC}; ProductID={prodUpc.Id}");
                                 return (prodUpc, null);    // found it
                             }
                             else
@@ -215,7 +213,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                     Product thisPacProduct = await _productService.GetProductByIdAsync(pacUpc.ProductId);
                                     if (thisPacProduct != null && await thisPacProduct.CheckProductForEbayAsync())
                                     {
-                                        await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by attribute UPC/GTIN {UPC}; ProductID={thisPacProduct.Id}");
+                                        await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by attribute UPC/GTIN {UPC}; ProductID={thisPacProduct.Id}");
                                         return (thisPacProduct, pacUpc);    // found it
                                     }
                                 }
@@ -242,12 +240,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 Product prodVirt = await GetProductByePIDAsync(ePID);
                 if (prodVirt != null)
                 {
-                    await ebayLogger.InformationAsync($"eBay Order: Found nopCommerce product by Existing Virtual UPC/GTIN {ePID}; ProductID={prodVirt.Id}");
+                    await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Existing Virtual UPC/GTIN {ePID}; ProductID={prodVirt.Id}");
                     return (prodVirt, null);
                 }
             }
 
-            await ebayLogger.InformationAsync(string.Format("eBay Order: Creating New Product SKU={0}; ePID={1}; Price={2}; UPC={3}; MPN={4}; Brand={5}; Title={6}; ProdType=Downloadable; ProdStatus=Virtual; Desc?",
+            await _nopLogger.InformationAsync(string.Format("eBay Order: Creating New Product SKU={0}; ePID={1}; Price={2}; UPC={3}; MPN={4}; Brand={5}; Title={6}; ProdType=Downloadable; ProdStatus=Virtual; Desc?",
                 new object[] { SKU, ePID, newProdPrice, UPC, MPN, Manf, title })
                 );
 
@@ -268,7 +266,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 IsShipEnabled = true, // shippable
             };
 
-            await ebayLogger.InformationAsync($"eBay Order: Importing new Product Nop Product ID={(prod?.Id)}");
+            await _nopLogger.InformationAsync($"eBay Order: Importing new Product Nop Product ID={(prod?.Id)}");
 
             // Exceptions on Insert - Long Strings!
             try
@@ -277,10 +275,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
             catch (Exception ex)
             {   // something happened !
-                await ebayLogger.InformationAsync($"eBay Order ItemID: ERROR Inserting Unknown Product; Error=({ex.Message})");
+                await _nopLogger.InformationAsync($"eBay Order ItemID: ERROR Inserting Unknown Product; Error=({ex.Message})");
             }
 
-            await ebayLogger.InformationAsync($"eBay Order: Import new Product Attempt Inserting #{prod?.Id}");
+            await _nopLogger.InformationAsync($"eBay Order: Import new Product Attempt Inserting #{prod?.Id}");
 
             //was it really added?  something seems to be off on eBay sometimes.
             if (prod?.Id == 0)
@@ -304,8 +302,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     ViewItemURL = ""        // not populated when order is received
                 };
 
-                await _eBayProductService.InsertEBayProductAsync(newEBayProduct);
-                await ebayLogger.InformationAsync($"eBay Order ItemID {ePID}: Successfully mapped product {prod.Id}.");
+                await _ebayConnectorService.InsertEBayProductAsync(newEBayProduct);
+                await _nopLogger.InformationAsync($"eBay Order ItemID {ePID}: Successfully mapped product {prod.Id}.");
             }
 
 

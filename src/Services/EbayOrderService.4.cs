@@ -5,13 +5,12 @@ using System.Text;
 using System.Threading.Tasks;
 using Nop.Core.Domain.Stores;
 using Nop.Services.Configuration;
-using eBaySoapApi;
 using MelveVo.Plugin.Misc.eBayConnector.Core;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     public partial class EbayOrderService : IEbayOrderService {
-        public async Task<(IList<OrderType>, bool allOk)> GetOrdersFromEbayAsync(eBaySettings ebaySettings) {
-  if (IsDebug)
+        public async Task<(IList<OrderType> eBayTransactions, bool reachedLimit)> GetOrdersFromEbayAsync(eBaySettings ebaySettings) {
+  if (_showdebuginfo)
     await LogMessageAsync(nameof (GetOrdersFromEbayAsync));
   List<OrderType> source = new List<OrderType>();
   StringBuilder stringBuilder = new StringBuilder();
@@ -37,7 +36,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131388), (object) ex.Message, (object) ex.StackTrace));
     allOk = true;
   }
-  if (IsDebug)
+  if (_showdebuginfo)
     await LogMessageAsync(stringBuilder.ToString());
   return (source, allOk);
 }
@@ -54,19 +53,19 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
   bool success = true;
   foreach (Store store in (IEnumerable<Store>) await _storeService.GetAllStoresAsync())
   {
-    if (IsDebug)
+    if (_showdebuginfo)
       await LogMessageAsync(string.Format(global::b.a("0DEC0", 130464), (object) store.Name));
-    bool result = await CreateOrdersForStore(store);
-    if (IsDebug)
+    bool result = await UpdateeBayOrdersAsync(store);
+    if (_showdebuginfo)
       await LogMessageAsync(string.Format(global::b.a("", 63068), (object) store.Name, (object) result));
     if (!result)
       success = false;
     if (ebaySettings.SendTrackNumber)
     {
-      if (IsDebug)
+      if (_showdebuginfo)
         await LogMessageAsync(string.Format(global::b.a("0DEC0", 131217), (object) store.Name));
-      result = await SetTrackNumberForExport(store);
-      if (IsDebug)
+      result = await DoEBayProcessAsync(store);
+      if (_showdebuginfo)
         await LogMessageAsync(string.Format(global::b.a("", 62951), (object) store.Name, (object) result));
       if (!result)
         success = false;
@@ -78,15 +77,15 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     ISettingService settingService = _settingService;
     eBaySettings settings = ebaySettings;
     await settingService.SaveSettingAsync(settings, setting => setting.LastUpdated, 0, true);
-    if (IsDebug)
+    if (_showdebuginfo)
       await LogMessageAsync(string.Format(global::b.a("0DEC0", 128624), (object) ebaySettings.LastUpdated));
   }
 }
 
         private async Task LogMessageAsync(string message) {
-  if (!IsDebug)
+  if (!_showdebuginfo)
     return;
-  await _sequentialLogger.LogMessageAsync(message);
+  await EBayLog(message);
 }
     }
 }

@@ -14,13 +14,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 {
 	public partial class EbayOrderService : IEbayOrderService
 	{
-		protected virtual async Task<PlaceeBayOrderContainter> PreparePlaceOrderDetailsAsync(ProcesseBayRequest processeBayRequest)
+		protected virtual async Task<PlaceeBayOrderContainter> PreparePlaceOrderDetailsAsync(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
 		{
-			var requestClosure = new wv();
-			requestClosure.processeBayRequest = processeBayRequest;
 
 			var placeOrderContainer = new PlaceeBayOrderContainter();
-			placeOrderContainer.Customer = await p.GetCustomerByIdAsync(processeBayRequest.CustomerId);
+			placeOrderContainer.Customer = await _customerService.GetCustomerByIdAsync(processeBayRequest.CustomerId);
 			if (placeOrderContainer.Customer == null)
 			{
 				throw new ArgumentException(global::b.a("", 59097));
@@ -30,22 +28,22 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			Currency orderCurrency = null;
 			if (processeBayRequest.eBayOrder.AdjustmentAmount != null)
 			{
-				orderCurrency = await t.GetCurrencyByCodeAsync(((Enum)processeBayRequest.eBayOrder.AdjustmentAmount.currencyID).ToString(global::b.a("", 59492)));
+				orderCurrency = await _currencyService.GetCurrencyByCodeAsync(((Enum)processeBayRequest.eBayOrder.AdjustmentAmount.currencyID).ToString(global::b.a("", 59492)));
 			}
 			if (orderCurrency == null)
 			{
-				orderCurrency = await t.GetCurrencyByIdAsync(w.PrimaryStoreCurrencyId);
+				orderCurrency = await _currencyService.GetCurrencyByIdAsync(_currencySettings.PrimaryStoreCurrencyId);
 			}
 			if (orderCurrency == null)
 			{
-				orderCurrency = (await t.GetAllCurrenciesAsync(false, processeBayRequest.StoreId)).FirstOrDefault();
+				orderCurrency = (await _currencyService.GetAllCurrenciesAsync(false, processeBayRequest.StoreId)).FirstOrDefault();
 			}
 			if (orderCurrency == null)
 			{
 				throw new ArgumentException(global::b.a("", 63051));
 			}
 
-			var primaryStoreCurrency = await t.GetCurrencyByIdAsync(w.PrimaryStoreCurrencyId);
+			var primaryStoreCurrency = await _currencyService.GetCurrencyByIdAsync(_currencySettings.PrimaryStoreCurrencyId);
 			if (ebaySettings.ConvertToPrimaryStoreCurrency)
 			{
 				placeOrderContainer.CustomerCurrencyCode = primaryStoreCurrency.CurrencyCode;
@@ -66,11 +64,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				placeOrderContainer.CurrencyCrossRate = decimal.One;
 			}
 
-			var languageId = await o.GetAttributeAsync<int>(placeOrderContainer.Customer, NopCustomerDefaults.LanguageIdAttribute, processeBayRequest.StoreId, 0);
-			Language customerLanguage = await r.GetLanguageByIdAsync(languageId);
+			var languageId = await _genericAttributeService.GetAttributeAsync<int>(placeOrderContainer.Customer, NopCustomerDefaults.LanguageIdAttribute, processeBayRequest.StoreId, 0);
+			Language customerLanguage = await _languageService.GetLanguageByIdAsync(languageId);
 			if (customerLanguage == null || !customerLanguage.Published)
 			{
-				customerLanguage = (await r.GetAllLanguagesAsync(false, processeBayRequest.StoreId)).FirstOrDefault();
+				customerLanguage = (await _languageService.GetAllLanguagesAsync(false, processeBayRequest.StoreId)).FirstOrDefault();
 			}
 			if (customerLanguage == null)
 			{
@@ -86,36 +84,35 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				Country country = null;
 				if (shippingAddress.CountrySpecified)
 				{
-					country = await m.GetCountryByTwoLetterIsoCodeAsync(((Enum)shippingAddress.Country).ToString(global::b.a("", 59492)));
+					country = await _countryService.GetCountryByTwoLetterIsoCodeAsync(((Enum)shippingAddress.Country).ToString(global::b.a("", 59492)));
 				}
 				if (country == null)
 				{
-					country = (await m.GetAllCountriesAsync(0, false)).FirstOrDefault(requestClosure.aof);
+					country = (await _countryService.GetAllCountriesAsync(0, false)).FirstOrDefault(c => string.Equals(c.Name, processeBayRequest.eBayOrder.ShippingAddress.CountryName, StringComparison.OrdinalIgnoreCase));
 				}
 				if (country == null)
 				{
-					country = (await m.GetAllCountriesAsync(0, false)).FirstOrDefault();
+					country = (await _countryService.GetAllCountriesAsync(0, false)).FirstOrDefault();
 				}
 
 				var city = shippingAddress.CityName;
 				StateProvince stateProvince = null;
 				if (country != null && !string.IsNullOrWhiteSpace(shippingAddress.StateOrProvince))
 				{
-					var stateClosure = new ww();
-					stateClosure.aStateOrRegion = shippingAddress.StateOrProvince;
-					var stateProvinces = await n.GetStateProvincesByCountryIdAsync(country.Id, 0, true);
-					stateProvince = stateProvinces.FirstOrDefault(stateClosure.aog);
+					var aStateOrRegion = shippingAddress.StateOrProvince;
+					var stateProvinces = await _stateProvinceService.GetStateProvincesByCountryIdAsync(country.Id, 0, true);
+					stateProvince = stateProvinces.FirstOrDefault(s => string.Equals(s.Abbreviation, aStateOrRegion, StringComparison.OrdinalIgnoreCase));
 					if (stateProvince == null)
 					{
-						stateProvince = stateProvinces.FirstOrDefault(stateClosure.aoh);
+						stateProvince = stateProvinces.FirstOrDefault(s => string.Equals(s.Name, aStateOrRegion, StringComparison.OrdinalIgnoreCase));
 					}
 					if (stateProvince == null)
 					{
-						city = string.Format(global::b.a("", 60785), city, stateClosure.aStateOrRegion);
+						city = string.Format(global::b.a("", 60785), city, aStateOrRegion);
 					}
 				}
 
-				if (ae)
+				if (_showdebuginfo)
 				{
 					var addressLog = new StringBuilder();
 					addressLog.AppendLine(global::b.a("", 60316));
@@ -136,7 +133,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 					addressLog.AppendLine(string.Format(global::b.a("", 58168), stateProvince != null ? stateProvince.Name : ""));
 					addressLog.AppendLine(string.Format(global::b.a("", 62586), stateProvince != null ? stateProvince.Abbreviation : ""));
 					addressLog.AppendLine(string.Format(global::b.a("", 57789), city));
-					await a(addressLog.ToString());
+					await EBayLog(addressLog.ToString());
 				}
 
 				var firstName = "";
@@ -167,7 +164,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				{
 					address2 = address2.Substring(0, separatorIndex).Trim();
 				}
-				if (!v.StreetAddress2Enabled)
+				if (!_addressSettings.StreetAddress2Enabled)
 				{
 					address1 = string.Format(global::b.a("", 57777), address1, address2).Trim();
 					address2 = "";
@@ -186,19 +183,19 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 					LastName = lastName,
 					StateProvinceId = stateProvince?.Id
 				};
-				await l.InsertAddressAsync(address);
+				await _addressService.InsertAddressAsync(address);
 				placeOrderContainer.BillingAddress = address;
 				placeOrderContainer.ShippingAddress = address;
-				if (ae)
+				if (_showdebuginfo)
 				{
-					await a(global::b.a("", 57669));
+					await EBayLog(global::b.a("", 57669));
 				}
 			}
 
 			placeOrderContainer.CheckoutAttributesXml = string.Empty;
 			placeOrderContainer.CheckoutAttributeDescription = string.Empty;
 			placeOrderContainer.OrderItems = processeBayRequest.eBayOrder.TransactionArray.ToArray();
-			if (ae)
+			if (_showdebuginfo)
 			{
 				var itemsLog = new StringBuilder();
 				itemsLog.AppendLine(string.Format(global::b.a("", 60505), processeBayRequest.eBayOrderId));
@@ -216,7 +213,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 						itemsLog.AppendLine(global::b.a("", 59353));
 					}
 				}
-				await a(itemsLog.ToString());
+				await EBayLog(itemsLog.ToString());
 			}
 
 			decimal taxPercent = decimal.Zero;
@@ -241,17 +238,17 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			}
 			if (ebaySettings.ConvertToPrimaryStoreCurrency && placeOrderContainer.CurrencyCrossRate != decimal.Zero)
 			{
-				orderTaxTotal = await anh.RoundPriceAsync(orderTaxTotal / placeOrderContainer.CurrencyCrossRate, null);
+				orderTaxTotal = await _priceCalculationService.RoundPriceAsync(orderTaxTotal / placeOrderContainer.CurrencyCrossRate, null);
 			}
 			if (!processeBayRequest.eBayOrder.eBayCollectAndRemitTax && taxPercent > decimal.Zero)
 			{
-				orderTaxTotal = (decimal)processeBayRequest.eBayOrder.Total.Value - k((decimal)processeBayRequest.eBayOrder.Total.Value, taxPercent);
+				orderTaxTotal = (decimal)processeBayRequest.eBayOrder.Total.Value - GetPriceExcludingTax((decimal)processeBayRequest.eBayOrder.Total.Value, taxPercent);
 			}
 			placeOrderContainer.OrderTaxTotal = orderTaxTotal;
-			placeOrderContainer.CustomerTaxDisplayType = x.TaxDisplayType;
+			placeOrderContainer.CustomerTaxDisplayType = _taxSettings.TaxDisplayType;
 			placeOrderContainer.OrderSubTotalInclTax = (decimal)processeBayRequest.eBayOrder.Subtotal.Value;
 			placeOrderContainer.OrderSubTotalDiscountInclTax = decimal.Zero;
-			placeOrderContainer.OrderSubTotalExclTax = k((decimal)processeBayRequest.eBayOrder.Subtotal.Value, taxPercent);
+			placeOrderContainer.OrderSubTotalExclTax = GetPriceExcludingTax((decimal)processeBayRequest.eBayOrder.Subtotal.Value, taxPercent);
 			placeOrderContainer.OrderSubTotalDiscountExclTax = decimal.Zero;
 
 			if (processeBayRequest.eBayOrder.ShippingServiceSelected != null && !string.IsNullOrWhiteSpace(processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingService))
@@ -265,11 +262,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				placeOrderContainer.ShippingRateComputationMethodSystemName = global::b.a("", 60274);
 			}
 
-			g(processeBayRequest.eBayOrder, out var orderStatus, out var paymentStatus, out var shippingStatus);
+			GetEbayOrderStatusAsync(processeBayRequest.eBayOrder, out var orderStatus, out var paymentStatus, out var shippingStatus);
 			placeOrderContainer.ShippingStatus = shippingStatus;
-			if (ae)
+			if (_showdebuginfo)
 			{
-				await a(global::b.a("", 58145));
+				await EBayLog(global::b.a("", 58145));
 			}
 
 			decimal shippingTax = decimal.Zero;
@@ -278,9 +275,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			{
 				shippingTax = (decimal)processeBayRequest.eBayOrder.ShippingDetails.SalesTax.SalesTaxAmount.Value;
 			}
-			if (ae)
+			if (_showdebuginfo)
 			{
-				await a(global::b.a("", 60404));
+				await EBayLog(global::b.a("", 60404));
 			}
 
 			ShippingServiceOptionsType selectedShippingService = processeBayRequest.eBayOrder.ShippingServiceSelected;
@@ -288,35 +285,35 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			{
 				shippingTotal = (decimal)selectedShippingService.ShippingServiceCost.Value;
 			}
-			if (ae)
+			if (_showdebuginfo)
 			{
-				await a(global::b.a("", 58975));
+				await EBayLog(global::b.a("", 58975));
 			}
 
 			if (!processeBayRequest.eBayOrder.eBayCollectAndRemitTax)
 			{
-				shippingTax = shippingTotal - k(shippingTotal, taxPercent);
+				shippingTax = shippingTotal - GetPriceExcludingTax(shippingTotal, taxPercent);
 			}
 			placeOrderContainer.OrderShippingTotalInclTax = shippingTotal;
 			placeOrderContainer.OrderShippingTotalExclTax = shippingTotal - shippingTax;
-			if (ae)
+			if (_showdebuginfo)
 			{
-				await a(global::b.a("", 62105));
+				await EBayLog(global::b.a("", 62105));
 			}
 
 			placeOrderContainer.PaymentAdditionalFeeInclTax = decimal.Zero;
 			placeOrderContainer.PaymentAdditionalFeeExclTax = decimal.Zero;
 			placeOrderContainer.VatNumber = "";
-			var vatNumberStatus = (VatNumberStatus)await o.GetAttributeAsync<int>(placeOrderContainer.Customer, NopCustomerDefaults.VatNumberStatusIdAttribute, 0, 0);
-			if (x.EuVatEnabled && vatNumberStatus == VatNumberStatus.Valid)
+			var vatNumberStatus = (VatNumberStatus)await _genericAttributeService.GetAttributeAsync<int>(placeOrderContainer.Customer, NopCustomerDefaults.VatNumberStatusIdAttribute, 0, 0);
+			if (_taxSettings.EuVatEnabled && vatNumberStatus == VatNumberStatus.Valid)
 			{
-				placeOrderContainer.VatNumber = await o.GetAttributeAsync<string>(placeOrderContainer.Customer, NopCustomerDefaults.VatNumberAttribute, 0, null);
+				placeOrderContainer.VatNumber = await _genericAttributeService.GetAttributeAsync<string>(placeOrderContainer.Customer, NopCustomerDefaults.VatNumberAttribute, 0, null);
 			}
 
 			placeOrderContainer.TaxRates = "";
-			if (ae)
+			if (_showdebuginfo)
 			{
-				await a(global::b.a("", 58512));
+				await EBayLog(global::b.a("", 58512));
 			}
 
 			placeOrderContainer.OrderDiscountAmount = decimal.Zero;
@@ -328,18 +325,18 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
 			if (ebaySettings.ConvertToPrimaryStoreCurrency)
 			{
-				placeOrderContainer.OrderSubTotalInclTax = await anh.RoundPriceAsync(placeOrderContainer.OrderSubTotalInclTax / placeOrderContainer.CurrencyCrossRate, null);
-				placeOrderContainer.OrderSubTotalExclTax = await anh.RoundPriceAsync(placeOrderContainer.OrderSubTotalExclTax / placeOrderContainer.CurrencyCrossRate, null);
-				placeOrderContainer.OrderShippingTotalInclTax = await anh.RoundPriceAsync(placeOrderContainer.OrderShippingTotalInclTax / placeOrderContainer.CurrencyCrossRate, null);
-				placeOrderContainer.OrderShippingTotalExclTax = await anh.RoundPriceAsync(placeOrderContainer.OrderShippingTotalExclTax / placeOrderContainer.CurrencyCrossRate, null);
-				placeOrderContainer.OrderTaxTotal = await anh.RoundPriceAsync(placeOrderContainer.OrderTaxTotal / placeOrderContainer.CurrencyCrossRate, null);
-				placeOrderContainer.OrderTotal = await anh.RoundPriceAsync(placeOrderContainer.OrderTotal / placeOrderContainer.CurrencyCrossRate, null);
+				placeOrderContainer.OrderSubTotalInclTax = await _priceCalculationService.RoundPriceAsync(placeOrderContainer.OrderSubTotalInclTax / placeOrderContainer.CurrencyCrossRate, null);
+				placeOrderContainer.OrderSubTotalExclTax = await _priceCalculationService.RoundPriceAsync(placeOrderContainer.OrderSubTotalExclTax / placeOrderContainer.CurrencyCrossRate, null);
+				placeOrderContainer.OrderShippingTotalInclTax = await _priceCalculationService.RoundPriceAsync(placeOrderContainer.OrderShippingTotalInclTax / placeOrderContainer.CurrencyCrossRate, null);
+				placeOrderContainer.OrderShippingTotalExclTax = await _priceCalculationService.RoundPriceAsync(placeOrderContainer.OrderShippingTotalExclTax / placeOrderContainer.CurrencyCrossRate, null);
+				placeOrderContainer.OrderTaxTotal = await _priceCalculationService.RoundPriceAsync(placeOrderContainer.OrderTaxTotal / placeOrderContainer.CurrencyCrossRate, null);
+				placeOrderContainer.OrderTotal = await _priceCalculationService.RoundPriceAsync(placeOrderContainer.OrderTotal / placeOrderContainer.CurrencyCrossRate, null);
 				processeBayRequest.OrderTotal = placeOrderContainer.OrderTotal;
 			}
 
-			if (ae)
+			if (_showdebuginfo)
 			{
-				await a(global::b.a("", 62771));
+				await EBayLog(global::b.a("", 62771));
 			}
 
 			return placeOrderContainer;

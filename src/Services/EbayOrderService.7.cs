@@ -41,7 +41,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             
             var setting = await _settingService.LoadSettingAsync<eBaySettings>(store.Id);
-            if (!IsValidSetting(setting))
+            if (!ShouldImportOrders(setting))
                 return true;
 
             //The LastUpdated must be a date that happened no more than 90 days ago.
@@ -51,31 +51,31 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (daysdifference < 0 || daysdifference > 80)
                 setting.LastUpdated = nowUtc;
 
-            if (_eBayConnectorSettings.LogeBayConnector)
-                await _ilogger.InformationAsync($"eBay Store: {store.Id} Last Updated: {setting.LastUpdated}");
+            if (setting.showDebugInfo)
+                await _nopLogger.InformationAsync($"eBay Store: {store.Id} Last Updated: {setting.LastUpdated}");
 
     
             try
             {
-                var orders = await GeteBayOrdersAsync(setting);
+                var orders = await GetOrdersFromEbayAsync(setting);
                 if (orders.reachedLimit)
                 {
-                    await _ilogger.InformationAsync("Error limit for eBay ");
-                    await _ilogger.WarningAsync("Error limit for eBay ", null, null);
+                    await _nopLogger.InformationAsync("Error limit for eBay ");
+                    await _nopLogger.WarningAsync("Error limit for eBay ", null, null);
                     return false;
                 }
-                var eBayCOrderIds = await GetOrderNEWbyeBayCOrderIdsAsync(orders.eBayTransactions.Select(a => a.OrderID).ToList());
+                var eBayCOrderIds = await ResolveOrdersByEbayIdsAsync(orders.eBayTransactions.Select(a => a.OrderID).ToList());
                 foreach (var eBayOrderDetails in orders.eBayTransactions)
                 {
-                    if (eBayOrderDetails.OrderStatus != OrderStatusCodeType.Completed)
+                    if (eBayOrderDetails.OrderStatus != OrderStatusCodeType.Completed && !eBayCOrderIds.ContainsKey(eBayOrderDetails.OrderID))
                         continue;
 
                     if (eBayOrderDetails.TransactionArray.Count() == 0)
                     {
-                        await _ilogger.InformationAsync($"ORDER HAS NO TRANSACTIONS!");
+                        await _nopLogger.InformationAsync($"ORDER HAS NO TRANSACTIONS!");
                         continue;
                     }
-                    if (_eBayConnectorSettings.LogeBayConnector)
+                    if (setting.showDebugInfo)
                     {
                         var sb1 = new StringBuilder();
                         sb1.AppendLine($"eBay OrderId: {eBayOrderDetails.OrderID}");
@@ -104,31 +104,31 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             sb1.AppendLine(serializedXml);
                         }
 
-                        await _ilogger.InformationAsync(sb1.ToString());
+                        await _nopLogger.InformationAsync(sb1.ToString());
                     }
 
-                    GetTheCorrectPaymentStatus(eBayOrderDetails, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus);
+                    GetEbayOrderStatusAsync(eBayOrderDetails, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus);
 
                     //if exists in eBay table already get the id
 
                     eBayCOrderIds.TryGetValue(eBayOrderDetails.OrderID, out Order? existingOrder);
                     if (existingOrder != null)
                     {
-                        await _ilogger.InformationAsync($"Order Already Exsits!");
+                        await _nopLogger.InformationAsync($"Order Already Exsits!");
 
                         if (eBayOrderDetails.OrderStatus == OrderStatusCodeType.Completed)
                             orderStatus = existingOrder.OrderStatus;
 
                         if (existingOrder.OrderStatus != orderStatus || existingOrder.ShippingStatus != shippingStatus || existingOrder.PaymentStatus != paymentStatus)
                         {
-                            if (_eBayConnectorSettings.LogeBayConnector)
+                            if (setting.showDebugInfo)
                             {
                                 var sb = new StringBuilder();
                                 sb.AppendLine($"\nOrder Statuses Differ \nexisting status:{existingOrder.OrderStatus} \norder status:{orderStatus}");
                                 sb.AppendLine($"\nexisting shipping status:{existingOrder.ShippingStatus} \nOrder shipping status:{shippingStatus}");
                                 sb.AppendLine($"\nexisting payment status:{existingOrder.PaymentStatus} \nOrder payment status:{paymentStatus}");
 
-                                await _ilogger.InformationAsync(sb.ToString());
+                                await _nopLogger.InformationAsync(sb.ToString());
                             }
                             bool isCanceled = false;
                             bool isCompleted = false;
@@ -158,10 +158,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             existingOrder.PaymentStatus = paymentStatus;
 
                         await _orderService.UpdateOrderAsync(existingOrder);
-                            if ((isCompleted || isCanceled) && _eBayConnectorSettings.LogOrderStatus)
-                            {
-                                await _genericAttributeService.SaveAttributeAsync(existingOrder, eBayConnectorDefaults.EbayLogOrderStatusChange, true);
-                            }
                         }
                         continue;
                     }
@@ -170,9 +166,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         if (orderStatus == OrderStatus.Cancelled)
                             continue;
 
-                        if (_eBayConnectorSettings.LogeBayConnector)
+                        if (setting.showDebugInfo)
                         {
-                            await _ilogger.InformationAsync(string.Format("Fetching Payment Info from eBay"));
+                            await _nopLogger.InformationAsync(string.Format("Fetching Payment Info from eBay"));
                         }
                     }
                     Customer? customer = null;
@@ -180,8 +176,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     if (setting.UseOneCustomerForAllOrders)
                     {
                         var emailAddress = string.IsNullOrEmpty(setting.VirtualEmailAddress) ? "ebay@ebay.net" : setting.VirtualEmailAddress.Trim();
-                        customer = await GetEBayCustomerAsync(emailAddress, store.Id);
-                        await _ilogger.InformationAsync($"Customer email address from the setting \"VirtualEmailAddress\"=\"{emailAddress}\"");                        
+                        customer = await GetOrCreateCustomerByEmailAsync(emailAddress, store.Id);
+                        await _nopLogger.InformationAsync($"Customer email address from the setting \"VirtualEmailAddress\"=\"{emailAddress}\"");                        
                         emailAddress = null;
                         
                     }
@@ -209,23 +205,23 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                 var emailAddress1 = string.IsNullOrEmpty(setting.VirtualEmailAddress) ? "ebay@ebay.net" : setting.VirtualEmailAddress.Trim();
                                 emailAddress = emailAddress1;
                             }
-                            customer = await GetEBayCustomerAsync(emailAddress, store.Id);
+                            customer = await GetOrCreateCustomerByEmailAsync(emailAddress, store.Id);
                         }
-                        await _ilogger.InformationAsync($"Customer email address: {emailAddress}");
+                        await _nopLogger.InformationAsync($"Customer email address: {emailAddress}");
                         emailAddress = null;
                     }
 
                     if (customer == null)
                     {
-                        await _ilogger.InformationAsync($"Unable to find customer in DB");
+                        await _nopLogger.InformationAsync($"Unable to find customer in DB");
                         continue;
                     }
 
-                    await _ilogger.InformationAsync($"Customer Id in DB: {customer.Id}");
+                    await _nopLogger.InformationAsync($"Customer Id in DB: {customer.Id}");
 
                     if (eBayOrderDetails.ShippingAddress == null)
                     {
-                        await _ilogger.InformationAsync($"Bad Shipping Address, Skipping Order.");
+                        await _nopLogger.InformationAsync($"Bad Shipping Address, Skipping Order.");
                         continue;
                     }
 
@@ -241,14 +237,14 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         eBaySettings = setting
                     };
 
-                    var data = await PrepareeBayOrderDetailsAsync(placeOrderData, setting);
+                    var data = await PreparePlaceOrderDetailsAsync(placeOrderData, setting);
                     if (data.Error)
                     {
-                        if (_eBayConnectorSettings.LogeBayConnector)
+                        if (setting.showDebugInfo)
                         {
-                            await _ilogger.InformationAsync("PrepareeBayOrderDetailsAsync -->  Data Error");
+                            await _nopLogger.InformationAsync("PrepareeBayOrderDetailsAsync -->  Data Error");
                         }
-                        await _ilogger.WarningAsync("PrepareeBayOrderDetailsAsync -->  Data Error", null, null);
+                        await _nopLogger.WarningAsync("PrepareeBayOrderDetailsAsync -->  Data Error", null, null);
                         return false;
                     }
                     var createdDate = DateTime.UtcNow;
@@ -309,7 +305,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         newOrder.CustomOrderNumber = string.Empty;
                     }
                     
-                        if (_eBayConnectorSettings.LogeBayConnector)
+                        if (setting.showDebugInfo)
                         {
                             var sb = new StringBuilder();
                             sb.AppendLine("\nneworder table");
@@ -347,7 +343,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             sb.AppendLine($"PickupInStore: {newOrder.PickupInStore}");
                             sb.AppendLine($"ShippingRateComputationMethodSystemName: {newOrder.ShippingRateComputationMethodSystemName}");
                             sb.AppendLine($"CreatedOnUtc: {newOrder.CreatedOnUtc}");
-                            await _ilogger.InformationAsync(sb.ToString());
+                            await _nopLogger.InformationAsync(sb.ToString());
                             
                         }
                     #endregion
@@ -355,10 +351,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     await _orderService.InsertOrderAsync(newOrder);
 
                     //generate and set custom order number
-                    newOrder.CustomOrderNumber = _orderProcessingService.GenerateOrderCustomNumber(newOrder);
+                    newOrder.CustomOrderNumber = _customNumberFormatter.GenerateOrderCustomNumber(newOrder);
                     await _orderService.UpdateOrderAsync(newOrder);
 
-                    await _eBayPIIService.InsertEBayPIIAsync(new EBayPII
+                    await _ebayConnectorService.InsertEBayPIIAsync(new EBayPII
                     {
                         OrderId = newOrder.Id,
                         CreatedOnUtc = DateTime.UtcNow
@@ -367,17 +363,17 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     if (!setting.NotImportProducts)
                     {
                         //Import Order From eBay to local database
-                        if (_eBayConnectorSettings.LogeBayConnector)
+                        if (setting.showDebugInfo)
                         {
-                            await _ilogger.InformationAsync(string.Format("Processing items"));
+                            await _nopLogger.InformationAsync(string.Format("Processing items"));
                         }
                         foreach (var item in data.OrderItems)
                         {
-                            if (_eBayConnectorSettings.LogeBayConnector)
+                            if (setting.showDebugInfo)
                             {
-                                await _ilogger.InformationAsync(String.Format("EBay Item Id: {0} \nEBay Item SKU: {1}", item.Item.ItemID, item.Item.SKU));
+                                await _nopLogger.InformationAsync(String.Format("EBay Item Id: {0} \nEBay Item SKU: {1}", item.Item.ItemID, item.Item.SKU));
                             }
-                            var (product, combination) = await GetNopCommerceProductAsync(item, setting);
+                            var (product, combination) = await RetrieveProductAsync(item, setting);
 
                             if (product != null)
                             {
@@ -390,9 +386,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                 totalPrice = await _priceCalculationService.RoundPriceAsync(item.QuantityPurchased * originalProductCost);
 
                                 UnitPriceInclTax = originalProductCost;
-                                UnitPriceExclTax = CalcPriceExclTax(originalProductCost, data.TaxPercent);
+                                UnitPriceExclTax = GetPriceExcludingTax(originalProductCost, data.TaxPercent);
                                 priceInclTax = totalPrice;
-                                priceExclTax = CalcPriceExclTax(totalPrice, data.TaxPercent);
+                                priceExclTax = GetPriceExcludingTax(totalPrice, data.TaxPercent);
                                 var itemWeight = product.Weight;
                                 string attributeDescription = string.Empty;
                                 string attributesXml = null;
@@ -451,9 +447,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             }
                         } //end of for loop
                     }
-                    if (_eBayConnectorSettings.LogeBayConnector)
+                    if (setting.showDebugInfo)
                     {
-                        await _ilogger.InformationAsync(string.Format("Order items processed, OrderId: {0}.", newOrder.Id));
+                        await _nopLogger.InformationAsync(string.Format("Order items processed, OrderId: {0}.", newOrder.Id));
                     }
                     await _orderService.InsertOrderNoteAsync(new OrderNote
                     {
@@ -467,29 +463,22 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
                     await _eventPublisher.PublishAsync(new OrderPlacedEvent(newOrder));
 
-                    if (_eBayConnectorSettings.LogeBayConnector)
+                    if (setting.showDebugInfo)
                     {
-                        await _ilogger.InformationAsync(String.Format("Order Created, OrderCustomNumber {0}.", newOrder.Id));
+                        await _nopLogger.InformationAsync(String.Format("Order Created, OrderCustomNumber {0}.", newOrder.Id));
                     }
                                         
                     if (newOrder.PaymentStatus == PaymentStatus.Paid)
                     {
                         await _eventPublisher.PublishAsync(new OrderPaidEvent(newOrder));
-                        if (_eBayConnectorSettings.LogeBayConnector)
+                        if (setting.showDebugInfo)
                         {
-                            await _ilogger.InformationAsync(string.Format("Order paid event published, OrderId: {0}.", newOrder.Id));
+                            await _nopLogger.InformationAsync(string.Format("Order paid event published, OrderId: {0}.", newOrder.Id));
                         }
                     }
-                    if (_eBayConnectorSettings.LogeBayConnector)
+                    if (setting.showDebugInfo)
                     {
-                        await _ilogger.InformationAsync(string.Format("Order successfully Imported, OrderId: {0}.", newOrder.Id));
-                    }
-                    if ((DateTime.UtcNow - newOrder.CreatedOnUtc).TotalDays < 7)
-                    {
-                        if (_eBayConnectorSettings.LogOrderStatus && paymentStatus == PaymentStatus.Paid)
-                        {
-                            await _genericAttributeService.SaveAttributeAsync(newOrder, eBayConnectorDefaults.EbayLogOrderStatusChange, true);
-                        }
+                        await _nopLogger.InformationAsync(string.Format("Order successfully Imported, OrderId: {0}.", newOrder.Id));
                     }
 
                     customer = null;
@@ -499,10 +488,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
             catch (Exception e)
             {
-                await _ilogger.ErrorAsync($"Get ebay orders failed for store {store.Id} with last update {setting.LastUpdated}", e);
-                if (_eBayConnectorSettings.LogeBayConnector)
+                await _nopLogger.ErrorAsync($"Get ebay orders failed for store {store.Id} with last update {setting.LastUpdated}", e);
+                if (setting.showDebugInfo)
                 {
-                    await _ilogger.InformationAsync($"GetOrders failed for store {store.Id} with last update {setting.LastUpdated} Execption: {e.Message}");
+                    await _nopLogger.InformationAsync($"GetOrders failed for store {store.Id} with last update {setting.LastUpdated} Execption: {e.Message}");
                 }
                 setting = null;
                 return false;

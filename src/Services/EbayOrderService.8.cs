@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
 using MelveVo.Plugin.Misc.eBayConnector.Core;
 using Nop.Core.Domain.Common;
@@ -21,41 +24,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services;
 /// </summary>
 public partial class EbayOrderService : IEbayOrderService
 {
-    #region Fields
-
-    private readonly IEBayShipmentService _eBayShipmentService;
-    private readonly IGenericAttributeService _genericAttributeService;
-    private readonly ILogger _logger;
-    private readonly IOrderService _orderService;
-    private readonly ISettingService _settingService;
-    private readonly IShipmentService _shipmentService;
-
-    #endregion
-
-    #region Ctor
-
-    /// <summary>
-    /// Constructor
-    /// </summary>
-    /// <param name="genericAttributeService"></param>
-    /// <param name="orderService"></param>
-    /// <param name="settingService"></param>
-    /// <param name="shipmentService"></param>
-    /// <param name="eBayShipmentService"></param>
-    /// <param name="logger"></param>
-    public EbayOrderService(IGenericAttributeService genericAttributeService, IOrderService orderService, ISettingService settingService, IShipmentService shipmentService, IEBayShipmentService eBayShipmentService, 
-        ILogger logger)
-    {
-        _genericAttributeService = genericAttributeService;
-        _orderService = orderService;
-        _settingService = settingService;
-        _shipmentService = shipmentService;
-        _eBayShipmentService = eBayShipmentService;
-        _logger = logger;
-    }
-
-    #endregion
-
     #region Utils
 
     private bool IsEnabled(eBaySettings s)
@@ -63,10 +31,10 @@ public partial class EbayOrderService : IEbayOrderService
         if (s == null)
             return false;
 
-        if (!s.EnableEbayOrderImporter)
+        if (!s.ImportOrders)
             return false;
 
-        if (string.IsNullOrWhiteSpace(s.UserToken))
+        if (string.IsNullOrWhiteSpace(s.eBayToken))
             return false;
 
         return true;
@@ -94,7 +62,7 @@ public partial class EbayOrderService : IEbayOrderService
             return true;
 
         //Get list shipment Ids
-        var ebayshipments = await _eBayShipmentService.GetEBayShipmentsAsync();
+        var ebayshipments = await _ebayConnectorService.GetEBayShipmentsAsync();
 
         if (!ebayshipments.Any())
             return true;
@@ -110,19 +78,19 @@ public partial class EbayOrderService : IEbayOrderService
         if (days < 0 || days > 80)
             setting.LastUpdated = dt;
 
-        if (IsStartChecking)
-            await CustomerLogDebugAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
+        if (_showdebuginfo)
+            await EBayLog($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
 
         var shipments = await _shipmentService.GetShipmentsByIdsAsync(ebayshipmentids);
 
         if (!shipments.Any())
         {
-            if (IsStartChecking)
-                await CustomerLogDebugAsync("shipments is null");
+            if (_showdebuginfo)
+                await EBayLog("shipments is null");
 
             //Getting an list of where status `at Ebay` is already shipped, then delete.
             foreach (var eBayShipment in ebayshipments)
-                await _eBayShipmentService.DeleteEBayShipmentAsync(eBayShipment);
+                await _ebayConnectorService.DeleteEBayShipmentAsync(eBayShipment);
 
             return true;
         }
@@ -154,14 +122,14 @@ public partial class EbayOrderService : IEbayOrderService
 
                 if (string.IsNullOrWhiteSpace(cnUserName))
                 {
-                    if (IsStartChecking)
-                        await CustomerLogDebugAsync($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
+                    if (_showdebuginfo)
+                        await EBayLog($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
 
                     continue;
                 }
 
-                if (IsStartChecking)
-                    await CustomerLogDebugAsync($"cnUserName:{s.Id}");
+                if (_showdebuginfo)
+                    await EBayLog($"cnUserName:{s.Id}");
 
                 trackingNumber = s.TrackingNumber;
 
@@ -203,15 +171,15 @@ public partial class EbayOrderService : IEbayOrderService
                 request.Shipment.ShippingCarrierUsed = carrierUsed;
                 request.Shipment.ShippedTime = s.ShippedDateUtc ?? DateTime.UtcNow;
 
-                if (IsStartChecking)
-                    await CustomerLogDebugAsync($"shipment id:{s.Id}");
+                if (_showdebuginfo)
+                    await EBayLog($"shipment id:{s.Id}");
                 
                 var (response, error) = await eBayHelper.CompleteSaleAsync(setting, request);
 
                 if (response != null)
                 {
-                    if (IsStartChecking)
-                        await CustomerLogDebugAsync(
+                    if (_showdebuginfo)
+                        await EBayLog(
                             $"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
 
                     await _orderService.InsertOrderNoteAsync(new OrderNote
@@ -224,10 +192,10 @@ public partial class EbayOrderService : IEbayOrderService
                 }
                 else
                 {
-                    if (IsStartChecking)
-                        await CustomerLogDebugAsync($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+                    if (_showdebuginfo)
+                        await EBayLog($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
-                    await _logger.ErrorAsync($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+                    await _nopLogger.ErrorAsync($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
                     await _orderService.InsertOrderNoteAsync(new OrderNote
                     {
@@ -258,7 +226,7 @@ public partial class EbayOrderService : IEbayOrderService
                     }
                 }
 
-                await _eBayShipmentService.DeleteEBayShipmentAsync(eBayShipment);
+                await _ebayConnectorService.DeleteEBayShipmentAsync(eBayShipment);
             }
         }
         catch (Exception ex)
@@ -269,10 +237,10 @@ public partial class EbayOrderService : IEbayOrderService
 
         if (errorCount > 0)
         {
-            await _logger.ErrorAsync($"Shipping update failed, cnUserName:{cnUserName},TrackingNumber:{trackingNumber}", exception);
+            await _nopLogger.ErrorAsync($"Shipping update failed, cnUserName:{cnUserName},TrackingNumber:{trackingNumber}", exception);
 
-            if (IsStartChecking)
-                await CustomerLogDebugAsync($"Loop failed,{exception.Message},cnUserName:{cnUserName},TrackingNumber:{trackingNumber}");
+            if (_showdebuginfo)
+                await EBayLog($"Loop failed,{exception.Message},cnUserName:{cnUserName},TrackingNumber:{trackingNumber}");
 
             return false;
         }

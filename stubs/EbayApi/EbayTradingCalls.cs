@@ -561,6 +561,7 @@ internal static class EbayTradingCalls
         return E("Order",
             E("OrderID", o.OrderID),
             E("OrderStatus", o.OrderStatus),
+            Amount("AdjustmentAmount", 0m, o.Currency),
             Amount("AmountPaid", o.AmountPaid, o.Currency),
             E("CheckoutStatus",
                 E("eBayPaymentStatus", checkout.eBayPaymentStatus),

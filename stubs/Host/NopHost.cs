@@ -11,6 +11,7 @@ using Nop.Core.Caching;
 using Nop.Core.Infrastructure.Mapper;
 using Nop.Services.Messages;
 using MelveVo.Plugin.Misc.eBayConnector;
+using MelveVo.Plugin.Misc.eBayConnector.Services;
 using Nop.Core;
 using Nop.Core.Configuration;
 using Nop.Core.Domain.Catalog;
@@ -20,9 +21,12 @@ using Nop.Core.Domain.Configuration;
 using Nop.Core.Domain.Customers;
 using Nop.Core.Domain.Localization;
 using Nop.Core.Domain.Orders;
+using Nop.Core.Domain.Directory;
+using Nop.Core.Domain.Shipping;
 using Nop.Core.Domain.ScheduleTasks;
 using Nop.Core.Domain.Security;
 using Nop.Core.Domain.Stores;
+using Nop.Core.Domain.Tax;
 using Nop.Core.Infrastructure;
 using Nop.Data;
 using Nop.Data.Extensions;
@@ -31,8 +35,12 @@ using Nop.Data.Mapping.Builders;
 using Nop.Data.Migrations;
 using Nop.Services.Catalog;
 using Nop.Services.Common;
+using Nop.Services.Customers;
+using Nop.Services.Directory;
+using Nop.Services.Shipping;
 using Nop.Services.Stores;
 using Nop.Services.Configuration;
+using Nop.Core.Events;
 using Nop.Services.Events;
 using Nop.Services.Localization;
 using Nop.Services.Logging;
@@ -61,7 +69,8 @@ public static class NopHost
         typeof(Setting), typeof(GenericAttribute), typeof(Customer), typeof(CustomerRole), typeof(CustomerCustomerRoleMapping),
         typeof(Language), typeof(LocaleStringResource), typeof(Order), typeof(OrderNote), typeof(ScheduleTask),
         typeof(PermissionRecord), typeof(PermissionRecordCustomerRoleMapping), typeof(Store), typeof(InstalledPlugin), typeof(Log),
-        typeof(Product), typeof(Category), typeof(ProductCategory), typeof(ProductAttributeCombination)
+        typeof(Product), typeof(Category), typeof(ProductCategory), typeof(ProductAttributeCombination),
+        typeof(CustomerPassword), typeof(Address), typeof(Country), typeof(StateProvince), typeof(Currency), typeof(OrderItem), typeof(Shipment)
     };
 
     public static Assembly PluginAssembly => typeof(eBayConnectorPlugin).Assembly;
@@ -143,6 +152,16 @@ public static class NopHost
         services.AddScoped<ICategoryService, CategoryService>();
         services.AddScoped<IPriceCalculationService, PriceCalculationService>();
         services.AddScoped<IStoreService, StoreService>();
+        services.AddScoped<ICustomerService, CustomerService>();
+        services.AddScoped<IEncryptionService, EncryptionService>();
+        services.AddScoped<IAddressService, AddressService>();
+        services.AddScoped<ICountryService, CountryService>();
+        services.AddScoped<IStateProvinceService, StateProvinceService>();
+        services.AddScoped<ICurrencyService, CurrencyService>();
+        services.AddScoped<ILanguageService, LanguageService>();
+        services.AddScoped<ICustomNumberFormatter, CustomNumberFormatter>();
+        services.AddScoped<IProductAttributeFormatter, ProductAttributeFormatter>();
+        services.AddScoped<IShipmentService, ShipmentService>();
         services.AddSingleton<IStaticCacheManager, MemoryCacheManager>();
         services.AddScoped<Nop.Services.Logging.ILogger, DefaultLogger>();
         services.AddScoped<PluginService>();
@@ -150,7 +169,8 @@ public static class NopHost
         services.AddSingleton(new MigrationManager(dataProvider));
 
         //settings are loaded for the current store, as nopCommerce does
-        foreach (var type in PluginAssembly.GetTypes().Append(typeof(WidgetSettings)).Where(t => typeof(ISettings).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
+        var nopSettings = new[] { typeof(WidgetSettings), typeof(AddressSettings), typeof(CurrencySettings), typeof(CustomerSettings), typeof(TaxSettings), typeof(ShoppingCartSettings) };
+        foreach (var type in PluginAssembly.GetTypes().Concat(nopSettings).Where(t => typeof(ISettings).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
             services.AddTransient(type, sp =>
             {
                 var store = sp.GetRequiredService<IStoreContext>().GetCurrentStoreAsync().GetAwaiter().GetResult();
@@ -165,6 +185,15 @@ public static class NopHost
         //the plugin's own registrations
         foreach (var startup in PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
             ((INopStartup)Activator.CreateInstance(startup)).ConfigureServices(services, configuration);
+
+        //while the plugin's NopStartup is out of the build (it needs the screens' model factories), the services it registers
+        if (!PluginAssembly.GetTypes().Any(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
+        {
+            services.AddScoped<IEbayConnectorService, EbayConnectorService>();
+            services.AddScoped<IEbayCatalogService, EbayCatalogService>();
+            services.AddScoped<IEbayOrderService, EbayOrderService>();
+            services.AddHttpClient<eBayHttpClient>();
+        }
 
         //AutoMapper from every ordered mapper profile, as nopCommerce does
         AutoMapperConfiguration.Init(new MapperConfiguration(config =>

@@ -21,6 +21,7 @@ namespace Nop.Core.Domain.Catalog
         public string ManufacturerPartNumber { get; set; }
         public string Gtin { get; set; }
         public int StockQuantity { get; set; }
+        public string AttributesXml { get; set; }
     }
 }
 
@@ -30,9 +31,13 @@ namespace Nop.Services.Catalog
     {
         Task<Product> GetProductByIdAsync(int productId);
         Task<Product> GetProductBySkuAsync(string sku);
+        Task InsertProductAsync(Product product);
         Task UpdateProductAsync(Product product);
         Task DeleteProductAsync(Product product);
         Task<int> GetTotalStockQuantityAsync(Product product, bool useReservedQuantity = true, int warehouseId = 0);
+        Task AdjustInventoryAsync(Product product, int quantityToChange, string attributesXml = "", string message = "");
+        Task UpdateHasTierPricesPropertyAsync(Product product);
+        Task UpdateHasDiscountsAppliedAsync(Product product);
     }
 
     public class ProductService : IProductService
@@ -56,6 +61,8 @@ namespace Nop.Services.Catalog
             return await _productRepository.Table.Where(p => !p.Deleted && p.Sku == sku).OrderBy(p => p.Id).FirstOrDefaultAsync();
         }
 
+        public Task InsertProductAsync(Product product) => _productRepository.InsertAsync(product);
+
         public Task UpdateProductAsync(Product product) => _productRepository.UpdateAsync(product);
 
         /// <summary>Marks the product deleted and publishes the entity-deleted event, as nopCommerce does</summary>
@@ -69,6 +76,21 @@ namespace Nop.Services.Catalog
         /// <summary>The stock of a product whose inventory is managed (no warehouses or reservations here)</summary>
         public Task<int> GetTotalStockQuantityAsync(Product product, bool useReservedQuantity = true, int warehouseId = 0) =>
             Task.FromResult(product.ManageInventoryMethod == ManageInventoryMethod.ManageStock ? product.StockQuantity : 0);
+
+        /// <summary>Changes the stock of a product whose inventory is managed (no warehouses or attribute stock here)</summary>
+        public async Task AdjustInventoryAsync(Product product, int quantityToChange, string attributesXml = "", string message = "")
+        {
+            if (product == null || quantityToChange == 0 || product.ManageInventoryMethod != ManageInventoryMethod.ManageStock)
+                return;
+            product.StockQuantity += quantityToChange;
+            await UpdateProductAsync(product);
+        }
+
+        /// <summary>nopCommerce recomputes the product's tier price flag here; the stand-in has no tier prices</summary>
+        public Task UpdateHasTierPricesPropertyAsync(Product product) => Task.CompletedTask;
+
+        /// <summary>nopCommerce recomputes the product's discount flag here; the stand-in has no discounts</summary>
+        public Task UpdateHasDiscountsAppliedAsync(Product product) => Task.CompletedTask;
     }
 
     public interface ICategoryService
@@ -113,15 +135,35 @@ namespace Nop.Services.Catalog
                                                         select pc);
     }
 
-    /// <summary>Product attributes (the plugin only extends it)</summary>
-    public interface IProductAttributeService { }
+    /// <summary>Product attributes: the attribute combinations by SKU (the plugin extends it)</summary>
+    public interface IProductAttributeService
+    {
+        Task<ProductAttributeCombination> GetProductAttributeCombinationBySkuAsync(string sku);
+    }
 
-    public class ProductAttributeService : IProductAttributeService { }
+    public class ProductAttributeService : IProductAttributeService
+    {
+        private readonly IRepository<ProductAttributeCombination> _combinationRepository;
+
+        public ProductAttributeService(IRepository<ProductAttributeCombination> combinationRepository)
+        {
+            _combinationRepository = combinationRepository;
+        }
+
+        public async Task<ProductAttributeCombination> GetProductAttributeCombinationBySkuAsync(string sku)
+        {
+            if (string.IsNullOrEmpty(sku))
+                return null;
+            sku = sku.Trim();
+            return await _combinationRepository.Table.Where(c => c.Sku == sku).OrderBy(c => c.Id).FirstOrDefaultAsync();
+        }
+    }
 
     public interface IPriceCalculationService
     {
         Task<(decimal priceWithoutDiscounts, decimal finalPrice, decimal appliedDiscountAmount, List<object> appliedDiscounts)> GetFinalPriceAsync(
             Product product, Customer customer, decimal additionalCharge = decimal.Zero, bool includeDiscounts = true, int quantity = 1);
+        Task<decimal> RoundPriceAsync(decimal value, Nop.Core.Domain.Directory.Currency currency = null);
     }
 
     /// <summary>The product's price plus the additional charge (no discounts or tier prices here)</summary>
@@ -133,6 +175,10 @@ namespace Nop.Services.Catalog
             var price = product.Price + additionalCharge;
             return Task.FromResult((price, price, decimal.Zero, new List<object>()));
         }
+
+        /// <summary>Rounds to two decimals, nopCommerce's default rounding</summary>
+        public Task<decimal> RoundPriceAsync(decimal value, Nop.Core.Domain.Directory.Currency currency = null) =>
+            Task.FromResult(Math.Round(value, 2));
     }
 }
 

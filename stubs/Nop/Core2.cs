@@ -34,6 +34,11 @@ namespace Nop.Core
 
 namespace Nop.Core.Events
 {
+    public interface IEventPublisher
+    {
+        Task PublishAsync<TEvent>(TEvent @event);
+    }
+
     public class EntityInsertedEvent<T> where T : BaseEntity
     {
         public EntityInsertedEvent(T entity) { Entity = entity; }
@@ -58,10 +63,5 @@ namespace Nop.Services.Events
     public interface IConsumer<T>
     {
         Task HandleEventAsync(T eventMessage);
-    }
-
-    public interface IEventPublisher
-    {
-        Task PublishAsync<TEvent>(TEvent @event);
     }
 }

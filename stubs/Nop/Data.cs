@@ -101,9 +101,9 @@ namespace Nop.Data
     public class EntityRepository<TEntity> : IRepository<TEntity> where TEntity : BaseEntity
     {
         private readonly NopDataProvider _dataProvider;
-        private readonly Services.Events.IEventPublisher _eventPublisher;
+        private readonly Core.Events.IEventPublisher _eventPublisher;
 
-        public EntityRepository(NopDataProvider dataProvider, Services.Events.IEventPublisher eventPublisher)
+        public EntityRepository(NopDataProvider dataProvider, Core.Events.IEventPublisher eventPublisher)
         {
             _dataProvider = dataProvider;
             _eventPublisher = eventPublisher;

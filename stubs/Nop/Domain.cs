@@ -46,6 +46,9 @@ namespace Nop.Core.Domain.Customers
         public bool Active { get; set; }
         public bool Deleted { get; set; }
         public int RegisteredInStoreId { get; set; }
+        public int VendorId { get; set; }
+        public string AdminComment { get; set; }
+        public bool IsTaxExempt { get; set; }
         public DateTime CreatedOnUtc { get; set; }
         public DateTime LastActivityDateUtc { get; set; }
     }
@@ -55,6 +58,7 @@ namespace Nop.Core.Domain.Customers
         public string Name { get; set; }
         public string SystemName { get; set; }
         public bool Active { get; set; }
+        public bool IsSystemRole { get; set; }
     }
 
     public class CustomerCustomerRoleMapping : BaseEntity
@@ -68,6 +72,9 @@ namespace Nop.Core.Domain.Customers
         public static string AdministratorsRoleName => "Administrators";
         public static string RegisteredRoleName => "Registered";
         public static string GuestsRoleName => "Guests";
+        public static string LanguageIdAttribute => "LanguageId";
+        public static string VatNumberAttribute => "VatNumber";
+        public static string VatNumberStatusIdAttribute => "VatNumberStatusId";
     }
 }
 
@@ -96,8 +103,73 @@ namespace Nop.Core.Domain.Orders
         public string CustomOrderNumber { get; set; }
         public int StoreId { get; set; }
         public int CustomerId { get; set; }
+        public int BillingAddressId { get; set; }
+        public int? ShippingAddressId { get; set; }
+        public bool PickupInStore { get; set; }
+        public int OrderStatusId { get; set; }
+        public int ShippingStatusId { get; set; }
+        public int PaymentStatusId { get; set; }
+        public string PaymentMethodSystemName { get; set; }
+        public string CustomerCurrencyCode { get; set; }
+        public decimal CurrencyRate { get; set; }
+        public int CustomerTaxDisplayTypeId { get; set; }
+        public string VatNumber { get; set; }
+        public decimal OrderSubtotalInclTax { get; set; }
+        public decimal OrderSubtotalExclTax { get; set; }
+        public decimal OrderSubTotalDiscountInclTax { get; set; }
+        public decimal OrderSubTotalDiscountExclTax { get; set; }
+        public decimal OrderShippingInclTax { get; set; }
+        public decimal OrderShippingExclTax { get; set; }
+        public decimal PaymentMethodAdditionalFeeInclTax { get; set; }
+        public decimal PaymentMethodAdditionalFeeExclTax { get; set; }
+        public string TaxRates { get; set; }
+        public decimal OrderTax { get; set; }
+        public decimal OrderDiscount { get; set; }
+        public decimal OrderTotal { get; set; }
+        public decimal RefundedAmount { get; set; }
+        public string CheckoutAttributeDescription { get; set; }
+        public string CheckoutAttributesXml { get; set; }
+        public int CustomerLanguageId { get; set; }
+        public int AffiliateId { get; set; }
+        public string CustomerIp { get; set; }
+        public bool AllowStoringCreditCardNumber { get; set; }
+        public string CardType { get; set; }
+        public string CardName { get; set; }
+        public string CardNumber { get; set; }
+        public string MaskedCreditCardNumber { get; set; }
+        public string CardCvv2 { get; set; }
+        public string CardExpirationMonth { get; set; }
+        public string CardExpirationYear { get; set; }
+        public DateTime? PaidDateUtc { get; set; }
+        public string ShippingMethod { get; set; }
+        public string ShippingRateComputationMethodSystemName { get; set; }
+        public string CustomValuesXml { get; set; }
         public DateTime CreatedOnUtc { get; set; }
         public bool Deleted { get; set; }
+
+        public OrderStatus OrderStatus
+        {
+            get => (OrderStatus)OrderStatusId;
+            set => OrderStatusId = (int)value;
+        }
+
+        public Payments.PaymentStatus PaymentStatus
+        {
+            get => (Payments.PaymentStatus)PaymentStatusId;
+            set => PaymentStatusId = (int)value;
+        }
+
+        public Shipping.ShippingStatus ShippingStatus
+        {
+            get => (Shipping.ShippingStatus)ShippingStatusId;
+            set => ShippingStatusId = (int)value;
+        }
+
+        public Tax.TaxDisplayType CustomerTaxDisplayType
+        {
+            get => (Tax.TaxDisplayType)CustomerTaxDisplayTypeId;
+            set => CustomerTaxDisplayTypeId = (int)value;
+        }
     }
 
     public class OrderNote : BaseEntity
@@ -165,6 +237,13 @@ namespace Nop.Core.Domain.Catalog
         ManageStockByAttributes = 2
     }
 
+    public enum LowStockActivity
+    {
+        Nothing = 0,
+        DisableBuyButton = 1,
+        Unpublish = 2
+    }
+
     public class Product : BaseEntity
     {
         public int ProductTypeId { get; set; }
@@ -179,6 +258,7 @@ namespace Nop.Core.Domain.Catalog
         public int TaxCategoryId { get; set; }
         public int ManageInventoryMethodId { get; set; }
         public int StockQuantity { get; set; }
+        public int LowStockActivityId { get; set; }
         public decimal Price { get; set; }
         public decimal OldPrice { get; set; }
         public decimal ProductCost { get; set; }
@@ -198,6 +278,12 @@ namespace Nop.Core.Domain.Catalog
         {
             get => (ManageInventoryMethod)ManageInventoryMethodId;
             set => ManageInventoryMethodId = (int)value;
+        }
+
+        public LowStockActivity LowStockActivity
+        {
+            get => (LowStockActivity)LowStockActivityId;
+            set => LowStockActivityId = (int)value;
         }
     }
 

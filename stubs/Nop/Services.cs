@@ -19,6 +19,7 @@ using Nop.Core.Domain.Orders;
 using Nop.Core.Domain.ScheduleTasks;
 using Nop.Core.Domain.Security;
 using Nop.Data;
+using Nop.Core.Events;
 using Nop.Services.Events;
 
 namespace Nop.Services.Configuration
@@ -395,18 +396,38 @@ namespace Nop.Services.Orders
     public interface IOrderService
     {
         Task<Order> GetOrderByIdAsync(int orderId);
+        Task<IList<Order>> GetOrdersByIdsAsync(int[] orderIds);
+        Task InsertOrderAsync(Order order);
+        Task UpdateOrderAsync(Order order);
+        Task InsertOrderItemAsync(OrderItem orderItem);
+        Task InsertOrderNoteAsync(OrderNote orderNote);
     }
 
     public class OrderService : IOrderService
     {
         private readonly IRepository<Order> _orderRepository;
+        private readonly IRepository<OrderItem> _orderItemRepository;
+        private readonly IRepository<OrderNote> _orderNoteRepository;
 
-        public OrderService(IRepository<Order> orderRepository)
+        public OrderService(IRepository<Order> orderRepository, IRepository<OrderItem> orderItemRepository, IRepository<OrderNote> orderNoteRepository)
         {
             _orderRepository = orderRepository;
+            _orderItemRepository = orderItemRepository;
+            _orderNoteRepository = orderNoteRepository;
         }
 
         public Task<Order> GetOrderByIdAsync(int orderId) => _orderRepository.GetByIdAsync(orderId);
+
+        public Task<IList<Order>> GetOrdersByIdsAsync(int[] orderIds) =>
+            _orderRepository.GetAllAsync(q => q.Where(o => orderIds.Contains(o.Id) && !o.Deleted));
+
+        public Task InsertOrderAsync(Order order) => _orderRepository.InsertAsync(order);
+
+        public Task UpdateOrderAsync(Order order) => _orderRepository.UpdateAsync(order);
+
+        public Task InsertOrderItemAsync(OrderItem orderItem) => _orderItemRepository.InsertAsync(orderItem);
+
+        public Task InsertOrderNoteAsync(OrderNote orderNote) => _orderNoteRepository.InsertAsync(orderNote);
     }
 }
 

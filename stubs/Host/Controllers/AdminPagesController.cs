@@ -2,6 +2,7 @@
 // the log list, the access denied page and the system warnings page.
 using Microsoft.AspNetCore.Mvc;
 using Nop.Data;
+using Nop.Core.Events;
 using Nop.Services.Events;
 using Nop.Services.Logging;
 using Nop.Web.Areas.Admin.Models.Common;
