@@ -11,6 +11,7 @@ using Nop.Core.Caching;
 using Nop.Core.Infrastructure.Mapper;
 using Nop.Services.Messages;
 using MelveVo.Plugin.Misc.eBayConnector;
+using MelveVo.Plugin.Misc.eBayConnector.Services;
 using Nop.Core;
 using Nop.Core.Configuration;
 using Nop.Core.Domain.Catalog;
@@ -20,9 +21,12 @@ using Nop.Core.Domain.Configuration;
 using Nop.Core.Domain.Customers;
 using Nop.Core.Domain.Localization;
 using Nop.Core.Domain.Orders;
+using Nop.Core.Domain.Directory;
+using Nop.Core.Domain.Shipping;
 using Nop.Core.Domain.ScheduleTasks;
 using Nop.Core.Domain.Security;
 using Nop.Core.Domain.Stores;
+using Nop.Core.Domain.Tax;
 using Nop.Core.Infrastructure;
 using Nop.Data;
 using Nop.Data.Extensions;
@@ -31,8 +35,12 @@ using Nop.Data.Mapping.Builders;
 using Nop.Data.Migrations;
 using Nop.Services.Catalog;
 using Nop.Services.Common;
+using Nop.Services.Customers;
+using Nop.Services.Directory;
+using Nop.Services.Shipping;
 using Nop.Services.Stores;
 using Nop.Services.Configuration;
+using Nop.Core.Events;
 using Nop.Services.Events;
 using Nop.Services.Localization;
 using Nop.Services.Logging;
@@ -62,7 +70,8 @@ public static class NopHost
         typeof(Language), typeof(LocaleStringResource), typeof(Order), typeof(OrderNote), typeof(ScheduleTask),
         typeof(PermissionRecord), typeof(PermissionRecordCustomerRoleMapping), typeof(Store), typeof(InstalledPlugin), typeof(Log),
         typeof(Product), typeof(Category), typeof(ProductCategory), typeof(ProductAttributeCombination),
-        typeof(Nop.Core.Domain.Logging.ActivityLog)
+        typeof(Nop.Core.Domain.Logging.ActivityLog),
+        typeof(CustomerPassword), typeof(Address), typeof(Country), typeof(StateProvince), typeof(Currency), typeof(OrderItem), typeof(Shipment)
     };
 
     public static Assembly PluginAssembly => typeof(eBayConnectorPlugin).Assembly;
@@ -148,6 +157,16 @@ public static class NopHost
         services.AddScoped<Nop.Services.Html.IHtmlFormatter, Nop.Services.Html.HtmlFormatter>();
         services.AddScoped<ICustomerActivityService, CustomerActivityService>();
         services.AddTransient(sp => sp.GetRequiredService<ISettingService>().LoadSettingAsync<CatalogSettings>().GetAwaiter().GetResult());
+        services.AddScoped<ICustomerService, CustomerService>();
+        services.AddScoped<IEncryptionService, EncryptionService>();
+        services.AddScoped<IAddressService, AddressService>();
+        services.AddScoped<ICountryService, CountryService>();
+        services.AddScoped<IStateProvinceService, StateProvinceService>();
+        services.AddScoped<ICurrencyService, CurrencyService>();
+        services.AddScoped<ILanguageService, LanguageService>();
+        services.AddScoped<ICustomNumberFormatter, CustomNumberFormatter>();
+        services.AddScoped<IProductAttributeFormatter, ProductAttributeFormatter>();
+        services.AddScoped<IShipmentService, ShipmentService>();
         services.AddSingleton<IStaticCacheManager, MemoryCacheManager>();
         services.AddScoped<Nop.Services.Logging.ILogger, DefaultLogger>();
         services.AddScoped<PluginService>();
@@ -155,7 +174,8 @@ public static class NopHost
         services.AddSingleton(new MigrationManager(dataProvider));
 
         //settings are loaded for the current store, as nopCommerce does
-        foreach (var type in PluginAssembly.GetTypes().Append(typeof(WidgetSettings)).Where(t => typeof(ISettings).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
+        var nopSettings = new[] { typeof(WidgetSettings), typeof(AddressSettings), typeof(CurrencySettings), typeof(CustomerSettings), typeof(TaxSettings), typeof(ShoppingCartSettings) };
+        foreach (var type in PluginAssembly.GetTypes().Concat(nopSettings).Where(t => typeof(ISettings).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
             services.AddTransient(type, sp =>
             {
                 var store = sp.GetRequiredService<IStoreContext>().GetCurrentStoreAsync().GetAwaiter().GetResult();
