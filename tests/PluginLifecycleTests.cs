@@ -59,7 +59,7 @@ public class PluginLifecycleTests
     }
 
     [Fact]
-    public async Task AdminMenu_ShowsTheThreePluginScreensUnderCompanyExtensions()
+    public async Task AdminMenu_ShowsTheThreePluginScreensUnderCompanyExtensions_AndEachLinkOpensItsScreen()
     {
         await using var host = await TestHost.StartAsync();
 
@@ -69,5 +69,8 @@ public class PluginLifecycleTests
         Assert.Contains("<a href=\"/Admin/EBayConnectorSettings/Configure\">Configure</a>", page);
         Assert.Contains("<a href=\"/Admin/EBayConnectorCategory/List\">New product association</a>", page);
         Assert.Contains("<a href=\"/Admin/EBayConnectorProduct/List\">Inventory sync</a>", page);
+        Assert.Contains("eBay connector - Configure</h1>", await host.Http.GetStringAsync("/Admin/EBayConnectorSettings/Configure"));
+        Assert.Contains("eBay category mappings</h1>", await host.Http.GetStringAsync("/Admin/EBayConnectorCategory/List"));
+        Assert.Contains("eBay product mappings</h1>", await host.Http.GetStringAsync("/Admin/EBayConnectorProduct/List"));
     }
 }
