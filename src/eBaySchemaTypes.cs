@@ -169,7 +169,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1"), System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public partial class AddFixedPriceItemRequestType : AbstractRequestType { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1"), System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
-    public partial class AddFixedPriceItemResponseType : AbstractResponseType { }
+    public partial class AddFixedPriceItemResponseType : AbstractResponseType
+    {
+        public string ItemID { get; set; }
+    }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1"), System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]
     public partial class AddItemFromSellingManagerTemplateRequestType : AbstractRequestType { }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1"), System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ebay:apis:eBLBaseComponents")]

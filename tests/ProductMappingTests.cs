@@ -121,9 +121,10 @@ public class ProductMappingTests
 
         await ActAsync(host, id, "relistitem");
 
-        //eBay relists under a new ItemID and leaves the old listing ended; the controller marks the mapping Active but keeps the old ePID
+        //eBay relists under a new ItemID and leaves the old listing ended; the mapping follows the new item
         Assert.Equal(ItemStatus.Active, await StatusAsync(host, id));
         var relisted = Ebay(host, s => s.FindListing(s.FindListing(BlueShoeItem).RelistedItemID));
+        Assert.Equal(relisted.ItemID, host.Scalar($"SELECT ePID FROM FNS_eBayProduct WHERE Id = {id}"));
         Assert.Equal(("Active", 7, 22m), (relisted.ListingStatus, relisted.QuantityAvailable, relisted.StartPrice));
         Assert.Equal("Ended", Ebay(host, s => s.FindListing(BlueShoeItem).ListingStatus));
     }
@@ -141,6 +142,7 @@ public class ProductMappingTests
         var added = Ebay(host, s => s.Listings.Last());
         Assert.Equal((listings + 1, "Blue Running Shoe", 7, 22m, "Active"), (Ebay(host, s => s.Listings.Count), added.Title, added.QuantityAvailable, added.StartPrice, added.ListingStatus));
         Assert.NotEqual(BlueShoeItem, added.ItemID);
+        Assert.Equal(added.ItemID, host.Scalar($"SELECT ePID FROM FNS_eBayProduct WHERE Id = {id}"));
     }
 
     [Fact]

@@ -314,6 +314,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 if (response.Ack == AckCodeType.Success)
                 {
                     eBayproduct.ItemStatus = ItemStatus.Active;
+                    eBayproduct.ePID = response.ItemID ?? eBayproduct.ePID;
                     await _eBayConnectorService.UpdateEBayProductAsync(eBayproduct);
                 }
                 else if (response.Errors != null && response.Errors.Any())
@@ -489,6 +490,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 if (response.Ack == AckCodeType.Success)
                 {
                     eBayproduct.ItemStatus = ItemStatus.Active;
+                    eBayproduct.ePID = response.ItemID ?? eBayproduct.ePID;
                     await _eBayConnectorService.UpdateEBayProductAsync(eBayproduct);
                 }
                 else if (response.Errors != null && response.Errors.Any())
