@@ -17,7 +17,7 @@ public static class Seed
 {
     public static async Task LoadAsync(IServiceProvider services, string file)
     {
-        var root = JsonNode.Parse(await File.ReadAllTextAsync(file))!.AsObject();
+        var root = JsonNode.Parse(await File.ReadAllTextAsync(file), documentOptions: new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip })!.AsObject();
         foreach (var (typeName, rows) in root)
         {
             var type = NopHost.HostEntities.FirstOrDefault(t => t.Name == typeName)

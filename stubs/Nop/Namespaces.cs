@@ -1,3 +1,2 @@
-// Stand-in for nopCommerce: namespaces the plugin imports whose types it does not use yet.
+// Stand-in for nopCommerce: a namespace the plugin imports whose types it does not use.
 namespace Nop.Web.Areas.Admin.Models.Settings { internal static class NamespaceMarker { } }
-namespace Nop.Services.Directory { internal static class NamespaceMarker { } }
