@@ -4,7 +4,6 @@ using System.Net.Http.Json;
 using System.Threading.Tasks;
 using Nop.Core;
 using Nop.Core.Infrastructure;
-using Nop.Services.Configuration;
 
 namespace MelveVo.Plugin.Misc.eBayConnector
 {
@@ -65,7 +64,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
             var store = await EngineContext.Current.Resolve<IStoreContext>().GetCurrentStoreAsync();
             StoreUrl = store?.Url;
-            var settings = await EngineContext.Current.Resolve<ISettingService>().LoadSettingAsync<eBaySettings>(store?.Id ?? 0);
+            var settings = EngineContext.Current.Resolve<eBaySettings>();
             var serverUrl = Environment.GetEnvironmentVariable(LicenceServerUrlVariable);
             if (string.IsNullOrWhiteSpace(serverUrl) || string.IsNullOrWhiteSpace(settings.SerialNumber))
                 return;

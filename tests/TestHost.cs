@@ -32,7 +32,6 @@ public sealed class TestHost : IAsyncDisposable
             Urls = "http://127.0.0.1:0"
         });
         await app.StartAsync();
-        Nop.Core.WorkContext.CurrentCustomerEmail = "admin@yourstore.com";
         return new TestHost(app, databaseFile);
     }
 

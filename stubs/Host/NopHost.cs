@@ -87,9 +87,12 @@ public static class NopHost
         NameCompatibilityManager.Register(PluginAssembly);
         foreach (var type in PluginAssembly.GetTypes().Where(t => !t.IsAbstract && t.BaseType is { IsGenericType: true } && t.BaseType.GetGenericTypeDefinition() == typeof(NopEntityBuilder<>)))
             FluentMigratorExtensions.EntityBuilders[type.BaseType.GetGenericArguments()[0]] = (IEntityBuilder)Activator.CreateInstance(type);
-        ScheduleTaskRunner.Assemblies.Add(PluginAssembly);
+        if (!ScheduleTaskRunner.Assemblies.Contains(PluginAssembly))
+            ScheduleTaskRunner.Assemblies.Add(PluginAssembly);
 
-        RegisterServices(builder.Services, builder.Configuration, dataProvider);
+        var startups = PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract)
+            .Select(t => (INopStartup)Activator.CreateInstance(t)).OrderBy(s => s.Order).ToList();
+        RegisterServices(builder.Services, builder.Configuration, dataProvider, startups);
         builder.Services.AddSingleton(EbayApiState.Load(options.EbayStateFile ?? Path.Combine(AppContext.BaseDirectory, "sample-ebay.json")));
 
         var app = builder.Build();
@@ -108,8 +111,8 @@ public static class NopHost
 
         await InstallOrUpdatePluginAsync(app.Services);
 
-        foreach (var startup in PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
-            ((INopStartup)Activator.CreateInstance(startup)).Configure(app);
+        foreach (var startup in startups)
+            startup.Configure(app);
         app.MapLicenceServer("/licence/check");
         app.MapEbayTradingApi("/ebay/ws/api.dll", app.Services.GetRequiredService<EbayApiState>());
         app.Lifetime.ApplicationStarted.Register(() =>
@@ -130,7 +133,7 @@ public static class NopHost
         return app;
     }
 
-    private static void RegisterServices(IServiceCollection services, IConfiguration configuration, NopDataProvider dataProvider)
+    private static void RegisterServices(IServiceCollection services, IConfiguration configuration, NopDataProvider dataProvider, IList<INopStartup> startups)
     {
         services.AddHttpContextAccessor();
         services.AddControllersWithViews().AddApplicationPart(PluginAssembly).AddApplicationPart(typeof(NopHost).Assembly);
@@ -156,7 +159,6 @@ public static class NopHost
         services.AddScoped<Nop.Web.Areas.Admin.Factories.IBaseAdminModelFactory, Nop.Web.Areas.Admin.Factories.BaseAdminModelFactory>();
         services.AddScoped<Nop.Services.Html.IHtmlFormatter, Nop.Services.Html.HtmlFormatter>();
         services.AddScoped<ICustomerActivityService, CustomerActivityService>();
-        services.AddTransient(sp => sp.GetRequiredService<ISettingService>().LoadSettingAsync<CatalogSettings>().GetAwaiter().GetResult());
         services.AddScoped<ICustomerService, CustomerService>();
         services.AddScoped<IEncryptionService, EncryptionService>();
         services.AddScoped<IAddressService, AddressService>();
@@ -174,7 +176,7 @@ public static class NopHost
         services.AddSingleton(new MigrationManager(dataProvider));
 
         //settings are loaded for the current store, as nopCommerce does
-        var nopSettings = new[] { typeof(WidgetSettings), typeof(AddressSettings), typeof(CurrencySettings), typeof(CustomerSettings), typeof(TaxSettings), typeof(ShoppingCartSettings) };
+        var nopSettings = new[] { typeof(WidgetSettings), typeof(AddressSettings), typeof(CurrencySettings), typeof(CustomerSettings), typeof(TaxSettings), typeof(ShoppingCartSettings), typeof(CatalogSettings) };
         foreach (var type in PluginAssembly.GetTypes().Concat(nopSettings).Where(t => typeof(ISettings).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface))
             services.AddTransient(type, sp =>
             {
@@ -188,8 +190,8 @@ public static class NopHost
                 services.AddScoped(consumer, type);
 
         //the plugin's own registrations
-        foreach (var startup in PluginAssembly.GetTypes().Where(t => typeof(INopStartup).IsAssignableFrom(t) && !t.IsAbstract))
-            ((INopStartup)Activator.CreateInstance(startup)).ConfigureServices(services, configuration);
+        foreach (var startup in startups)
+            startup.ConfigureServices(services, configuration);
 
         //AutoMapper from every ordered mapper profile, as nopCommerce does
         AutoMapperConfiguration.Init(new MapperConfiguration(config =>

@@ -19,13 +19,6 @@ using Nop.Core.Domain.Shipping;
 using Nop.Data;
 
 // namespaces the order code imports whose types it does not use
-namespace Nop.Core.Domain.Media { internal static class OrdersNamespaceMarker { } }
-namespace Nop.Core.Domain.Messages { internal static class OrdersNamespaceMarker { } }
-namespace Nop.Services.Media { internal static class OrdersNamespaceMarker { } }
-namespace Nop.Services.Payments { internal static class OrdersNamespaceMarker { } }
-namespace Nop.Services.Tax { internal static class OrdersNamespaceMarker { } }
-namespace Nop.Services.Affiliates { internal static class OrdersNamespaceMarker { } }
-namespace Nop.Services.Attributes { internal static class OrdersNamespaceMarker { } }
 
 namespace Nop.Core
 {

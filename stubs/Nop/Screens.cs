@@ -17,7 +17,6 @@ using Nop.Services.Localization;
 using Nop.Services.Stores;
 using Nop.Web.Framework.Models;
 
-namespace Nop.Web.Framework.Factories { internal static class NamespaceMarker { } }
 
 namespace Nop.Core.Domain.Catalog
 {
