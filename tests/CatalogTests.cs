@@ -1,9 +1,7 @@
-using EbayApi;
 using Host;
 using MelveVo.Plugin.Misc.eBayConnector;
 using MelveVo.Plugin.Misc.eBayConnector.Services;
 using Nop.Services.Catalog;
-using Nop.Services.Configuration;
 
 namespace Tests;
 
@@ -13,14 +11,8 @@ public class CatalogTests
     private const string SyncTask = "MelveVo.Plugin.Misc.eBayConnector.EbaySyncProductTask";
     private const string UpdateTask = "MelveVo.Plugin.Misc.eBayConnector.EbayUpdatePriceQuantityTask";
 
-    private static Task SaveSettingsAsync(TestHost host, Action<eBaySettings> change) => host.InScopeAsync(async services =>
-    {
-        var settingService = services.GetRequiredService<ISettingService>();
-        var settings = await settingService.LoadSettingAsync<eBaySettings>();
-        settings.eBayToken = "Token";
-        change(settings);
-        await settingService.SaveSettingAsync(settings);
-    });
+    private static Task SaveSettingsAsync(TestHost host, Action<eBaySettings> change) =>
+        host.SaveSettingsAsync(settings => { settings.eBayToken = "Token"; change(settings); });
 
     private static object Mapping(TestHost host, string ePID, string column) =>
         host.Scalar($"SELECT {column} FROM FNS_eBayProduct WHERE ePID = '{ePID}' AND StoreId = 1");
@@ -41,9 +33,7 @@ public class CatalogTests
         Assert.Equal(3L, Mapping(host, "110553539828", "NopProductId"));
         Assert.Null(Mapping(host, "110553539829", "Id"));
 
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            state.FindListing("110553539826").StartPrice = 55m;
+        host.Ebay(state => state.FindListing("110553539826").StartPrice = 55m);
         await NopHost.RunTaskAsync(host.Services, SyncTask);
 
         Assert.Equal(55.0, Convert.ToDouble(Mapping(host, "110553539826", "StartPrice")));
@@ -54,13 +44,10 @@ public class CatalogTests
     public async Task SyncProduct_FindsTheProductByTheConfiguredKey()
     {
         await using var host = await TestHost.StartAsync("catalog-seed.json");
-        var state = host.Services.GetRequiredService<EbayApiState>();
-
         foreach (var (key, sku, productId) in new[] { (ProductKey.Id, "2", 2L), (ProductKey.ManufacturerPartNumber, "MPN-1", 1L), (ProductKey.Gtin, "00012345", 1L) })
         {
             await SaveSettingsAsync(host, s => s.ProductKey = key);
-            lock (state.Sync)
-                state.FindListing("110553539829").SKU = sku;
+            host.Ebay(state => state.FindListing("110553539829").SKU = sku);
 
             await host.InScopeAsync(s => s.GetRequiredService<IEbayCatalogService>().SyncProductsPerStoreAsync(1));
 
@@ -76,18 +63,14 @@ public class CatalogTests
         await SaveSettingsAsync(host, s => { s.UploadPrice = true; s.UploadStockQuantity = true; s.PriceMarkup = 10; });
         await NopHost.RunTaskAsync(host.Services, SyncTask);
         host.Scalar("UPDATE FNS_eBayProduct SET Quantity = 5, StartPrice = 30 WHERE ePID = '110553539828'");
-        var state = host.Services.GetRequiredService<EbayApiState>();
 
         await NopHost.RunTaskAsync(host.Services, UpdateTask);
 
-        lock (state.Sync)
-        {
-            var call = state.Calls.Single(c => c.CallName == "ReviseInventoryStatus");
-            Assert.Contains("<ItemID>110553539826</ItemID><Quantity>7</Quantity><StartPrice>22.0</StartPrice>", call.RequestXml);
-            Assert.DoesNotContain("<ItemID>110553539828</ItemID><Quantity>", call.RequestXml);
-            Assert.Contains("<ItemID>110553539828</ItemID><StartPrice>33.0</StartPrice>", call.RequestXml);
-            Assert.Equal(22m, state.FindListing("110553539826").StartPrice);
-        }
+        var request = host.Ebay(state => state.Calls.Single(c => c.CallName == "ReviseInventoryStatus").RequestXml);
+        Assert.Contains("<ItemID>110553539826</ItemID><Quantity>7</Quantity><StartPrice>22.0</StartPrice>", request);
+        Assert.DoesNotContain("<ItemID>110553539828</ItemID><Quantity>", request);
+        Assert.Contains("<ItemID>110553539828</ItemID><StartPrice>33.0</StartPrice>", request);
+        Assert.Equal(22m, host.Ebay(state => state.FindListing("110553539826").StartPrice));
         Assert.Equal(7L, Mapping(host, "110553539826", "Quantity"));
         Assert.Equal(22.0, Convert.ToDouble(Mapping(host, "110553539826", "StartPrice")));
     }
@@ -106,9 +89,7 @@ public class CatalogTests
         await SaveSettingsAsync(host, s => { s.UploadPrice = false; s.UploadStockQuantity = false; });
         await NopHost.RunTaskAsync(host.Services, UpdateTask);
 
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            Assert.DoesNotContain(state.Calls, c => c.CallName == "ReviseInventoryStatus");
+        Assert.DoesNotContain(host.Ebay(state => state.Calls.ToList()), c => c.CallName == "ReviseInventoryStatus");
     }
 
     [Fact]

@@ -1,7 +1,7 @@
 using System.Text.Json;
-using EbayApi;
 using MelveVo.Plugin.Misc.eBayConnector;
-using Nop.Services.Configuration;
+
+using static Tests.TestHostExtensions;
 
 namespace Tests;
 
@@ -10,13 +10,10 @@ public class CategoryMappingTests
 {
     private const string Url = "/Admin/EBayConnectorCategory/";
 
-    private static FormUrlEncodedContent Form(params (string name, string value)[] fields) =>
-        new(fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
-
     private static async Task<TestHost> StartAsync()
     {
         var host = await TestHost.StartAsync("screens-seed.json");
-        await host.InScopeAsync(s => s.GetRequiredService<ISettingService>().SaveSettingAsync(new eBaySettings { eBayToken = "Token" }));
+        await host.SaveSettingsAsync(s => s.eBayToken = "Token");
         return host;
     }
 
@@ -75,16 +72,13 @@ public class CategoryMappingTests
     public async Task Popup_EbayTypeLoadsOneLevelFromEbayThenFromTheCache_StoreTypeListsTheStoresCustomCategoriesWithChildren()
     {
         await using var host = await StartAsync();
-        var state = host.Services.GetRequiredService<EbayApiState>();
-
         var first = await TreeAsync(host, "categoryType=1&id=0&categorylevel=1");
         var again = await TreeAsync(host, "categoryType=1&id=0&categorylevel=1");
 
         Assert.Equal(new[] { "Clothing, Shoes & Accessories", "Home & Garden" }, first.EnumerateArray().Select(n => n.GetProperty("text").GetString()));
         Assert.True(first[0].GetProperty("children").GetBoolean());
         Assert.Equal(first.GetRawText(), again.GetRawText());
-        lock (state.Sync)
-            Assert.Equal(1, state.Calls.Count(c => c.CallName == "GetCategories"));
+        Assert.Equal(1, host.Ebay(state => state.Calls.Count(c => c.CallName == "GetCategories")));
 
         var store = await TreeAsync(host, "categoryType=2");
 

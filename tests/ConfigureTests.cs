@@ -2,19 +2,14 @@ using System.Net;
 using MelveVo.Plugin.Misc.eBayConnector;
 using MelveVo.Plugin.Misc.eBayConnector.Logger;
 using Nop.Core;
-using Nop.Services.Configuration;
+
+using static Tests.TestHostExtensions;
 
 namespace Tests;
 
 /// <summary>J5 configure screen, J6 licence warning</summary>
 public class ConfigureTests
 {
-    private static FormUrlEncodedContent Form(params (string name, string value)[] fields) =>
-        new(fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
-
-    private static Task<eBaySettings> SettingsAsync(TestHost host, int storeId = 0) =>
-        host.InScopeAsync(s => s.GetRequiredService<ISettingService>().LoadSettingAsync<eBaySettings>(storeId));
-
     [Fact]
     public async Task Configure_SavesTheSettingsAndShowsThemAgain()
     {
@@ -28,7 +23,7 @@ public class ConfigureTests
         Assert.Contains("The configuration has been saved.", page);
         Assert.Contains("value=\"my-app\"", page);
         Assert.Contains("<option selected=\"selected\" value=\"UK\">UK</option>", page);
-        var settings = await SettingsAsync(host);
+        var settings = await host.SettingsAsync();
         Assert.Equal(("my-app", "Token", SiteCodeType.UK, ProductKey.Gtin, 10, true, true), (settings.AppId, settings.eBayToken, settings.eBaySite, settings.ProductKey, settings.PriceMarkup, settings.UploadPrice, settings.showDebugInfo));
         Assert.Equal("orders@example.com", settings.VirtualEmailAddress);
         Assert.Equal(304, settings.Version);
@@ -41,8 +36,8 @@ public class ConfigureTests
 
         await host.Http.PostAsync("/Admin/EBayConnectorSettings/Configure?storeScope=2", Form(("AppId", "second-store-app"), ("AppId_OverrideForStore", "true"), ("DevId", "not-saved")));
 
-        Assert.Equal("second-store-app", (await SettingsAsync(host, 2)).AppId);
-        Assert.Equal("", (await SettingsAsync(host, 1)).AppId);
+        Assert.Equal("second-store-app", (await host.SettingsAsync(2)).AppId);
+        Assert.Equal("", (await host.SettingsAsync(1)).AppId);
         Assert.Equal(0L, host.Scalar("SELECT count(*) FROM Setting WHERE Name = 'ebaysettings.devid' AND StoreId = 2"));
         Assert.Contains("name=\"AppId_OverrideForStore\"", await host.Http.GetStringAsync("/Admin/EBayConnectorSettings/Configure?storeScope=2"));
     }
@@ -54,7 +49,7 @@ public class ConfigureTests
 
         await host.Http.PostAsync("/Admin/EBayConnectorSettings/Configure", Form(("VirtualEmailAddress", "")));
 
-        Assert.Equal("useqwe@test.com", (await SettingsAsync(host)).VirtualEmailAddress);
+        Assert.Equal("useqwe@test.com", (await host.SettingsAsync()).VirtualEmailAddress);
     }
 
     [Fact]
@@ -66,7 +61,7 @@ public class ConfigureTests
         var response = await host.Http.PostAsync("/Admin/EBayConnectorSettings/Configure", Form(("AppId", "denied")));
 
         Assert.EndsWith("/Admin/Security/AccessDenied", response.RequestMessage!.RequestUri!.AbsolutePath);
-        Assert.Equal("", (await SettingsAsync(host)).AppId);
+        Assert.Equal("", (await host.SettingsAsync()).AppId);
     }
 
     [Fact]

@@ -1,4 +1,3 @@
-using EbayApi;
 using MelveVo.Plugin.Misc.eBayConnector;
 using MelveVo.Plugin.Misc.eBayConnector.Core;
 
@@ -48,10 +47,8 @@ public class EbayApiTests
             });
             Assert.Equal(AckCodeType.Success, sale.Ack);
         });
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            Assert.Equal(new[] { "GetSellerList", "GetCategories", "GetStore", "GetOrders", "GetUser", "GetItem", "ReviseFixedPriceItem", "EndFixedPriceItem", "RelistFixedPriceItem", "CompleteSale" },
-                state.Calls.Select(c => c.CallName));
+        Assert.Equal(new[] { "GetSellerList", "GetCategories", "GetStore", "GetOrders", "GetUser", "GetItem", "ReviseFixedPriceItem", "EndFixedPriceItem", "RelistFixedPriceItem", "CompleteSale" },
+                host.Ebay(state => state.Calls.Select(c => c.CallName).ToList()));
     }
 
     [Fact]

@@ -11,7 +11,6 @@ using Nop.Core.Domain.Orders;
 using Nop.Core.Domain.Payments;
 using Nop.Core.Domain.Shipping;
 using Nop.Data;
-using Nop.Services.Configuration;
 using Nop.Services.Logging;
 
 namespace Tests;
@@ -26,13 +25,10 @@ public class OrderImportTests
     private static async Task<TestHost> StartAsync(Action<eBaySettings> configure = null, [System.Runtime.CompilerServices.CallerMemberName] string name = "")
     {
         var host = await TestHost.StartAsync("orders-seed.json", name);
-        await host.InScopeAsync(async s =>
+        await host.SaveSettingsAsync(settings =>
         {
-            var settingService = s.GetRequiredService<ISettingService>();
-            var settings = await settingService.LoadSettingAsync<eBaySettings>();
             (settings.ImportOrders, settings.AppId, settings.eBayToken) = (true, "app-id", "Token");
             configure?.Invoke(settings);
-            await settingService.SaveSettingAsync(settings);
         });
         return host;
     }
@@ -55,22 +51,18 @@ public class OrderImportTests
         return await RowAsync<Order>(host, attribute.EntityId);
     }
 
-    private static void ChangeEbayOrder(TestHost host, string orderId, Action<EbayOrder> change)
+    private static void ChangeEbayOrder(TestHost host, string orderId, Action<EbayOrder> change) => host.Ebay(state =>
     {
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-        {
-            var order = state.FindOrder(orderId);
-            change(order);
-            order.ModifiedTime = DateTime.UtcNow;
-        }
-    }
+        var order = state.FindOrder(orderId);
+        change(order);
+        order.ModifiedTime = DateTime.UtcNow;
+    });
 
     [Fact]
     public async Task J12_ImportTask_TurnsTheEbayOrdersIntoNopOrders()
     {
         await using var host = await StartAsync();
-        var lastUpdated = (await host.InScopeAsync(s => s.GetRequiredService<ISettingService>().LoadSettingAsync<eBaySettings>())).LastUpdated;
+        var lastUpdated = (await host.SettingsAsync()).LastUpdated;
 
         await RunImportAsync(host);
 
@@ -99,7 +91,7 @@ public class OrderImportTests
 
         Assert.Equal(new[] { jane.Id, john.Id }, (await RowsAsync<EBayPII>(host)).Select(p => p.OrderId).Order());
         Assert.Equal(new[] { 8, 19, 4 }, (await RowsAsync<Product>(host)).Select(p => p.StockQuantity));
-        Assert.True((await host.InScopeAsync(s => s.GetRequiredService<ISettingService>().LoadSettingAsync<eBaySettings>())).LastUpdated > lastUpdated);
+        Assert.True((await host.SettingsAsync()).LastUpdated > lastUpdated);
     }
 
     [Fact]
@@ -127,9 +119,7 @@ public class OrderImportTests
     {
         await using var host = await StartAsync(s => s.SendTrackNumber = true);
         //eBay holds the store's earlier order that the seed imported
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            state.Orders.Add(new EbayOrder { OrderID = EarlierOrderId, CreatedTime = DateTime.UtcNow.AddDays(-40), ModifiedTime = DateTime.UtcNow.AddDays(-40), Total = 25.49m });
+        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = EarlierOrderId, CreatedTime = DateTime.UtcNow.AddDays(-40), ModifiedTime = DateTime.UtcNow.AddDays(-40), Total = 25.49m }));
 
         await host.Http.PostAsync("/Admin/Order/AddShipment", new FormUrlEncodedContent(new Dictionary<string, string> { ["orderId"] = "1", ["trackingNumber"] = "1Z999AA10123456784" }));
         var shipment = Assert.Single(await RowsAsync<Shipment>(host));
@@ -140,9 +130,7 @@ public class OrderImportTests
 
         await RunImportAsync(host);
 
-        EbayShipment sent;
-        lock (state.Sync)
-            sent = Assert.Single(state.Shipments);
+        var sent = Assert.Single(host.Ebay(state => state.Shipments.ToList()));
         Assert.Equal((EarlierOrderId, "UPS", "1Z999AA10123456784"), (sent.OrderID, Assert.Single(sent.Tracking).ShippingCarrierUsed, sent.Tracking[0].ShipmentTrackingNumber));
         Assert.Contains(await RowsAsync<OrderNote>(host, n => n.OrderId == 1), n => n.Note == "Shipment at Ebay is updated");
         Assert.Empty(await RowsAsync<EBayShipment>(host));
@@ -155,11 +143,9 @@ public class OrderImportTests
         await RunImportAsync(host);
         ChangeEbayOrder(host, JaneOrderId, o => (o.OrderStatus, o.CancelReason) = ("Cancelled", "BuyerCanceled"));
         ChangeEbayOrder(host, JohnOrderId, o => o.OrderStatus = "Shipped");
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            state.Orders.Add(new EbayOrder { OrderID = "110553539826-2500000003001", OrderStatus = "Active", CreatedTime = DateTime.UtcNow, Total = 59.99m,
-                ShippingAddress = state.FindOrder(JohnOrderId).ShippingAddress,
-                Transactions = { new EbayTransaction { Buyer = { Email = "new@example.com" }, Item = { ItemID = "110553539826", SKU = "BLUE-SHOE" }, TransactionPrice = 59.99m } } });
+        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = "110553539826-2500000003001", OrderStatus = "Active", CreatedTime = DateTime.UtcNow, Total = 59.99m,
+            ShippingAddress = state.FindOrder(JohnOrderId).ShippingAddress,
+            Transactions = { new EbayTransaction { Buyer = { Email = "new@example.com" }, Item = { ItemID = "110553539826", SKU = "BLUE-SHOE" }, TransactionPrice = 59.99m } } }));
 
         await RunImportAsync(host);
 
@@ -193,11 +179,9 @@ public class OrderImportTests
     {
         await using var host = await StartAsync();
         await RunImportAsync(host);
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            state.Orders.Add(new EbayOrder { OrderID = "110553539827-2500000003002", CreatedTime = DateTime.UtcNow, PaidTime = DateTime.UtcNow, Subtotal = 19.5m, Total = 19.5m,
-                ShippingAddress = state.FindOrder(JaneOrderId).ShippingAddress,
-                Transactions = { new EbayTransaction { Buyer = { Email = "jane@example.com" }, Item = { ItemID = "110553539827", SKU = "RED-HAT" }, TransactionPrice = 19.5m } } });
+        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = "110553539827-2500000003002", CreatedTime = DateTime.UtcNow, PaidTime = DateTime.UtcNow, Subtotal = 19.5m, Total = 19.5m,
+            ShippingAddress = state.FindOrder(JaneOrderId).ShippingAddress,
+            Transactions = { new EbayTransaction { Buyer = { Email = "jane@example.com" }, Item = { ItemID = "110553539827", SKU = "RED-HAT" }, TransactionPrice = 19.5m } } }));
 
         await RunImportAsync(host);
 

@@ -1,6 +1,5 @@
 using Host;
 using MelveVo.Plugin.Misc.eBayConnector;
-using Nop.Services.Configuration;
 
 namespace Tests;
 
@@ -14,7 +13,7 @@ public class PluginLifecycleTests
 
         foreach (var table in new[] { "FNS_eBayCategory", "FNS_eBayProduct", "FNS_eBayShipment", "FNS_eBayPII" })
             Assert.Equal(1L, host.Scalar($"SELECT count(*) FROM sqlite_master WHERE type = 'table' AND name = '{table}'"));
-        var settings = await host.InScopeAsync(s => s.GetRequiredService<ISettingService>().LoadSettingAsync<eBaySettings>());
+        var settings = await host.SettingsAsync();
         Assert.Equal(304, settings.Version);
         Assert.Equal(NewProductAdjustment.CreateNew, settings.NewProduct);
         Assert.Equal(ProductKey.Sku, settings.ProductKey);

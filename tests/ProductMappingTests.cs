@@ -1,9 +1,9 @@
 using System.Text.Json;
-using EbayApi;
 using MelveVo.Plugin.Misc.eBayConnector;
 using MelveVo.Plugin.Misc.eBayConnector.Domain;
 using MelveVo.Plugin.Misc.eBayConnector.Services;
-using Nop.Services.Configuration;
+
+using static Tests.TestHostExtensions;
 
 namespace Tests;
 
@@ -13,13 +13,10 @@ public class ProductMappingTests
     private const string Url = "/Admin/EBayConnectorProduct/";
     private const string BlueShoeItem = "110553539826";
 
-    private static FormUrlEncodedContent Form(params (string name, string value)[] fields) =>
-        new(fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
-
     private static async Task<TestHost> StartAsync()
     {
         var host = await TestHost.StartAsync("screens-seed.json");
-        await host.InScopeAsync(s => s.GetRequiredService<ISettingService>().SaveSettingAsync(new eBaySettings { eBayToken = "Token", PriceMarkup = 10 }));
+        await host.SaveSettingsAsync(s => (s.eBayToken, s.PriceMarkup) = ("Token", 10));
         return host;
     }
 
@@ -43,13 +40,6 @@ public class ProductMappingTests
 
     private static async Task<JsonElement> ListAsync(TestHost host, params (string name, string value)[] search) =>
         JsonDocument.Parse(await (await host.Http.PostAsync(Url + "List", Form(search.Append(("Length", "15")).ToArray()))).Content.ReadAsStringAsync()).RootElement.GetProperty("data");
-
-    private static T Ebay<T>(TestHost host, Func<EbayApiState, T> read)
-    {
-        var state = host.Services.GetRequiredService<EbayApiState>();
-        lock (state.Sync)
-            return read(state);
-    }
 
     [Fact]
     public async Task Create_ForBlueShoe_SavesAMappingTheListShows_EditChangesTheTitle_DeleteRemovesIt()
@@ -103,7 +93,7 @@ public class ProductMappingTests
 
         await ActAsync(host, id, "reviseitem");
 
-        Assert.Equal((7, 22m, "Active"), Ebay(host, s => (s.FindListing(BlueShoeItem).QuantityAvailable, s.FindListing(BlueShoeItem).StartPrice, s.FindListing(BlueShoeItem).ListingStatus)));
+        Assert.Equal((7, 22m, "Active"), host.Ebay(s => (s.FindListing(BlueShoeItem).QuantityAvailable, s.FindListing(BlueShoeItem).StartPrice, s.FindListing(BlueShoeItem).ListingStatus)));
         Assert.Equal(ItemStatus.Active, await StatusAsync(host, id));
     }
 
@@ -115,7 +105,7 @@ public class ProductMappingTests
 
         await ActAsync(host, id, "enditem");
 
-        Assert.Equal("Ended", Ebay(host, s => s.FindListing(BlueShoeItem).ListingStatus));
+        Assert.Equal("Ended", host.Ebay(s => s.FindListing(BlueShoeItem).ListingStatus));
         Assert.Equal(ItemStatus.Ended, await StatusAsync(host, id));
         Assert.Contains("name=\"relistitem\"", await host.Http.GetStringAsync(Url + $"Edit/{id}"));
 
@@ -123,10 +113,10 @@ public class ProductMappingTests
 
         //eBay relists under a new ItemID and leaves the old listing ended; the mapping follows the new item
         Assert.Equal(ItemStatus.Active, await StatusAsync(host, id));
-        var relisted = Ebay(host, s => s.FindListing(s.FindListing(BlueShoeItem).RelistedItemID));
+        var relisted = host.Ebay(s => s.FindListing(s.FindListing(BlueShoeItem).RelistedItemID));
         Assert.Equal(relisted.ItemID, host.Scalar($"SELECT ePID FROM FNS_eBayProduct WHERE Id = {id}"));
         Assert.Equal(("Active", 7, 22m), (relisted.ListingStatus, relisted.QuantityAvailable, relisted.StartPrice));
-        Assert.Equal("Ended", Ebay(host, s => s.FindListing(BlueShoeItem).ListingStatus));
+        Assert.Equal("Ended", host.Ebay(s => s.FindListing(BlueShoeItem).ListingStatus));
     }
 
     [Fact]
@@ -134,13 +124,13 @@ public class ProductMappingTests
     {
         await using var host = await StartAsync();
         var id = await MappingAsync(host, 1, BlueShoeItem, ItemStatus.NotPublished);
-        var listings = Ebay(host, s => s.Listings.Count);
+        var listings = host.Ebay(s => s.Listings.Count);
 
         await ActAsync(host, id, "additem");
 
         Assert.Equal(ItemStatus.Active, await StatusAsync(host, id));
-        var added = Ebay(host, s => s.Listings.Last());
-        Assert.Equal((listings + 1, "Blue Running Shoe", 7, 22m, "Active"), (Ebay(host, s => s.Listings.Count), added.Title, added.QuantityAvailable, added.StartPrice, added.ListingStatus));
+        var added = host.Ebay(s => s.Listings.Last());
+        Assert.Equal((listings + 1, "Blue Running Shoe", 7, 22m, "Active"), (host.Ebay(s => s.Listings.Count), added.Title, added.QuantityAvailable, added.StartPrice, added.ListingStatus));
         Assert.NotEqual(BlueShoeItem, added.ItemID);
         Assert.Equal(added.ItemID, host.Scalar($"SELECT ePID FROM FNS_eBayProduct WHERE Id = {id}"));
     }
@@ -158,7 +148,7 @@ public class ProductMappingTests
         await ActAsync(host, notPublished, "enditem");
         await ActAsync(host, ended, "reviseitem");
 
-        Assert.Equal(0, Ebay(host, s => s.Calls.Count));
+        Assert.Equal(0, host.Ebay(s => s.Calls.Count));
         Assert.Equal(new[] { ItemStatus.Active, ItemStatus.NotPublished, ItemStatus.Ended },
             new[] { await StatusAsync(host, active), await StatusAsync(host, notPublished), await StatusAsync(host, ended) });
     }
@@ -173,7 +163,7 @@ public class ProductMappingTests
         Assert.Contains("The stock quantity of the product is invalid.", await ActAsync(host, noStock, "reviseitem"));
         Assert.Contains("The price of the product is invalid.", await ActAsync(host, noPrice, "additem"));
 
-        Assert.Equal(0, Ebay(host, s => s.Calls.Count));
+        Assert.Equal(0, host.Ebay(s => s.Calls.Count));
         Assert.Equal(ItemStatus.NotPublished, await StatusAsync(host, noPrice));
     }
 
@@ -186,6 +176,6 @@ public class ProductMappingTests
         var page = await ActAsync(host, id, "reviseitem");
 
         Assert.Contains("Code: 17; Msg: Item cannot be accessed.", page);
-        Assert.Equal("ReviseFixedPriceItem", Ebay(host, s => s.Calls.Single().CallName));
+        Assert.Equal("ReviseFixedPriceItem", host.Ebay(s => s.Calls.Single().CallName));
     }
 }

@@ -1,5 +1,8 @@
 using System.Runtime.CompilerServices;
+using EbayApi;
 using Host;
+using MelveVo.Plugin.Misc.eBayConnector;
+using Nop.Services.Configuration;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
 
@@ -57,6 +60,34 @@ public sealed class TestHost : IAsyncDisposable
 
 public static class TestHostExtensions
 {
+    /// <summary>A posted form with the given fields</summary>
+    public static FormUrlEncodedContent Form(params (string name, string value)[] fields) =>
+        new(fields.Select(f => new KeyValuePair<string, string>(f.name, f.value)));
+
+    /// <summary>The plugin's settings as saved for a store (0: all stores)</summary>
+    public static Task<eBaySettings> SettingsAsync(this TestHost host, int storeId = 0) =>
+        host.InScopeAsync(s => s.GetRequiredService<ISettingService>().LoadSettingAsync<eBaySettings>(storeId));
+
+    /// <summary>Changes the plugin's settings for all stores</summary>
+    public static Task SaveSettingsAsync(this TestHost host, Action<eBaySettings> change) => host.InScopeAsync(async services =>
+    {
+        var settingService = services.GetRequiredService<ISettingService>();
+        var settings = await settingService.LoadSettingAsync<eBaySettings>();
+        change(settings);
+        await settingService.SaveSettingAsync(settings);
+    });
+
+    /// <summary>Reads the eBay stand-in's state under its lock</summary>
+    public static T Ebay<T>(this TestHost host, Func<EbayApiState, T> read)
+    {
+        var state = host.Services.GetRequiredService<EbayApiState>();
+        lock (state.Sync)
+            return read(state);
+    }
+
+    /// <summary>Changes the eBay stand-in's state under its lock</summary>
+    public static void Ebay(this TestHost host, Action<EbayApiState> change) => host.Ebay(state => { change(state); return 0; });
+
     /// <summary>Reads one value from the host's SQLite file</summary>
     public static object Scalar(this TestHost host, string sql)
     {

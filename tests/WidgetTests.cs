@@ -1,6 +1,5 @@
 using Host;
 using MelveVo.Plugin.Misc.eBayConnector;
-using Nop.Services.Configuration;
 
 namespace Tests;
 
@@ -17,13 +16,7 @@ public class WidgetTests
         Assert.Contains("id=\"eBayconnector-ePID\" value=\"\"", unmapped);
         Assert.Contains("href=\"/Admin/EBayConnectorCategory/Create?nopCategoryId=1\"", await host.Http.GetStringAsync("/Admin/Category/Edit/1"));
 
-        await host.InScopeAsync(async services =>
-        {
-            var settingService = services.GetRequiredService<ISettingService>();
-            var settings = await settingService.LoadSettingAsync<eBaySettings>();
-            settings.eBayToken = "Token";
-            await settingService.SaveSettingAsync(settings);
-        });
+        await host.SaveSettingsAsync(settings => settings.eBayToken = "Token");
         await host.Http.GetAsync("/Admin/EBayConnectorProduct/SynceBayProduct?nopProductId=1");
         host.Scalar("INSERT INTO FNS_eBayCategory (StoreId, NopCategoryId, EBayCategoryId, EBayCategoryName, EBayCategoryId2, EBayCustomCategoryId) VALUES (1, 1, 93427, 'Men''s Shoes', 0, 0)");
 
