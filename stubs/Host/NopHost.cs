@@ -260,11 +260,14 @@ public static class NopHost
     public static async Task<SiteMapNode> BuildMenuAsync(IServiceProvider services)
     {
         var root = new SiteMapNode { SystemName = "Home", Title = "Home", Url = "Admin", Visible = true };
-        if (await services.GetRequiredService<IPluginService>().GetPluginDescriptorBySystemNameAsync<IPlugin>(Descriptor.SystemName) is { } descriptor
-            && descriptor.Instance<IPlugin>(services) is IAdminMenuPlugin menuPlugin)
+        if (await InstalledPluginAsync(services) is IAdminMenuPlugin menuPlugin)
             await menuPlugin.ManageSiteMapAsync(root);
         return root;
     }
+
+    /// <summary>The plugin's instance when it is installed, else null</summary>
+    public static async Task<IPlugin> InstalledPluginAsync(IServiceProvider services) =>
+        (await services.GetRequiredService<IPluginService>().GetPluginDescriptorBySystemNameAsync<IPlugin>(Descriptor.SystemName))?.Instance<IPlugin>(services);
 
     /// <summary>Runs the schedule task of the given type now</summary>
     public static Task RunTaskAsync(IServiceProvider root, string type) => InScopeAsync(root, async services =>

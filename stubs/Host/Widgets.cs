@@ -1,7 +1,6 @@
 // Example host: finds the view components of the active widget plugins for a zone (stand-in for nopCommerce's widget model factory).
 using Nop.Core.Domain.Cms;
 using Nop.Services.Cms;
-using Nop.Services.Plugins;
 
 namespace Host;
 
@@ -11,8 +10,7 @@ public static class Widgets
     {
         var components = new List<string>();
         var activeWidgets = services.GetRequiredService<WidgetSettings>().ActiveWidgetSystemNames;
-        var descriptor = await services.GetRequiredService<IPluginService>().GetPluginDescriptorBySystemNameAsync<IPlugin>(NopHost.Descriptor.SystemName);
-        if (descriptor != null && activeWidgets.Contains(descriptor.SystemName) && descriptor.Instance<IPlugin>(services) is IWidgetPlugin widget
+        if (activeWidgets.Contains(NopHost.Descriptor.SystemName) && await NopHost.InstalledPluginAsync(services) is IWidgetPlugin widget
             && (await widget.GetWidgetZonesAsync()).Contains(widgetZone))
             components.Add(widget.GetWidgetViewComponentName(widgetZone));
         return components;
