@@ -17,7 +17,7 @@ public class ConfigureTests
 
         var response = await host.Http.PostAsync("/Admin/EBayConnectorSettings/Configure", Form(("AppId", "my-app"), ("eBayToken", "Token"),
             ("eBaySite", "UK"), ("ProductKey", "Gtin"), ("NewProduct", "CreateNew"), ("PriceMarkup", "10"), ("UploadPrice", "true"),
-            ("showDebugInfo", "true"), ("VirtualEmailAddress", "orders@example.com")));
+            ("showDebugInfo", "true"), ("VirtualEmailAddress", "orders@example.com"), ("NotImportProducts", "true")));
         var page = await response.Content.ReadAsStringAsync();
 
         Assert.Contains("The configuration has been saved.", page);
@@ -25,7 +25,8 @@ public class ConfigureTests
         Assert.Contains("<option selected=\"selected\" value=\"UK\">UK</option>", page);
         var settings = await host.SettingsAsync();
         Assert.Equal(("my-app", "Token", SiteCodeType.UK, ProductKey.Gtin, 10, true, true), (settings.AppId, settings.eBayToken, settings.eBaySite, settings.ProductKey, settings.PriceMarkup, settings.UploadPrice, settings.showDebugInfo));
-        Assert.Equal("orders@example.com", settings.VirtualEmailAddress);
+        Assert.Equal(("orders@example.com", true), (settings.VirtualEmailAddress, settings.NotImportProducts));
+        Assert.Matches("<input[^>]*checked=\"checked\"[^>]*name=\"NotImportProducts\"", page);
         Assert.Equal(304, settings.Version);
     }
 

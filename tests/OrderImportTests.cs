@@ -158,6 +158,22 @@ public class OrderImportTests
     }
 
     [Fact]
+    public async Task ConvertToPrimaryStoreCurrency_ConvertsAnEuroOrderOnce_AndLeavesADollarOrderAsItIs()
+    {
+        await using var host = await StartAsync(s => s.ConvertToPrimaryStoreCurrency = true);
+        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = "110553539827-2500000003003", Currency = "EUR", CreatedTime = DateTime.UtcNow, PaidTime = DateTime.UtcNow, Subtotal = 27.6m, Total = 30.36m,
+            ShippingAddress = state.FindOrder(JaneOrderId).ShippingAddress,
+            Transactions = { new EbayTransaction { Buyer = { Email = "jane@example.com" }, Item = { ItemID = "110553539827", SKU = "RED-HAT" }, TransactionPrice = 27.6m, TotalTaxAmount = 2.76m } } }));
+
+        await RunImportAsync(host);
+
+        var euro = await OrderOfAsync(host, "110553539827-2500000003003");
+        Assert.Equal((30m, 3m, 33m, "USD"), (euro.OrderSubtotalInclTax, euro.OrderTax, euro.OrderTotal, euro.CustomerCurrencyCode));
+        var jane = await OrderOfAsync(host, JaneOrderId);
+        Assert.Equal((139.48m, 0m, 145.47m), (jane.OrderSubtotalInclTax, jane.OrderTax, jane.OrderTotal));
+    }
+
+    [Fact]
     public async Task SecondRun_UpdatesTheExistingOrders_WithoutDuplicates()
     {
         await using var host = await StartAsync();

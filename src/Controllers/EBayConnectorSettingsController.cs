@@ -214,6 +214,7 @@ public class EBayConnectorSettingsController : BasePluginController
         await _settingService.SaveSettingAsync(eBaySets, x => x.LastUpdated, clearCache: false); // save LastUpdated date
         await _settingService.SaveSettingAsync(eBaySets, x => x.VirtualEmailAddress, clearCache: false);
         await _settingService.SaveSettingAsync(eBaySets, x => x.SendTrackNumber, clearCache: false);
+        await _settingService.SaveSettingAsync(eBaySets, x => x.NotImportProducts, clearCache: false);
 
         await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.AppId, model.AppId_OverrideForStore, eBaySettingsId, false);
         await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.DevId, model.DevId_OverrideForStore, eBaySettingsId, false);

@@ -236,10 +236,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 					orderTaxTotal += (decimal)item.Taxes.TotalTaxAmount.Value;
 				}
 			}
-			if (ebaySettings.ConvertToPrimaryStoreCurrency && placeOrderContainer.CurrencyCrossRate != decimal.Zero)
-			{
-				orderTaxTotal = await _priceCalculationService.RoundPriceAsync(orderTaxTotal / placeOrderContainer.CurrencyCrossRate, null);
-			}
 			if (!processeBayRequest.eBayOrder.eBayCollectAndRemitTax && taxPercent > decimal.Zero)
 			{
 				orderTaxTotal = (decimal)processeBayRequest.eBayOrder.Total.Value - GetPriceExcludingTax((decimal)processeBayRequest.eBayOrder.Total.Value, taxPercent);
