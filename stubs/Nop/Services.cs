@@ -511,11 +511,13 @@ namespace Nop.Services.ScheduleTasks
     {
         private readonly IServiceProvider _serviceProvider;
         private readonly IScheduleTaskService _scheduleTaskService;
+        private readonly Logging.ILogger _logger;
 
-        public ScheduleTaskRunner(IServiceProvider serviceProvider, IScheduleTaskService scheduleTaskService)
+        public ScheduleTaskRunner(IServiceProvider serviceProvider, IScheduleTaskService scheduleTaskService, Logging.ILogger logger)
         {
             _serviceProvider = serviceProvider;
             _scheduleTaskService = scheduleTaskService;
+            _logger = logger;
         }
 
         /// <summary>The assemblies whose task types can run (the host adds the plugin's)</summary>
@@ -525,18 +527,21 @@ namespace Nop.Services.ScheduleTasks
         {
             if (!scheduleTask.Enabled && !forceRun)
                 return;
-            var type = Assemblies.Select(a => a.GetType(scheduleTask.Type)).FirstOrDefault(t => t != null)
-                ?? throw new InvalidOperationException($"Schedule task ({scheduleTask.Type}) cannot be instantiated");
             scheduleTask.LastStartUtc = DateTime.UtcNow;
             try
             {
+                var type = Assemblies.Select(a => a.GetType(scheduleTask.Type)).FirstOrDefault(t => t != null)
+                    ?? throw new InvalidOperationException($"Schedule task ({scheduleTask.Type}) cannot be instantiated");
                 var task = (IScheduleTask)ActivatorUtilities.CreateInstance(_serviceProvider, type);
                 await task.ExecuteAsync();
                 scheduleTask.LastEndUtc = scheduleTask.LastSuccessUtc = DateTime.UtcNow;
             }
-            catch (Exception) when (!throwException)
+            catch (Exception exception)
             {
                 scheduleTask.LastEndUtc = DateTime.UtcNow;
+                await _logger.ErrorAsync($"Error while running the '{scheduleTask.Name}' schedule task. {exception.Message}", exception);
+                if (throwException)
+                    throw;
             }
             finally
             {
