@@ -44,6 +44,7 @@ public class CategoryMappingTests
         var response = await CreateAsync(host, 1, 1, picked.GetProperty("id").GetInt32(), picked.GetProperty("categorybreadcrumb").GetString()!);
 
         Assert.EndsWith(Url + "List", response.RequestMessage!.RequestUri!.AbsolutePath);
+        Assert.Contains("The eBay category mapping has been added.", await response.Content.ReadAsStringAsync());
         var row = (await ListAsync(host)).GetProperty("data")[0];
         Assert.Equal(("Shoes", "Your store name", 15709), (row.GetProperty("nopCategoryName").GetString(), row.GetProperty("storeName").GetString(), row.GetProperty("eBayCategoryId").GetInt32()));
         Assert.Contains("eBay category 1:</td><td>Clothing, Shoes &amp; Accessories-&gt;Men&#39;s Shoes-&gt;Athletic Shoes</td>", row.GetProperty("eBayValuesHTML").GetString());

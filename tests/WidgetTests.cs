@@ -18,7 +18,7 @@ public class WidgetTests
 
         await host.SaveSettingsAsync(settings => settings.eBayToken = "Token");
         await host.Http.GetAsync("/Admin/EBayConnectorProduct/SynceBayProduct?nopProductId=1");
-        host.Scalar("INSERT INTO FNS_eBayCategory (StoreId, NopCategoryId, EBayCategoryId, EBayCategoryName, EBayCategoryId2, EBayCustomCategoryId) VALUES (1, 1, 93427, 'Men''s Shoes', 0, 0)");
+        host.Scalar("INSERT INTO FNS_eBayCategory (StoreId, NopCategoryId, EBayCategoryId, EBayCategoryId2, EBayCustomCategoryId, EBayCustomCategoryName) VALUES (1, 1, 0, 0, 5, 'Men''s Shoes')");
 
         var mapped = await host.Http.GetStringAsync("/Admin/Product/Edit/1");
         Assert.Contains("<td>Your store name</td><td>110553539826</td><td>Active</td><td><a href=\"/Admin/EBayConnectorProduct/Edit/1\">", mapped);
