@@ -47,7 +47,7 @@ public class CategoryMappingTests
         Assert.Contains("The eBay category mapping has been added.", await response.Content.ReadAsStringAsync());
         var row = (await ListAsync(host)).GetProperty("data")[0];
         Assert.Equal(("Shoes", "Your store name", 15709), (row.GetProperty("nopCategoryName").GetString(), row.GetProperty("storeName").GetString(), row.GetProperty("eBayCategoryId").GetInt32()));
-        Assert.Contains("eBay category 1:</td><td>Clothing, Shoes &amp; Accessories-&gt;Men&#39;s Shoes-&gt;Athletic Shoes</td>", row.GetProperty("eBayValuesHTML").GetString());
+        Assert.Contains("<tr><td>eBay category 1:</td><td>Clothing, Shoes &amp; Accessories-&gt;Men&#39;s Shoes-&gt;Athletic Shoes</td></tr>", row.GetProperty("eBayValuesHTML").GetString());
         Assert.Equal("Added a new eBay category mapping ('Clothing, Shoes & Accessories->Men's Shoes->Athletic Shoes')",
             host.Scalar("SELECT Comment FROM ActivityLog WHERE SystemKeyword = 'AddNewEbayCategory' AND EntityName = 'EBayCategory'"));
     }

@@ -56,8 +56,10 @@ public class ProductMappingTests
         Assert.Equal(("Blue shoe", "Blue shoe on eBay", "Not published", "Your store name"),
             (row.GetProperty("nopProductName").GetString(), row.GetProperty("title").GetString(), row.GetProperty("itemStatus").GetString(), row.GetProperty("storeName").GetString()));
 
-        await host.Http.PostAsync(Url + "Edit", Form(("Id", "1"), ("StoreId", "1"), ("NopProductId", "1"), ("ePID", BlueShoeItem), ("Title", "Blue shoe, size 42")));
-        Assert.Equal("Blue shoe, size 42", (await ListAsync(host))[0].GetProperty("title").GetString());
+        await host.Http.PostAsync(Url + "Edit", Form(("Id", "1"), ("StoreId", "1"), ("NopProductId", "1"), ("ePID", BlueShoeItem), ("Title", "Blue shoe, size 42"),
+            ("OverriddenCategories", "true"), ("EBayCategoryId", "15709"), ("EBayCategoryName", "Athletic Shoes")));
+        var edited = (await ListAsync(host))[0];
+        Assert.Equal(("Blue shoe, size 42", "<ul><li>eBay category 1: Athletic Shoes</li></ul>"), (edited.GetProperty("title").GetString(), edited.GetProperty("eBayValuesHTML").GetString()));
 
         await host.Http.PostAsync(Url + "Delete/1", Form());
         Assert.Empty((await ListAsync(host)).EnumerateArray());

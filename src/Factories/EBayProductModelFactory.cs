@@ -161,13 +161,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
                     if (eBayProduct.OverriddenCategories)
                     {
                         if (eBayProduct.EBayCategoryId > 0)
-                            eBayValuesHTML.Append(await _localizationService.GetResourceAsync("Plugins.Misc.ZENDATRA.eBayConnector.eBayProducts.fields.eBayCategory") + @": " + _htmlFormatter.FormatText(eBayProduct.EBayCategoryName, false, true, false, false, false, false) + @"</li>");
+                            eBayValuesHTML.Append("<li>" + await _localizationService.GetResourceAsync("Plugins.Misc.ZENDATRA.eBayConnector.eBayProducts.fields.eBayCategory") + @": " + _htmlFormatter.FormatText(eBayProduct.EBayCategoryName, false, true, false, false, false, false) + @"</li>");
 
                         if (eBayProduct.EBayCategoryId2 > 0)
-                            eBayValuesHTML.Append(await _localizationService.GetResourceAsync("Plugins.Misc.ZENDATRA.eBayConnector.eBayProducts.fields.eBayCategory2") + @": " + _htmlFormatter.FormatText(eBayProduct.EBayCategoryName2, false, true, false, false, false, false) + @"</li>");
+                            eBayValuesHTML.Append("<li>" + await _localizationService.GetResourceAsync("Plugins.Misc.ZENDATRA.eBayConnector.eBayProducts.fields.eBayCategory2") + @": " + _htmlFormatter.FormatText(eBayProduct.EBayCategoryName2, false, true, false, false, false, false) + @"</li>");
 
                         if (eBayProduct.EBayCustomCategoryId > 0)
-                            eBayValuesHTML.Append(await _localizationService.GetResourceAsync("Plugins.Misc.ZENDATRA.eBayConnector.eBayProducts.fields.eBayCustomCategory") + @": " + _htmlFormatter.FormatText(eBayProduct.EBayCustomCategoryName, false, true, false, false, false, false) + @"</li>");
+                            eBayValuesHTML.Append("<li>" + await _localizationService.GetResourceAsync("Plugins.Misc.ZENDATRA.eBayConnector.eBayProducts.fields.eBayCustomCategory") + @": " + _htmlFormatter.FormatText(eBayProduct.EBayCustomCategoryName, false, true, false, false, false, false) + @"</li>");
                     }
                     eBayValuesHTML.Append("</ul>");
 

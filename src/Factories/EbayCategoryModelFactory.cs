@@ -166,11 +166,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
                     // render eBay category value HTML content
                     var eBayValuesHTML = new StringBuilder("<table>");
                     if (eBayCategory.EBayCategoryId > 0)
-                        eBayValuesHTML.Append(await _localizationService.GetResourceAsync("MelveVo.EBayConnector.Categories.fields.Category1")  + @":</td><td>" + _htmlFormatter.FormatText(eBayCategory.EBayCategoryName, false, true, false, false, false, false) + "</td></tr>");
+                        eBayValuesHTML.Append("<tr><td>" + await _localizationService.GetResourceAsync("MelveVo.EBayConnector.Categories.fields.Category1")  + @":</td><td>" + _htmlFormatter.FormatText(eBayCategory.EBayCategoryName, false, true, false, false, false, false) + "</td></tr>");
                     if (eBayCategory.EBayCategoryId2 > 0)
-                        eBayValuesHTML.Append(await _localizationService.GetResourceAsync("MelveVo.EBayConnector.Categories.fields.Category2") + @":</td><td>" + _htmlFormatter.FormatText(eBayCategory.EBayCategoryName2, false, true, false, false, false, false) + "</td></tr>");
+                        eBayValuesHTML.Append("<tr><td>" + await _localizationService.GetResourceAsync("MelveVo.EBayConnector.Categories.fields.Category2") + @":</td><td>" + _htmlFormatter.FormatText(eBayCategory.EBayCategoryName2, false, true, false, false, false, false) + "</td></tr>");
                     if (eBayCategory.EBayCustomCategoryId > 0)
-                        eBayValuesHTML.Append(await _localizationService.GetResourceAsync("MelveVo.EBayConnector.Categories.fields.CustomCategory") + @":</td><td>" + _htmlFormatter.FormatText(eBayCategory.EBayCustomCategoryName, false, true, false, false, false, false) + "</td></tr>");
+                        eBayValuesHTML.Append("<tr><td>" + await _localizationService.GetResourceAsync("MelveVo.EBayConnector.Categories.fields.CustomCategory") + @":</td><td>" + _htmlFormatter.FormatText(eBayCategory.EBayCustomCategoryName, false, true, false, false, false, false) + "</td></tr>");
 
 
 
