@@ -1,3 +1,4 @@
+using System.Globalization;
 using MelveVo.Plugin.Misc.eBayConnector;
 using MelveVo.Plugin.Misc.eBayConnector.Core;
 
@@ -14,6 +15,8 @@ public class EbayApiTests
         await using var host = await TestHost.StartAsync();
         await host.InScopeAsync(async _ =>
         {
+            //prices go out with a decimal point whatever the culture
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             var (sellerList, error) = await eBayHelper.GetSellerListAsync(Settings, "", 1, 100);
             Assert.Equal("", error);
             Assert.Contains(sellerList.ItemArray, i => i.SKU == "BLUE-SHOE" && i.ItemID == "110553539826" && i.StartPrice.Value == 59.99);
@@ -34,7 +37,7 @@ public class EbayApiTests
             Assert.Equal(AckCodeType.Success, item.Ack);
 
             var (revised, _) = await eBayHelper.ReviseFixedPriceItemAsync(Settings, "110553539827", 21.5m, 4);
-            Assert.Equal(AckCodeType.Success, revised.Ack);
+            Assert.Equal((AckCodeType.Success, 21.5m), (revised.Ack, host.Ebay(s => s.FindListing("110553539827").StartPrice)));
             var (ended, endError) = await eBayHelper.EndFixedPriceItemAsync(Settings, "110553539827");
             Assert.Equal(("", AckCodeType.Success), (endError, ended.Ack));
             var (relisted, _) = await eBayHelper.RelistFixedPriceItemAsync(Settings, "110553539827", 21.5m, 4);

@@ -1,4 +1,6 @@
 using System.Text.Json;
+using EbayApi;
+using Microsoft.AspNetCore.Http;
 using MelveVo.Plugin.Misc.eBayConnector;
 using MelveVo.Plugin.Misc.eBayConnector.Domain;
 using MelveVo.Plugin.Misc.eBayConnector.Services;
@@ -119,6 +121,32 @@ public class ProductMappingTests
         Assert.Equal(relisted.ItemID, host.Scalar($"SELECT ePID FROM FNS_eBayProduct WHERE Id = {id}"));
         Assert.Equal(("Active", 7, 22m), (relisted.ListingStatus, relisted.QuantityAvailable, relisted.StartPrice));
         Assert.Equal("Ended", host.Ebay(s => s.FindListing(BlueShoeItem).ListingStatus));
+    }
+
+    [Fact]
+    public async Task End_AnsweredWithAckWarning_EndsTheMappingToo()
+    {
+        await using var host = await StartAsync();
+        var id = await MappingAsync(host, 1, BlueShoeItem, ItemStatus.Active);
+        //the stand-in's own answer, with the Ack eBay gives a call that went through with warnings
+        var state = host.Services.GetRequiredService<EbayApiState>();
+        await using var warning = WebApplication.Create();
+        warning.Urls.Add("http://127.0.0.1:0");
+        warning.MapPost("/", async context => await context.Response.WriteAsync(EbayTradingApi.Handle(state, context.Request.Headers[EbayTradingApi.CallNameHeader],
+            await new StreamReader(context.Request.Body).ReadToEndAsync()).Replace("<Ack>Success</Ack>", "<Ack>Warning</Ack>")));
+        await warning.StartAsync();
+        var apiUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
+        Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, warning.Urls.First());
+        try
+        {
+            await ActAsync(host, id, "enditem");
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, apiUrl);
+        }
+
+        Assert.Equal(("Ended", ItemStatus.Ended), (host.Ebay(s => s.FindListing(BlueShoeItem).ListingStatus), await StatusAsync(host, id)));
     }
 
     [Fact]

@@ -311,7 +311,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 _notificationService.ErrorNotification(resp_error, true);
             else
             {
-                if (response.Ack == AckCodeType.Success)
+                if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
                 {
                     eBayproduct.ItemStatus = ItemStatus.Active;
                     eBayproduct.ePID = response.ItemID ?? eBayproduct.ePID;
@@ -355,7 +355,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 _notificationService.ErrorNotification(resp_error, true);
             else
             {
-                if (response.Ack == AckCodeType.Success)
+                if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
                 {
                     eBayproduct.ItemStatus = ItemStatus.Ended;
                     await _eBayConnectorService.UpdateEBayProductAsync(eBayproduct);
@@ -421,7 +421,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 _notificationService.ErrorNotification(resp_error, true);
             else
             {
-                if (response.Ack == AckCodeType.Success)
+                if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
                 {
                     eBayproduct.ItemStatus = ItemStatus.Active;
                     await _eBayConnectorService.UpdateEBayProductAsync(eBayproduct);
@@ -487,7 +487,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 _notificationService.ErrorNotification(resp_error, true);
             else
             {
-                if (response.Ack == AckCodeType.Success)
+                if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
                 {
                     eBayproduct.ItemStatus = ItemStatus.Active;
                     eBayproduct.ePID = response.ItemID ?? eBayproduct.ePID;

@@ -2,8 +2,10 @@ using MelveVo.Plugin.Misc.eBayConnector.Logger;
 using MelveVo.Plugin.Misc.eBayConnector.Services;
 using Nop.Core.Infrastructure;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
@@ -122,7 +124,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                 T responseObject = (T)ser.Deserialize(rdr);
                 rdr.Close();
 
-                if (responseObject.Ack != AckCodeType.Success)
+                if (responseObject.Ack != AckCodeType.Success && responseObject.Ack != AckCodeType.Warning)
                 {
                     strBuilder = new StringBuilder();
 
@@ -221,7 +223,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(endpoint);
                 request.Method = "POST";
-                request.Accept = "ContentType.XML";
+                request.Accept = "text/xml";
                 request.Headers.Add("X-EBAY-API-SITEID", ((int)ebaySettings.eBaySite).ToString());
                 request.Headers.Add("X-EBAY-API-COMPATIBILITY-LEVEL", eBayConnectorDefaults.Verion);
                 request.Headers.Add("X-EBAY-API-CALL-NAME", eBayAPIMethod);
@@ -239,7 +241,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
 
                 byte[] buffer = Encoding.Default.GetBytes(xml);
                 request.ContentLength = buffer.Length;
-                request.ContentType = "ContentType.XML";
+                request.ContentType = "text/xml";
 
                 using (Stream newStream = request.GetRequestStream())
                 {
@@ -276,7 +278,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                     T responseObject = (T)ser.Deserialize(rdr);
                     rdr.Close();
 
-                    if (responseObject.Ack != AckCodeType.Success)
+                    if (responseObject.Ack != AckCodeType.Success && responseObject.Ack != AckCodeType.Warning)
                     {
                         strBuilder = new StringBuilder();
 
@@ -410,7 +412,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
 
 
             if (!string.IsNullOrWhiteSpace(sku))
-                xml = $"{xml}<SKUArray><SKU>{sku}</SKU></SKUArray>";
+                xml = $"{xml}<SKUArray><SKU>{SecurityElement.Escape(sku)}</SKU></SKUArray>";
 
             xml = xml + $"</GetSellerListRequest>";
 
@@ -434,10 +436,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                     strBuilder.Append($"<Quantity>{item.Quantity}</Quantity>");
 
                 if (item.StartPrice != null)
-                    strBuilder.Append($"<StartPrice>{item.StartPrice}</StartPrice>");
+                    strBuilder.Append($"<StartPrice>{item.StartPrice.Value.ToString(CultureInfo.InvariantCulture)}</StartPrice>");
 
                 if (!string.IsNullOrWhiteSpace(item.SKU))
-                    strBuilder.Append($"<SKU>{item.SKU}</SKU>");
+                    strBuilder.Append($"<SKU>{SecurityElement.Escape(item.SKU)}</SKU>");
 
                 strBuilder.Append($"</InventoryStatus>");
             }
@@ -475,7 +477,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<RelistFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
-                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price}</StartPrice></Item>" +
+                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price.ToString(CultureInfo.InvariantCulture)}</StartPrice></Item>" +
                                  $"<ErrorLanguage>{eBayConnectorDefaults.Language}</ErrorLanguage>" +
                                  $"</RelistFixedPriceItemRequest>";
 
@@ -509,7 +511,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<ReviseFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
-                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price}</StartPrice></Item>" +
+                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price.ToString(CultureInfo.InvariantCulture)}</StartPrice></Item>" +
                                  $"</ReviseFixedPriceItemRequest>";
 
             return await PostMethodAsync<ebayReviseFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseFixedPriceItem, xml: xml);
@@ -530,7 +532,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<AddFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
                                  $"<RequesterCredentials><eBayAuthToken>{ebaySettings.eBayToken}</eBayAuthToken></RequesterCredentials>" +
-                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price}</StartPrice></Item>" +
+                                 $"<Item><ItemID>{itemID}</ItemID><Quantity>{quantity}</Quantity><StartPrice>{price.ToString(CultureInfo.InvariantCulture)}</StartPrice></Item>" +
                                  $"</AddFixedPriceItemRequest>";
 
             return await PostMethodAsync<ebayAddFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.AddFixedPriceItem, xml: xml);
@@ -563,7 +565,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                                 $"</ShipmentTrackingDetails>" +
                                 $"<ShippedTime>{ completeSaleRequest.Shipment.ShippedTime.ToString("o", System.Globalization.CultureInfo.InvariantCulture)}</ShippedTime>" +
                                 $"</Shipment>" +
-                                $"<Paid>true</Paid><Shipped>true</Shipped><DestinationSiteID>{eBayConnectorDefaults.Verion}</DestinationSiteID><MessageID>12345678</MessageID>" +
+                                $"<Paid>true</Paid><Shipped>true</Shipped><DestinationSiteID>{GetEbaySiteID(ebaySettings.eBaySite)}</DestinationSiteID><MessageID>12345678</MessageID>" +
                                 $"</CompleteSaleRequest>";
 
 
