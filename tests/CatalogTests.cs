@@ -76,6 +76,19 @@ public class CatalogTests
     }
 
     [Fact]
+    public async Task UpdateTask_WhenEbayRefusesTheUpload_KeepsTheStoredStockAndPrice()
+    {
+        await using var host = await TestHost.StartAsync("catalog-seed.json");
+        await SaveSettingsAsync(host, s => { s.UploadPrice = true; s.UploadStockQuantity = true; s.PriceMarkup = 10; });
+        await NopHost.RunTaskAsync(host.Services, SyncTask);
+        host.Ebay(state => state.FindListing("110553539826").ListingStatus = "Ended");
+
+        await NopHost.RunTaskAsync(host.Services, UpdateTask);
+
+        Assert.Equal((12L, 59.99), ((long)Mapping(host, "110553539826", "Quantity"), Convert.ToDouble(Mapping(host, "110553539826", "StartPrice"))));
+    }
+
+    [Fact]
     public async Task UpdateTask_SendsNothing_WhenNothingChangedOrUploadIsOff()
     {
         await using var host = await TestHost.StartAsync("catalog-seed.json");

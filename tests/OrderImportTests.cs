@@ -107,7 +107,7 @@ public class OrderImportTests
         await RunImportAsync(host);
 
         var address = await RowAsync<Address>(host, jane.ShippingAddressId);
-        Assert.Equal(("Scrubbed", "Scrubbed", "Scrubbed", "", "Scrubbed"), (address.FirstName, address.LastName, address.Address1, address.Address2, address.PhoneNumber));
+        Assert.Equal(("Scrubbed", "Scrubbed", "Scrubbed", "", "Scrubbed", ""), (address.FirstName, address.LastName, address.Address1, address.Address2, address.PhoneNumber, address.Email));
         Assert.Empty(await RowsAsync<EBayPII>(host, p => p.OrderId == jane.Id));
         var john = await OrderOfAsync(host, JohnOrderId);
         Assert.Single(await RowsAsync<EBayPII>(host, p => p.OrderId == john.Id));
@@ -134,6 +134,61 @@ public class OrderImportTests
         Assert.Equal((EarlierOrderId, "UPS", "1Z999AA10123456784"), (sent.OrderID, Assert.Single(sent.Tracking).ShippingCarrierUsed, sent.Tracking[0].ShipmentTrackingNumber));
         Assert.Contains(await RowsAsync<OrderNote>(host, n => n.OrderId == 1), n => n.Note == "Shipment at Ebay is updated");
         Assert.Empty(await RowsAsync<EBayShipment>(host));
+    }
+
+    [Fact]
+    public async Task J14_ASendEbayRefuses_AndTheShipmentOfAnotherStoresOrder_StayPendingUntilSent()
+    {
+        await using var host = await StartAsync(s => s.SendTrackNumber = true);
+        var earlier = await RowAsync<Order>(host, 1);
+        earlier.StoreId = 2;
+        await UpdateAsync(host, earlier);
+        await host.Http.PostAsync("/Admin/Order/AddShipment", new FormUrlEncodedContent(new Dictionary<string, string> { ["orderId"] = "1", ["trackingNumber"] = "1Z999AA10123456784" }));
+        var shipment = Assert.Single(await RowsAsync<Shipment>(host));
+        await host.Http.PostAsync("/Admin/Order/SetAsShipped", new FormUrlEncodedContent(new Dictionary<string, string> { ["shipmentId"] = shipment.Id.ToString() }));
+
+        //the first store's pass leaves it to the second store's, where eBay does not know the order yet
+        await RunImportAsync(host);
+
+        Assert.Empty(host.Ebay(state => state.Shipments.ToList()));
+        Assert.Single(await RowsAsync<EBayShipment>(host));
+
+        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = EarlierOrderId, CreatedTime = DateTime.UtcNow.AddDays(-40), ModifiedTime = DateTime.UtcNow.AddDays(-40), Total = 25.49m }));
+        await RunImportAsync(host);
+
+        Assert.Equal(EarlierOrderId, Assert.Single(host.Ebay(state => state.Shipments.ToList())).OrderID);
+        Assert.Empty(await RowsAsync<EBayShipment>(host));
+    }
+
+    [Fact]
+    public async Task AFailedGetOrders_LeavesLastUpdated_SoTheNextRunFetchesTheSameOrders()
+    {
+        await using var host = await StartAsync(s => s.eBayToken = "Expired");
+        var lastUpdated = (await host.SettingsAsync()).LastUpdated;
+
+        await RunImportAsync(host);
+
+        Assert.Equal(lastUpdated, (await host.SettingsAsync()).LastUpdated);
+        Assert.Empty(await RowsAsync<EBayPII>(host));
+    }
+
+    [Fact]
+    public async Task AnItemSoldAsAVariation_TakesTheStockOfItsAttributeCombination()
+    {
+        await using var host = await StartAsync();
+        var hat = await RowAsync<Product>(host, 2);
+        hat.ManageInventoryMethod = ManageInventoryMethod.ManageStockByAttributes;
+        await UpdateAsync(host, hat);
+        var large = new ProductAttributeCombination { ProductId = 2, Sku = "RED-HAT-L", StockQuantity = 4,
+            AttributesXml = "<Attributes><ProductAttribute ID=\"1\"><ProductAttributeValue><Value>2</Value></ProductAttributeValue></ProductAttribute></Attributes>" };
+        await host.InScopeAsync(s => s.GetRequiredService<IRepository<ProductAttributeCombination>>().InsertAsync(large));
+        ChangeEbayOrder(host, JaneOrderId, o => o.Transactions[1].VariationSKU = "RED-HAT-L");
+
+        await RunImportAsync(host);
+
+        var jane = await OrderOfAsync(host, JaneOrderId);
+        Assert.Equal(large.AttributesXml, Assert.Single(await RowsAsync<OrderItem>(host, i => i.OrderId == jane.Id && i.ProductId == 2)).AttributesXml);
+        Assert.Equal((3, 20), ((await RowAsync<ProductAttributeCombination>(host, large.Id)).StockQuantity, (await RowAsync<Product>(host, 2)).StockQuantity));
     }
 
     [Fact]

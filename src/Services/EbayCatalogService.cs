@@ -463,7 +463,15 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             //We call the plugin just 1 time and review all updates
             if (items.Any())
-                await eBayHelper.GetReviseInventoryStatusAsync(pluginSettings, items);
+            {
+                var (_, error) = await eBayHelper.GetReviseInventoryStatusAsync(pluginSettings, items);
+                //eBay took none of them: keep the stored values, so the next run sends them again
+                if (!string.IsNullOrWhiteSpace(error))
+                {
+                    errors.Add(error);
+                    return (false, errors);
+                }
+            }
 
             //Update all EbayProducts in theirs table
             foreach (var item in items)

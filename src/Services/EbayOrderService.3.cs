@@ -86,7 +86,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 return (prod1, null);
             }
 
-            if (!string.IsNullOrWhiteSpace(SKU) || !string.IsNullOrWhiteSpace(VariationSKU))
+            if (!string.IsNullOrWhiteSpace(SKU) || !string.IsNullOrWhiteSpace(VariationSKU) || !string.IsNullOrWhiteSpace(MPN) || !string.IsNullOrWhiteSpace(UPC))
             {
                 ProductKey mode = ebaySettings.ProductKey;
 

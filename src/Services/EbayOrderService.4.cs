@@ -14,7 +14,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     await LogMessageAsync(nameof (GetOrdersFromEbayAsync));
   List<OrderType> source = new List<OrderType>();
   StringBuilder stringBuilder = new StringBuilder();
-  bool allOk = false;
+  bool allOk = true;
   try {
     bool flag = true;
     for (int pageNo = 1; flag;) {
@@ -29,16 +29,18 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
         pageNo = num + 1;
         if (!ebayGetOrdersResponse1.HasMoreOrders)
           flag = false;
-      } else
+      } else {
         flag = false;
+        allOk = false;
+      }
     }
   } catch (Exception ex) {
     stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131388), (object) ex.Message, (object) ex.StackTrace));
-    allOk = true;
+    allOk = false;
   }
   if (_showdebuginfo)
     await LogMessageAsync(stringBuilder.ToString());
-  return (source, allOk);
+  return (source, !allOk);
 }
 
         public virtual async Task GetEbayOrders() {

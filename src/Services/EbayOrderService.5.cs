@@ -18,6 +18,7 @@ using Nop.Services.Orders;
 using Nop.Services.Stores;
 using Nop.Services.Tax;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -86,11 +87,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 int shippingRateComputationMethodIdChecked = 0;
                 string checkoutAttributesXml = string.Empty;
                 OrderItem existingOrderItem = null;
+                var orderItems = new List<OrderItem>();
                 Currency orderCurrency = await _currencyService.GetCurrencyByIdAsync(ebaySettings.CurrencyId);
 
 
-                // The configured order currency must exist; the order cannot be priced without it.
-                if (orderCurrency == null || (await _storeMappingService.GetStoresIdsWithAccessAsync(orderCurrency)).Contains(storeId))
+                // The configured order currency must exist in this store; the order cannot be priced without it.
+                if (orderCurrency == null || !await _storeMappingService.AuthorizeAsync(orderCurrency, storeId))
                 {
                     throw new ArgumentException("CurrencyIsNotFound");
                 }
@@ -109,7 +111,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
                 // Any currency that is missing, unpublished or not among the store's currencies
                 // falls back to the order currency, so CustomerCurrencyCode is never null.
-                if (customerCurrency == null || !customerCurrency.Published || (await _storeMappingService.GetStoresIdsWithAccessAsync(customerCurrency)).Contains(storeId) || !(await _currencyService.GetAllCurrenciesAsync(storeId: storeId)).Contains(customerCurrency))
+                if (customerCurrency == null || !customerCurrency.Published || !await _storeMappingService.AuthorizeAsync(customerCurrency, storeId) || !(await _currencyService.GetAllCurrenciesAsync(storeId: storeId)).Contains(customerCurrency))
                 {
                     customerCurrency = orderCurrency;
                 }
@@ -121,7 +123,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 Language customerLanguage = await _languageService.GetLanguageByIdAsync(customer.LanguageId ?? 0);
                 // The customer's language falls back to the working language on the same rules as
                 // the currency.
-                if (customerLanguage == null || !customerLanguage.Published || (await _storeMappingService.GetStoresIdsWithAccessAsync(customerLanguage)).Contains(storeId) || !(await _languageService.GetAllLanguagesAsync(storeId: storeId)).Contains(customerLanguage))
+                if (customerLanguage == null || !customerLanguage.Published || !await _storeMappingService.AuthorizeAsync(customerLanguage, storeId) || !(await _languageService.GetAllLanguagesAsync(storeId: storeId)).Contains(customerLanguage))
                 {
                     customerLanguage = _workContext.GetWorkingLanguageAsync().Result;
                 }
@@ -230,6 +232,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         orderItem.Quantity = item.ItemData.Quantity > 0 ? item.ItemData.Quantity : (await _productService.GetProductByIdAsync(orderItem.ProductId)).OrderMinimumQuantity;
                         orderItem.OrderItemGuid = Guid.NewGuid();
                         orderItem.UnitPriceInclTax = item.ItemData.UnitPriceInclTax;
+                        orderItems.Add(orderItem);
                     }
                     else
                     {
@@ -289,20 +292,21 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 string shippingRateComputationMethodSystemName = null;
                 string  shippingMethodName = "Local Delivery";
 
-                // Converting from the order currency to itself leaves these values unchanged.
-                orderShippingTotalInclTax = (await _currencyService.ConvertCurrencyAsync(orderShippingTotalInclTax, orderCurrency, orderCurrency));
-                orderShippingTotalExclTax = (await _currencyService.ConvertCurrencyAsync(orderShippingTotalExclTax, orderCurrency, orderCurrency));
+                // Shipping and the total come in the order currency and are stored, as the item prices, in
+                // the primary store currency.
+                orderShippingTotalInclTax = (await _currencyService.ConvertToPrimaryStoreCurrencyAsync(orderShippingTotalInclTax, orderCurrency));
+                orderShippingTotalExclTax = (await _currencyService.ConvertToPrimaryStoreCurrencyAsync(orderShippingTotalExclTax, orderCurrency));
                 decimal orderTaxTotal = 0;
                 decimal tax = sTotalOnly.ConvertPriceToDecimal();
                 decimal convertedOrderTotal = (await _currencyService.ConvertCurrencyAsync(orderTotal, orderCurrency, orderCurrency));
-                // The stored totals come from the marketplace total minus shipping, not from the
+                // The stored subtotal comes from the marketplace total minus shipping, not from the
                 // item sums computed above.
-                decimal orderTotalConvertedInclTax = sTotalOnly.ConvertPriceToDecimal();
+                decimal orderTotalConvertedInclTax = await _currencyService.ConvertToPrimaryStoreCurrencyAsync(sTotalOnly.ConvertPriceToDecimal(), orderCurrency);
                 decimal tempTotal = orderTotalConvertedInclTax;
                 string strCustomValues = null;
 
-                // Billing and shipping address ids are zero; the address built above is not linked
-                // to the order.
+                // The address built above is the billing and the shipping address.
+                await _addressService.InsertAddressAsync(address);
                 order = new Order
                 {
                     StoreId = storeId,
@@ -332,8 +336,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     SubscriptionTransactionId = string.Empty,
                     PaymentStatus = PaymentStatus.Pending,
                     PaidDateUtc = null,
-                    BillingAddressId = 0,
-                    ShippingAddressId = 0,
+                    BillingAddressId = address.Id,
+                    ShippingAddressId = address.Id,
                     ShippingStatus = ShippingStatus.NotYetShipped,
                     ShippingMethod = shippingMethodName,
                     PickupInStore = false,
@@ -345,10 +349,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 };
 
                 decimal orderTaxInCustomerCurrency = await _currencyService.ConvertCurrencyAsync(orderTaxTotal, orderCurrency, customerCurrency);
-                // Subtotal and total take the marketplace amount net of shipping; the tax and
-                // discount fields are zero.
+                // Subtotal takes the marketplace amount net of shipping and the total adds shipping back;
+                // the tax and discount fields are zero.
                 convertedOrderTotal = orderTotalConvertedInclTax;
-                order.OrderTotal = orderTotalConvertedInclTax;
+                order.OrderTotal = orderTotalConvertedInclTax + orderShippingTotalInclTax;
                 order.OrderTax = orderTaxTotal;
                 order.OrderDiscount = 0;
                 order.OrderSubTotalInclTax = orderTotalConvertedInclTax;
@@ -376,6 +380,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 order.PickupInStore = false;
 
                 await _orderService.InsertOrderAsync(order);
+
+                foreach (var orderItem in orderItems)
+                {
+                    orderItem.OrderId = order.Id;
+                    await _orderService.InsertOrderItemAsync(orderItem);
+                }
                 #endregion
 
             }

@@ -49,12 +49,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             var nowUtc = DateTime.UtcNow;
             var daysdifference = (nowUtc - setting.LastUpdated).Days;
             if (daysdifference < 0 || daysdifference > 80)
-                setting.LastUpdated = nowUtc;
+                setting.LastUpdated = daysdifference < 0 ? nowUtc : nowUtc.AddDays(-80);
 
             if (setting.showDebugInfo)
                 await _nopLogger.InformationAsync($"eBay Store: {store.Id} Last Updated: {setting.LastUpdated}");
 
-    
+            var allPrepared = true;
             try
             {
                 var orders = await GetOrdersFromEbayAsync(setting);
@@ -245,7 +245,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             await _nopLogger.InformationAsync("PrepareeBayOrderDetailsAsync -->  Data Error");
                         }
                         await _nopLogger.WarningAsync("PrepareeBayOrderDetailsAsync -->  Data Error", null, null);
-                        return false;
+                        allPrepared = false;
+                        continue;
                     }
                     var createdDate = DateTime.UtcNow;
                     createdDate = eBayOrderDetails.CreatedTime.ToUniversalTime();
@@ -436,7 +437,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
                                 #region track inventory
                                 //Adjust inventory
-                                await _productService.AdjustInventoryAsync(product, -orderItem.Quantity, "", "");
+                                await _productService.AdjustInventoryAsync(product, -orderItem.Quantity, orderItem.AttributesXml, "");
                                 #endregion
 
                                 product = null;
@@ -498,7 +499,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
             setting = null;
 
-            return true;
+            return allPrepared;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
@@ -100,6 +101,8 @@ public partial class EbayOrderService : IEbayOrderService
 
         var errorCount = 0;
         Exception exception = null;
+        //shipments that another store's pass or the next run still has to send
+        var unsentShipmentIds = new List<int>();
 
         try
         {
@@ -111,7 +114,11 @@ public partial class EbayOrderService : IEbayOrderService
                 var order = await _orderService.GetOrderByIdAsync(s.OrderId);
 
                 if (order == null || order.StoreId != store.Id)
+                {
+                    if (order != null)
+                        unsentShipmentIds.Add(s.Id);
                     continue;
+                }
 
                 var shippingMethod = order.ShippingRateComputationMethodSystemName;
 
@@ -192,6 +199,8 @@ public partial class EbayOrderService : IEbayOrderService
                 }
                 else
                 {
+                    unsentShipmentIds.Add(s.Id);
+
                     if (_showdebuginfo)
                         await EBayLog($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
@@ -220,8 +229,8 @@ public partial class EbayOrderService : IEbayOrderService
                     //if earlier than 10 days then don't check
                     if (shipment.CreatedOnUtc.AddDays(10) > DateTime.UtcNow)
                     {
-                        //if there is no update, don't check
-                        if (!shipment.ShippedDateUtc.HasValue || string.IsNullOrWhiteSpace(shipment.TrackingNumber))
+                        //if there is no update or it is not sent yet, don't check
+                        if (!shipment.ShippedDateUtc.HasValue || string.IsNullOrWhiteSpace(shipment.TrackingNumber) || unsentShipmentIds.Contains(shipment.Id))
                             continue;
                     }
                 }

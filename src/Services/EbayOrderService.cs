@@ -184,6 +184,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             address.PhoneNumber = "Scrubbed";
             address.FirstName = "Scrubbed";
             address.LastName = "Scrubbed";
+            address.Email = "";
             await _addressService.UpdateAddressAsync(address);
         }
         /// <summary>

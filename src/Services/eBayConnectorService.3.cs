@@ -204,6 +204,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             await _genericAttributeService.SaveAttributeAsync<string>(address, NopCustomerDefaults.DateOfBirthAttribute, "");
             await _genericAttributeService.SaveAttributeAsync<string>(address, NopCustomerDefaults.GenderAttribute, "");
             await _genericAttributeService.SaveAttributeAsync<string>(address, NopCustomerDefaults.CompanyAttribute, "");
+            address.FirstName = "Scrubbed";
+            address.LastName = "Scrubbed";
+            address.Address1 = "Scrubbed";
+            address.Address2 = "";
+            address.PhoneNumber = "Scrubbed";
+            address.Email = "";
+            await _addressService.UpdateAddressAsync(address);
         }
         private bool HasProduct(Product product)
         {
@@ -247,7 +254,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             {
                 case MatchType.Skus:
                     Product productFromSku = await GetProductBySKUAsync(orderItem.Item.SKU);
-                    ProductAttributeCombination productAttributeCombinationFromSKU = productFromSku != null && !string.IsNullOrWhiteSpace(orderItem.Item.Variation.SKU) ? (await _productAttributeService.GetAllProductAttributeCombinationsAsync(productFromSku.Id)).FirstOrDefault(pac => pac.Sku == orderItem.Item.Variation.SKU) : null;
+                    ProductAttributeCombination productAttributeCombinationFromSKU = productFromSku != null && !string.IsNullOrWhiteSpace(orderItem.Item.Variation?.SKU) ? (await _productAttributeService.GetAllProductAttributeCombinationsAsync(productFromSku.Id)).FirstOrDefault(pac => pac.Sku == orderItem.Item.Variation.SKU) : null;
                     return (productFromSku, productAttributeCombinationFromSKU);
                 case MatchType.epids:
                     eBayEPID ePID = null;
@@ -275,7 +282,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             }
                         }
                         var productBySKU = await GetProductBySKUAsync(orderItem.Item.Variation.SKU);
-                        if (productBySKU != null)
+                        if (ePID == null && productBySKU != null)
                         {
                             ePID = new eBayEPID()
                             {
@@ -346,10 +353,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         }
         private async Task<bool> HaseBayScopedConfigurationAsync(Store store)
         {
-            return await _settingService.GetSettingByKeyAsync<int>($"{nameof(eBaySettings)}.{nameof(eBaySettings.ePIDAuthToken)}", 0, store.Id, false) > 0 &&
-                   await _settingService.GetSettingByKeyAsync<int>($"{nameof(eBaySettings)}.{nameof(eBaySettings.AppId)}", 0, store.Id, false) > 0 &&
-                   await _settingService.GetSettingByKeyAsync<int>($"{nameof(eBaySettings)}.{nameof(eBaySettings.DevId)}", 0, store.Id, false) > 0 &&
-                   await _settingService.GetSettingByKeyAsync<int>($"{nameof(eBaySettings)}.{nameof(eBaySettings.CertId)}", 0, store.Id, false) > 0;
+            return !string.IsNullOrWhiteSpace(await _settingService.GetSettingByKeyAsync<string>($"{nameof(eBaySettings)}.{nameof(eBaySettings.ePIDAuthToken)}", null, store.Id, false)) &&
+                   !string.IsNullOrWhiteSpace(await _settingService.GetSettingByKeyAsync<string>($"{nameof(eBaySettings)}.{nameof(eBaySettings.AppId)}", null, store.Id, false)) &&
+                   !string.IsNullOrWhiteSpace(await _settingService.GetSettingByKeyAsync<string>($"{nameof(eBaySettings)}.{nameof(eBaySettings.DevId)}", null, store.Id, false)) &&
+                   !string.IsNullOrWhiteSpace(await _settingService.GetSettingByKeyAsync<string>($"{nameof(eBaySettings)}.{nameof(eBaySettings.CertId)}", null, store.Id, false));
         }
         private async Task<(IList<OrderType>, bool)> GetNewOrdersAsync(eBaySettings eBaySettings)
         {
@@ -393,10 +400,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
             //Billing Address is missing in internation orders, default it to Shipping Address
             var BillingAddress = processeBayRequest.eBayOrder.ShippingDetails.SellingManagerSalesRecordNumber == 0 &&
-                processeBayRequest.eBayOrder.ShippingDetails.SalesTax.ShippingIncludedInTax ?
+                processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.ShippingIncludedInTax == true ?
                                processeBayRequest.eBayOrder.ShippingAddress
                                :
-                               processeBayRequest.eBayOrder.ShippingDetails.SalesTax.ShippingIncludedInTax ?
+                               processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.ShippingIncludedInTax == true ?
                                    (processeBayRequest.eBayOrder.BillingAddress ?? processeBayRequest.eBayOrder.ShippingAddress)
                                    :
                                    processeBayRequest.eBayOrder.ShippingAddress;
@@ -475,13 +482,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             
             var taxTotal = processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.SalesTaxAmount.Value.ToDecimal() ?? decimal.Zero;
 
-            var shippingExcludingTax = processeBayRequest.eBayOrder.ShippingDetails.SalesTax.ShippingIncludedInTax ?
-                                        processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal() :
-                                        RemoveTax(processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal(), processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.SalesTaxPercent ?? decimal.Zero);
+            //the tax comes out of the shipping cost only where shipping is taxed
+            var shippingExcludingTax = processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.ShippingIncludedInTax == true ?
+                                        RemoveTax(processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal(), processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.SalesTaxPercent ?? decimal.Zero) :
+                                        processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal();
 
-            var shippingTotal = processeBayRequest.eBayOrder.ShippingDetails.SalesTax != null && processeBayRequest.eBayOrder.ShippingDetails.SalesTax.ShippingIncludedInTax ?
-                                    processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal() :
-                                    RemoveTax(processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal(), processeBayRequest.eBayOrder.ShippingDetails.SalesTax?.SalesTaxPercent ?? decimal.Zero);
+            var shippingTotal = processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceCost.Value.ToDecimal() + processeBayRequest.eBayOrder.ShippingServiceSelected.ShippingServiceAdditionalCost.Value.ToDecimal();
 
             var order = new Nop.Core.Domain.Orders.Order
             {
@@ -599,7 +605,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         public virtual async Task DeleteePIDByProductIdAsync(int productId)
         {
             var eBayePID = await GetePIDByProductIdAsync(productId);
-            await DeleteePIDAsync(eBayePID);
+            if (eBayePID != null)
+                await DeleteePIDAsync(eBayePID);
         }
 
         public virtual async Task InsertePIDAsync(eBayEPID eBayEPID)

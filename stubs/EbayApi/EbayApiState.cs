@@ -287,6 +287,9 @@ public class EbayTransaction
     public decimal? TotalTaxAmount { get; set; }
     public int? SellingManagerSalesRecordNumber { get; set; }
 
+    /// <summary>Sent as Variation/SKU when given: the variation of a multi-variation listing that was sold.</summary>
+    public string VariationSKU { get; set; }
+
     /// <summary>CreatedDate; the order's CreatedTime when left out.</summary>
     public DateTime? CreatedDate { get; set; }
 }

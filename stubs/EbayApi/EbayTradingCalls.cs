@@ -639,6 +639,7 @@ internal static class EbayTradingCalls
             Amount("TransactionPrice", t.TransactionPrice, o.Currency),
             o.PaidTime != null ? E("PaidTime", Date(o.PaidTime.Value)) : null,
             o.ShippedTime != null ? E("ShippedTime", Date(o.ShippedTime.Value)) : null,
+            t.VariationSKU != null ? E("Variation", E("SKU", t.VariationSKU)) : null,
             t.TotalTaxAmount != null ? E("Taxes", Amount("TotalTaxAmount", t.TotalTaxAmount.Value, o.Currency)) : null,
             E("OrderLineItemID", t.OrderLineItemID));
     }

@@ -43,11 +43,13 @@ namespace Nop.Services.Catalog
     public class ProductService : IProductService
     {
         private readonly IRepository<Product> _productRepository;
+        private readonly IRepository<ProductAttributeCombination> _combinationRepository;
         private readonly IEventPublisher _eventPublisher;
 
-        public ProductService(IRepository<Product> productRepository, IEventPublisher eventPublisher)
+        public ProductService(IRepository<Product> productRepository, IRepository<ProductAttributeCombination> combinationRepository, IEventPublisher eventPublisher)
         {
             _productRepository = productRepository;
+            _combinationRepository = combinationRepository;
             _eventPublisher = eventPublisher;
         }
 
@@ -80,6 +82,16 @@ namespace Nop.Services.Catalog
         /// <summary>Changes the stock of a product whose inventory is managed (no warehouses or attribute stock here)</summary>
         public async Task AdjustInventoryAsync(Product product, int quantityToChange, string attributesXml = "", string message = "")
         {
+            if (product != null && quantityToChange != 0 && product.ManageInventoryMethod == ManageInventoryMethod.ManageStockByAttributes)
+            {
+                //the combination of the given attributes keeps its own stock
+                var combination = await _combinationRepository.Table.Where(c => c.ProductId == product.Id && c.AttributesXml == attributesXml).FirstOrDefaultAsync();
+                if (combination != null)
+                {
+                    combination.StockQuantity += quantityToChange;
+                    await _combinationRepository.UpdateAsync(combination);
+                }
+            }
             if (product == null || quantityToChange == 0 || product.ManageInventoryMethod != ManageInventoryMethod.ManageStock)
                 return;
             product.StockQuantity += quantityToChange;
