@@ -69,18 +69,12 @@ public class EbayApiTests
     public async Task AnHttpErrorStatus_ComesBackAsTheErrorText()
     {
         await using var host = await TestHost.StartAsync();
-        var apiUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
-        Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, apiUrl + "/missing");
-        try
+        await TestHostExtensions.WithEbayApiUrlAsync(Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable) + "/missing", async () =>
         {
             var (response, error) = await host.InScopeAsync(_ => eBayHelper.GetSellerListAsync(Settings, "", 1, 100));
 
             Assert.Null(response);
             Assert.Contains("404", error);
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, apiUrl);
-        }
+        });
     }
 }

@@ -58,6 +58,18 @@ public class OrderImportTests
         order.ModifiedTime = DateTime.UtcNow;
     });
 
+    /// <summary>Adds a shipment with a tracking number to the seeded order 1 and marks it shipped on the order's page, which it returns</summary>
+    private static async Task<string> ShipSeededOrderAsync(TestHost host)
+    {
+        await host.Http.PostAsync("/Admin/Order/AddShipment", new FormUrlEncodedContent(new Dictionary<string, string> { ["orderId"] = "1", ["trackingNumber"] = "1Z999AA10123456784" }));
+        var shipment = Assert.Single(await RowsAsync<Shipment>(host));
+        return await (await host.Http.PostAsync("/Admin/Order/SetAsShipped", new FormUrlEncodedContent(new Dictionary<string, string> { ["shipmentId"] = shipment.Id.ToString() }))).Content.ReadAsStringAsync();
+    }
+
+    /// <summary>eBay holds the store's earlier order that the seed imported</summary>
+    private static void AddEarlierOrderToEbay(TestHost host) =>
+        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = EarlierOrderId, CreatedTime = DateTime.UtcNow.AddDays(-40), ModifiedTime = DateTime.UtcNow.AddDays(-40), Total = 25.49m }));
+
     [Fact]
     public async Task J12_ImportTask_TurnsTheEbayOrdersIntoNopOrders()
     {
@@ -118,15 +130,12 @@ public class OrderImportTests
     public async Task J14_ShipmentMarkedShippedOnTheOrderPage_IsSentToEbayByTheNextImportRun()
     {
         await using var host = await StartAsync(s => s.SendTrackNumber = true);
-        //eBay holds the store's earlier order that the seed imported
-        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = EarlierOrderId, CreatedTime = DateTime.UtcNow.AddDays(-40), ModifiedTime = DateTime.UtcNow.AddDays(-40), Total = 25.49m }));
+        AddEarlierOrderToEbay(host);
 
-        await host.Http.PostAsync("/Admin/Order/AddShipment", new FormUrlEncodedContent(new Dictionary<string, string> { ["orderId"] = "1", ["trackingNumber"] = "1Z999AA10123456784" }));
-        var shipment = Assert.Single(await RowsAsync<Shipment>(host));
-        var page = await (await host.Http.PostAsync("/Admin/Order/SetAsShipped", new FormUrlEncodedContent(new Dictionary<string, string> { ["shipmentId"] = shipment.Id.ToString() }))).Content.ReadAsStringAsync();
+        var page = await ShipSeededOrderAsync(host);
         Assert.Contains("1Z999AA10123456784", page);
         Assert.Equal(ShippingStatus.Shipped, (await RowAsync<Order>(host, 1)).ShippingStatus);
-        Assert.Equal(shipment.Id, Assert.Single(await RowsAsync<EBayShipment>(host)).ShipmentId);
+        Assert.Equal(Assert.Single(await RowsAsync<Shipment>(host)).Id, Assert.Single(await RowsAsync<EBayShipment>(host)).ShipmentId);
 
         await RunImportAsync(host);
 
@@ -143,9 +152,7 @@ public class OrderImportTests
         var earlier = await RowAsync<Order>(host, 1);
         earlier.StoreId = 2;
         await UpdateAsync(host, earlier);
-        await host.Http.PostAsync("/Admin/Order/AddShipment", new FormUrlEncodedContent(new Dictionary<string, string> { ["orderId"] = "1", ["trackingNumber"] = "1Z999AA10123456784" }));
-        var shipment = Assert.Single(await RowsAsync<Shipment>(host));
-        await host.Http.PostAsync("/Admin/Order/SetAsShipped", new FormUrlEncodedContent(new Dictionary<string, string> { ["shipmentId"] = shipment.Id.ToString() }));
+        await ShipSeededOrderAsync(host);
 
         //the first store's pass leaves it to the second store's, where eBay does not know the order yet
         await RunImportAsync(host);
@@ -153,7 +160,7 @@ public class OrderImportTests
         Assert.Empty(host.Ebay(state => state.Shipments.ToList()));
         Assert.Single(await RowsAsync<EBayShipment>(host));
 
-        host.Ebay(state => state.Orders.Add(new EbayOrder { OrderID = EarlierOrderId, CreatedTime = DateTime.UtcNow.AddDays(-40), ModifiedTime = DateTime.UtcNow.AddDays(-40), Total = 25.49m }));
+        AddEarlierOrderToEbay(host);
         await RunImportAsync(host);
 
         Assert.Equal(EarlierOrderId, Assert.Single(host.Ebay(state => state.Shipments.ToList())).OrderID);

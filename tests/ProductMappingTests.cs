@@ -135,16 +135,8 @@ public class ProductMappingTests
         warning.MapPost("/", async context => await context.Response.WriteAsync(EbayTradingApi.Handle(state, context.Request.Headers[EbayTradingApi.CallNameHeader],
             await new StreamReader(context.Request.Body).ReadToEndAsync()).Replace("<Ack>Success</Ack>", "<Ack>Warning</Ack>")));
         await warning.StartAsync();
-        var apiUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
-        Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, warning.Urls.First());
-        try
-        {
-            await ActAsync(host, id, "enditem");
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, apiUrl);
-        }
+
+        await WithEbayApiUrlAsync(warning.Urls.First(), () => ActAsync(host, id, "enditem"));
 
         Assert.Equal(("Ended", ItemStatus.Ended), (host.Ebay(s => s.FindListing(BlueShoeItem).ListingStatus), await StatusAsync(host, id)));
     }

@@ -88,6 +88,21 @@ public static class TestHostExtensions
     /// <summary>Changes the eBay stand-in's state under its lock</summary>
     public static void Ebay(this TestHost host, Action<EbayApiState> change) => host.Ebay(state => { change(state); return 0; });
 
+    /// <summary>Runs an action with the plugin's Trading API URL pointed at another address, then points it back</summary>
+    public static async Task WithEbayApiUrlAsync(string url, Func<Task> action)
+    {
+        var apiUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
+        Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, url);
+        try
+        {
+            await action();
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable, apiUrl);
+        }
+    }
+
     /// <summary>Reads one value from the host's SQLite file</summary>
     public static object Scalar(this TestHost host, string sql)
     {

@@ -79,23 +79,24 @@ namespace Nop.Services.Catalog
         public Task<int> GetTotalStockQuantityAsync(Product product, bool useReservedQuantity = true, int warehouseId = 0) =>
             Task.FromResult(product.ManageInventoryMethod == ManageInventoryMethod.ManageStock ? product.StockQuantity : 0);
 
-        /// <summary>Changes the stock of a product whose inventory is managed (no warehouses or attribute stock here)</summary>
+        /// <summary>Changes the stock of a product whose inventory is managed, or of its combination with the given attributes (no warehouses here)</summary>
         public async Task AdjustInventoryAsync(Product product, int quantityToChange, string attributesXml = "", string message = "")
         {
-            if (product != null && quantityToChange != 0 && product.ManageInventoryMethod == ManageInventoryMethod.ManageStockByAttributes)
-            {
-                //the combination of the given attributes keeps its own stock
-                var combination = await _combinationRepository.Table.Where(c => c.ProductId == product.Id && c.AttributesXml == attributesXml).FirstOrDefaultAsync();
-                if (combination != null)
-                {
-                    combination.StockQuantity += quantityToChange;
-                    await _combinationRepository.UpdateAsync(combination);
-                }
-            }
-            if (product == null || quantityToChange == 0 || product.ManageInventoryMethod != ManageInventoryMethod.ManageStock)
+            if (product == null || quantityToChange == 0)
                 return;
-            product.StockQuantity += quantityToChange;
-            await UpdateProductAsync(product);
+            if (product.ManageInventoryMethod == ManageInventoryMethod.ManageStock)
+            {
+                product.StockQuantity += quantityToChange;
+                await UpdateProductAsync(product);
+            }
+            else if (product.ManageInventoryMethod == ManageInventoryMethod.ManageStockByAttributes)
+            {
+                var combination = await _combinationRepository.Table.Where(c => c.ProductId == product.Id && c.AttributesXml == attributesXml).FirstOrDefaultAsync();
+                if (combination == null)
+                    return;
+                combination.StockQuantity += quantityToChange;
+                await _combinationRepository.UpdateAsync(combination);
+            }
         }
 
         /// <summary>nopCommerce recomputes the product's tier price flag here; the stand-in has no tier prices</summary>
