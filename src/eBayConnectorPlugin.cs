@@ -191,7 +191,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
             await EngineContext.Current.Resolve<IPermissionService>().InstallPermissionsAsync(new eBayConnectorPermissionProvider());
 
-            await ScheduleTaskExtentions.InsertTasksAsync();
+            await ScheduleTaskExtensions.InsertTasksAsync();
 
             //widget
             var widgetSettings = EngineContext.Current.Resolve<WidgetSettings>();
@@ -224,7 +224,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
             }
 
             //Install the repaitask, as it does not already exist we do not need to do anything else
-            await ScheduleTaskExtentions.InsertTasksAsync();
+            await ScheduleTaskExtensions.InsertTasksAsync();
 
             var settings = EngineContext.Current.Resolve<eBaySettings>();
 
@@ -285,19 +285,19 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.importOrdersTask.Type);
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.importOrdersTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadProductTask.Type);
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadProductTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadSalesTask.Type);
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadSalesTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);

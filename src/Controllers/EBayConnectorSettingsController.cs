@@ -102,7 +102,7 @@ public class EBayConnectorSettingsController : BasePluginController
         var permissionRecords = await _permissionService.GetAllPermissionRecordsAsync();
         if (!permissionRecords.Any(c => c.SystemName.Equals(eBayConnectorPermissionProvider.AccessManageEbayConnector.SystemName)))
             await _permissionService.InstallPermissionsAsync(new eBayConnectorPermissionProvider());
-        await ScheduleTaskExtentions.InsertTasksAsync();
+        await ScheduleTaskExtensions.InsertTasksAsync();
 
         if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector)) //System name Permission for Man. plugins
             return AccessDeniedView();
@@ -293,11 +293,11 @@ public class EBayConnectorSettingsController : BasePluginController
             ScheduleTask task = null;
             switch (taskid)
             {
-                case 1: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.importOrdersTask.Type);
+                case 1: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.importOrdersTask.Type);
                     break;
-                case 2: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadProductTask.Type);
+                case 2: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadProductTask.Type);
                     break;
-                case 3: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtentions.uploadSalesTask.Type);
+                case 3: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadSalesTask.Type);
                     break;
             }
 

@@ -14,10 +14,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 {
 	public partial class EbayOrderService : IEbayOrderService
 	{
-		protected virtual async Task<PlaceeBayOrderContainter> PreparePlaceOrderDetailsAsync(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
+		protected virtual async Task<PlaceeBayOrderContainer> PreparePlaceOrderDetailsAsync(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
 		{
 
-			var placeOrderContainer = new PlaceeBayOrderContainter();
+			var placeOrderContainer = new PlaceeBayOrderContainer();
 			placeOrderContainer.Customer = await _customerService.GetCustomerByIdAsync(processeBayRequest.CustomerId);
 			if (placeOrderContainer.Customer == null)
 			{

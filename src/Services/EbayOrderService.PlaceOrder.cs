@@ -30,9 +30,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// Looks up or relinks the buyer account, picks currency and language, builds totals and
         /// inserts an order marked paid with order status pending.
         /// </summary>
-        public async Task<PlaceeBayOrderContainter> PlaceOrder(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
+        public async Task<PlaceeBayOrderContainer> PlaceOrder(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
         {
-            PlaceeBayOrderContainter containter = new();
+            PlaceeBayOrderContainer container = new();
 
             try
             {
@@ -73,8 +73,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         {
                             // Neither email nor username matched: the caller gets a localized
                             // error and no order is written.
-                            containter.Error = await _localizationService.GetResourceAsync("CustomerWithGivenEmailWasNotFound");
-                            return containter;
+                            container.Error = await _localizationService.GetResourceAsync("CustomerWithGivenEmailWasNotFound");
+                            return container;
                         }
                     }
                 }
@@ -397,7 +397,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
 
             // On success Error stays null, and OrderId and Customer are never set here.
-            return containter;
+            return container;
         }
 
     }

@@ -383,8 +383,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// </summary>
         /// <param name="processeBayRequest">eBay request</param>
         /// <param name="ebaySettings">eBay settings</param>
-        /// <returns>PlaceeBayOrderContainter</returns>
-        protected virtual async Task<PlaceeBayOrderContainter> PrepareeBayOrderDetailsAsync(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
+        /// <returns>PlaceeBayOrderContainer</returns>
+        protected virtual async Task<PlaceeBayOrderContainer> PrepareeBayOrderDetailsAsync(ProcesseBayRequest processeBayRequest, eBaySettings ebaySettings)
         {
             var store = await _storeService.GetStoreByIdAsync(processeBayRequest.Order.StoreId);
             var customer = await _customerService.GetCustomerByGuidAsync(processeBayRequest.CustomerId);
@@ -529,7 +529,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 eBayOrderField.OrderId = processeBayRequest.Order.Id;
             }
 
-            return new PlaceeBayOrderContainter()
+            return new PlaceeBayOrderContainer()
             {
                 Order = order,
                 eBayOrder = processeBayRequest.eBayOrder,

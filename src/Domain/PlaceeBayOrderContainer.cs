@@ -10,7 +10,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Domain
     /// Result of placing a marketplace order; Error is set only when no matching customer account
     /// could be found.
     /// </summary>
-    public class PlaceeBayOrderContainter
+    public class PlaceeBayOrderContainer
     {
         public bool Error { get; set; }
         public string OrderId { get; set; }

@@ -8,7 +8,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Extensions
     /// <summary>
     /// Represents extensions of ScheduleTask 
     /// </summary>
-    public static class ScheduleTaskExtentions
+    public static class ScheduleTaskExtensions
     {
         /// <summary>
         /// Import orders from eBay
