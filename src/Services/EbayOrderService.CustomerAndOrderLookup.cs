@@ -33,7 +33,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 return null;
 
             if (_showdebuginfo)
-                await EBayLog(string.Format("{0}-{1}", email, storeId));
+                await WriteDebugLogAsync(string.Format("{0}-{1}", email, storeId));
 
             email = email.Trim();
             var customer = await _customerService.GetCustomerByEmailAsync(email);
@@ -130,7 +130,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     debugMessage.AppendLine(string.Format("--> Request for Order: {0}", string.Join(",", eBayOrderIds)));
                 }
 
-                var genericAttributes = await _addressAttributeRepository.Table
+                var genericAttributes = await _genericAttributeRepository.Table
                      .Where(ga => ga.KeyGroup == nameof(Order) && ga.Key == eBayConnectorDefaults.eBayConnectorOrderId && eBayOrderIds.Contains(ga.Value))
                      .ToListAsync();
 
@@ -161,7 +161,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         debugMessage.AppendLine($"--> eBayOrderId: {item.Key}, New ID: {item.Value.Id}");
                     }
 
-                    await EBayLog(debugMessage.ToString());
+                    await WriteDebugLogAsync(debugMessage.ToString());
                 }
             }
 

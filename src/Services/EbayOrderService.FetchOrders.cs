@@ -43,7 +43,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
   return (source, !allOk);
 }
 
-        public virtual async Task GetEbayOrders() {
+        public virtual async Task ImportOrdersOfAllStoresAsync() {
   eBaySettings ebaySettings = await _settingService.LoadSettingAsync<eBaySettings>(0);
   DateTime UtcNow = DateTime.UtcNow;
   int days = (UtcNow - ebaySettings.LastUpdated).Days;
@@ -66,7 +66,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     {
       if (_showdebuginfo)
         await LogMessageAsync(string.Format(global::b.a("0DEC0", 131217), (object) store.Name));
-      result = await DoEBayProcessAsync(store);
+      result = await SendTrackingNumbersAsync(store);
       if (_showdebuginfo)
         await LogMessageAsync(string.Format(global::b.a("", 62951), (object) store.Name, (object) result));
       if (!result)
@@ -87,7 +87,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
         private async Task LogMessageAsync(string message) {
   if (!_showdebuginfo)
     return;
-  await EBayLog(message);
+  await WriteDebugLogAsync(message);
 }
     }
 }

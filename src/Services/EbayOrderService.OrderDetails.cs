@@ -133,7 +133,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 					addressLog.AppendLine(string.Format(global::b.a("", 58168), stateProvince != null ? stateProvince.Name : ""));
 					addressLog.AppendLine(string.Format(global::b.a("", 62586), stateProvince != null ? stateProvince.Abbreviation : ""));
 					addressLog.AppendLine(string.Format(global::b.a("", 57789), city));
-					await EBayLog(addressLog.ToString());
+					await WriteDebugLogAsync(addressLog.ToString());
 				}
 
 				var firstName = "";
@@ -188,7 +188,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				placeOrderContainer.ShippingAddress = address;
 				if (_showdebuginfo)
 				{
-					await EBayLog(global::b.a("", 57669));
+					await WriteDebugLogAsync(global::b.a("", 57669));
 				}
 			}
 
@@ -213,7 +213,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 						itemsLog.AppendLine(global::b.a("", 59353));
 					}
 				}
-				await EBayLog(itemsLog.ToString());
+				await WriteDebugLogAsync(itemsLog.ToString());
 			}
 
 			decimal taxPercent = decimal.Zero;
@@ -258,11 +258,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				placeOrderContainer.ShippingRateComputationMethodSystemName = global::b.a("", 60274);
 			}
 
-			GetEbayOrderStatusAsync(processeBayRequest.eBayOrder, out var orderStatus, out var paymentStatus, out var shippingStatus);
+			GetEbayOrderStatus(processeBayRequest.eBayOrder, out var orderStatus, out var paymentStatus, out var shippingStatus);
 			placeOrderContainer.ShippingStatus = shippingStatus;
 			if (_showdebuginfo)
 			{
-				await EBayLog(global::b.a("", 58145));
+				await WriteDebugLogAsync(global::b.a("", 58145));
 			}
 
 			decimal shippingTax = decimal.Zero;
@@ -273,7 +273,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			}
 			if (_showdebuginfo)
 			{
-				await EBayLog(global::b.a("", 60404));
+				await WriteDebugLogAsync(global::b.a("", 60404));
 			}
 
 			ShippingServiceOptionsType selectedShippingService = processeBayRequest.eBayOrder.ShippingServiceSelected;
@@ -283,7 +283,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			}
 			if (_showdebuginfo)
 			{
-				await EBayLog(global::b.a("", 58975));
+				await WriteDebugLogAsync(global::b.a("", 58975));
 			}
 
 			if (!processeBayRequest.eBayOrder.eBayCollectAndRemitTax)
@@ -294,7 +294,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			placeOrderContainer.OrderShippingTotalExclTax = shippingTotal - shippingTax;
 			if (_showdebuginfo)
 			{
-				await EBayLog(global::b.a("", 62105));
+				await WriteDebugLogAsync(global::b.a("", 62105));
 			}
 
 			placeOrderContainer.PaymentAdditionalFeeInclTax = decimal.Zero;
@@ -309,7 +309,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			placeOrderContainer.TaxRates = "";
 			if (_showdebuginfo)
 			{
-				await EBayLog(global::b.a("", 58512));
+				await WriteDebugLogAsync(global::b.a("", 58512));
 			}
 
 			placeOrderContainer.OrderDiscountAmount = decimal.Zero;
@@ -332,7 +332,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
 			if (_showdebuginfo)
 			{
-				await EBayLog(global::b.a("", 62771));
+				await WriteDebugLogAsync(global::b.a("", 62771));
 			}
 
 			return placeOrderContainer;

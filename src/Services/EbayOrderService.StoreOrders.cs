@@ -64,10 +64,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     await _nopLogger.WarningAsync("Error limit for eBay ", null, null);
                     return false;
                 }
-                var eBayCOrderIds = await ResolveOrdersByEbayIdsAsync(orders.eBayTransactions.Select(a => a.OrderID).ToList());
+                var knownOrders = await ResolveOrdersByEbayIdsAsync(orders.eBayTransactions.Select(o => o.OrderID).ToList());
                 foreach (var eBayOrderDetails in orders.eBayTransactions)
                 {
-                    if (eBayOrderDetails.OrderStatus != OrderStatusCodeType.Completed && !eBayCOrderIds.ContainsKey(eBayOrderDetails.OrderID))
+                    if (eBayOrderDetails.OrderStatus != OrderStatusCodeType.Completed && !knownOrders.ContainsKey(eBayOrderDetails.OrderID))
                         continue;
 
                     if (eBayOrderDetails.TransactionArray.Count() == 0)
@@ -107,11 +107,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         await _nopLogger.InformationAsync(sb1.ToString());
                     }
 
-                    GetEbayOrderStatusAsync(eBayOrderDetails, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus);
+                    GetEbayOrderStatus(eBayOrderDetails, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus);
 
                     //if exists in eBay table already get the id
 
-                    eBayCOrderIds.TryGetValue(eBayOrderDetails.OrderID, out Order? existingOrder);
+                    knownOrders.TryGetValue(eBayOrderDetails.OrderID, out Order? existingOrder);
                     if (existingOrder != null)
                     {
                         await _nopLogger.InformationAsync($"Order Already Exsits!");
@@ -202,8 +202,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         {
                             if (string.IsNullOrWhiteSpace(emailAddress))
                             {
-                                var emailAddress1 = string.IsNullOrEmpty(setting.VirtualEmailAddress) ? "ebay@ebay.net" : setting.VirtualEmailAddress.Trim();
-                                emailAddress = emailAddress1;
+                                emailAddress = string.IsNullOrEmpty(setting.VirtualEmailAddress) ? "ebay@ebay.net" : setting.VirtualEmailAddress.Trim();
                             }
                             customer = await GetOrCreateCustomerByEmailAsync(emailAddress, store.Id);
                         }

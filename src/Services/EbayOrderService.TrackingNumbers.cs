@@ -45,11 +45,11 @@ public partial class EbayOrderService : IEbayOrderService
     #region Methods
 
     /// <summary>
-    /// Do Process Stuff
+    /// Uploads the tracking numbers of the store's sent shipments to eBay
     /// </summary>
     /// <param name="store">Site</param>
     /// <returns></returns>
-    public async Task<bool> DoEBayProcessAsync(Store store)
+    public async Task<bool> SendTrackingNumbersAsync(Store store)
     {
         if (store == null)
             return false;
@@ -80,14 +80,14 @@ public partial class EbayOrderService : IEbayOrderService
             setting.LastUpdated = dt;
 
         if (_showdebuginfo)
-            await EBayLog($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
+            await WriteDebugLogAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
 
         var shipments = await _shipmentService.GetShipmentsByIdsAsync(ebayshipmentids);
 
         if (!shipments.Any())
         {
             if (_showdebuginfo)
-                await EBayLog("shipments is null");
+                await WriteDebugLogAsync("shipments is null");
 
             //Getting an list of where status `at Ebay` is already shipped, then delete.
             foreach (var eBayShipment in ebayshipments)
@@ -96,7 +96,7 @@ public partial class EbayOrderService : IEbayOrderService
             return true;
         }
 
-        var cnUserName = "";
+        var ebayOrderId = "";
         var trackingNumber = "";
 
         var errorCount = 0;
@@ -125,24 +125,24 @@ public partial class EbayOrderService : IEbayOrderService
                 if (string.IsNullOrWhiteSpace(shippingMethod))
                     continue;
 
-                cnUserName = await _genericAttributeService.GetAttributeAsync<string>(order, eBayConnectorDefaults.eBayConnectorOrderId);
+                ebayOrderId = await _genericAttributeService.GetAttributeAsync<string>(order, eBayConnectorDefaults.eBayConnectorOrderId);
 
-                if (string.IsNullOrWhiteSpace(cnUserName))
+                if (string.IsNullOrWhiteSpace(ebayOrderId))
                 {
                     if (_showdebuginfo)
-                        await EBayLog($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
+                        await WriteDebugLogAsync($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
 
                     continue;
                 }
 
                 if (_showdebuginfo)
-                    await EBayLog($"cnUserName:{s.Id}");
+                    await WriteDebugLogAsync($"cnUserName:{s.Id}");
 
                 trackingNumber = s.TrackingNumber;
 
                 var request = new CompleteSaleRequestType
                 {
-                    OrderID = cnUserName,
+                    OrderID = ebayOrderId,
                     Shipped = true,
                     Shipment = new ShipmentType(),
                     Version = eBayConnectorDefaults.Verion
@@ -179,15 +179,15 @@ public partial class EbayOrderService : IEbayOrderService
                 request.Shipment.ShippedTime = s.ShippedDateUtc ?? DateTime.UtcNow;
 
                 if (_showdebuginfo)
-                    await EBayLog($"shipment id:{s.Id}");
+                    await WriteDebugLogAsync($"shipment id:{s.Id}");
                 
                 var (response, error) = await eBayHelper.CompleteSaleAsync(setting, request);
 
                 if (response != null)
                 {
                     if (_showdebuginfo)
-                        await EBayLog(
-                            $"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
+                        await WriteDebugLogAsync(
+                            $"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
 
                     await _orderService.InsertOrderNoteAsync(new OrderNote
                     {
@@ -202,9 +202,9 @@ public partial class EbayOrderService : IEbayOrderService
                     unsentShipmentIds.Add(s.Id);
 
                     if (_showdebuginfo)
-                        await EBayLog($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+                        await WriteDebugLogAsync($"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
-                    await _nopLogger.ErrorAsync($"cnUserName:{cnUserName},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+                    await _nopLogger.ErrorAsync($"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
                     await _orderService.InsertOrderNoteAsync(new OrderNote
                     {
@@ -246,10 +246,10 @@ public partial class EbayOrderService : IEbayOrderService
 
         if (errorCount > 0)
         {
-            await _nopLogger.ErrorAsync($"Shipping update failed, cnUserName:{cnUserName},TrackingNumber:{trackingNumber}", exception);
+            await _nopLogger.ErrorAsync($"Shipping update failed, cnUserName:{ebayOrderId},TrackingNumber:{trackingNumber}", exception);
 
             if (_showdebuginfo)
-                await EBayLog($"Loop failed,{exception.Message},cnUserName:{cnUserName},TrackingNumber:{trackingNumber}");
+                await WriteDebugLogAsync($"Loop failed,{exception.Message},cnUserName:{ebayOrderId},TrackingNumber:{trackingNumber}");
 
             return false;
         }

@@ -45,7 +45,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
     /// </summary>
     public partial class EbayOrderService : IEbayOrderService
     {
-        private readonly IRepository<GenericAttribute> _addressAttributeRepository;
+        private readonly IRepository<GenericAttribute> _genericAttributeRepository;
         private readonly IEbayConnectorService _ebayConnectorService;
         private readonly IPluginService _pluginService;
         private readonly ISettingService _settingService;
@@ -82,7 +82,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         private const int BlockPiiOlderThanDays = 7;
         private const int DeletePiiOlderThanDays = 30;
 
-        private readonly ZENDATRALogger fsNopLogger;
+        private readonly ZENDATRALogger _debugLogger;
 
         private readonly bool _isPayPalStandardAvailable;
         public EbayOrderService(IRepository<GenericAttribute> genericAttributeRepository,
@@ -115,7 +115,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             IStaticCacheManager staticCacheManager,
             eBaySettings eBaySettings)
         {
-            _addressAttributeRepository = genericAttributeRepository;
+            _genericAttributeRepository = genericAttributeRepository;
             _ebayConnectorService = eBayConnectorService;
             _settingService = settingService;
             _orderService = orderService;
@@ -151,13 +151,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             _showdebuginfo = eBaySettings.showDebugInfo;
 
-            fsNopLogger = new ZENDATRALogger(_showdebuginfo);
+            _debugLogger = new ZENDATRALogger(_showdebuginfo);
         }
 
 
-        private async Task EBayLog(string message)
+        private async Task WriteDebugLogAsync(string message)
         {
-            await fsNopLogger.ZENDATRALog(message, "eBayOrderService.cs");
+            await _debugLogger.ZENDATRALog(message, "eBayOrderService.cs");
         }
         private bool ShouldImportOrders(eBaySettings settings)
         {
@@ -220,7 +220,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// <param name="email"></param>
         /// <param name="storeId"></param>
         /// <returns></returns>
-        private async Task<Customer> GetCustomerIDAsync(string email, int storeId)
+        private async Task<Customer> GetOrCreateGuestCustomerAsync(string email, int storeId)
         {
             //check whether customer exists (the same e-mail and the same store)
             var customer = await _customerService.GetCustomerByEmailAsync(email);
@@ -261,7 +261,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// </summary>
         /// <param name="orderType"></param>
         /// <returns></returns>
-        private void GetEbayOrderStatusAsync(OrderType orderType, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus)
+        private void GetEbayOrderStatus(OrderType orderType, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus)
         {
             //default values
             orderStatus = OrderStatus.Pending;
@@ -325,7 +325,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (!ShouldImportOrders(ebaySettings))
                 return;
 
-            await GetEbayOrders();
+            await ImportOrdersOfAllStoresAsync();
         }
 
         public async Task DeleteOldPIIAsync()
@@ -333,9 +333,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             var eBayPIIs = await _ebayConnectorService.GetEBayPIIsAsync(DeletePiiOlderThanDays);
             if (eBayPIIs.Any())
             {
-                foreach (var amazonPII in eBayPIIs)
+                foreach (var ebayPII in eBayPIIs)
                 {
-                    var order = await _orderService.GetOrderByIdAsync(amazonPII.OrderId);
+                    var order = await _orderService.GetOrderByIdAsync(ebayPII.OrderId);
                     if (order != null)
                     {
                         var billingAddress = await _addressService.GetAddressByIdAsync(order.BillingAddressId);
@@ -345,7 +345,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         var shippingAddress = await _addressService.GetAddressByIdAsync(order.ShippingAddressId ?? 0);
                         await ScrubAddressAsync(shippingAddress);
                     }
-                    await _ebayConnectorService.DeleteEBayPIIAsync(amazonPII);
+                    await _ebayConnectorService.DeleteEBayPIIAsync(ebayPII);
                 }
             }
         }

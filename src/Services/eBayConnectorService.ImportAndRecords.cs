@@ -680,9 +680,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 return;
             }
 
-            foreach (var amazonPII in EBayPIIs)
+            foreach (var ebayPII in EBayPIIs)
             {
-                var order = await _orderService.GetOrderByIdAsync(amazonPII.OrderId);
+                var order = await _orderService.GetOrderByIdAsync(ebayPII.OrderId);
                 if (order != null)
                 {
                     var billingAddress = await _addressService.GetAddressByIdAsync(order.BillingAddressId);
@@ -691,7 +691,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     var shippingAddress = await _addressService.GetAddressByIdAsync(order.ShippingAddressId.GetValueOrDefault());
                     await ResetPIIAsync(shippingAddress);
                 }
-                await DeleteEBayPIIAsync(amazonPII);
+                await DeleteEBayPIIAsync(ebayPII);
             }
         }
         #endregion
