@@ -12,75 +12,72 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
         public async Task<(IList<OrderType> eBayTransactions, bool reachedLimit)> GetOrdersFromEbayAsync(eBaySettings ebaySettings) {
   if (_showdebuginfo)
     await LogMessageAsync(nameof (GetOrdersFromEbayAsync));
-  List<OrderType> source = new List<OrderType>();
+  List<OrderType> orders = new List<OrderType>();
   StringBuilder stringBuilder = new StringBuilder();
   bool allOk = true;
   try {
-    bool flag = true;
-    for (int pageNo = 1; flag;) {
-      stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 130499), (object) pageNo));
-      ebayGetOrdersResponse ebayGetOrdersResponse1 = (await MelveVo.Plugin.Misc.eBayConnector.Core.eBayHelper.GetOrdersAsync(ebaySettings, pageNo)).Item1;
-      if (ebayGetOrdersResponse1 != null) {
-        stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131219), (object) pageNo, (object) Enumerable.Count<OrderType>((IEnumerable<OrderType>) ebayGetOrdersResponse1.OrderArray)));
-        if (Enumerable.Count<OrderType>((IEnumerable<OrderType>) ebayGetOrdersResponse1.OrderArray) != 0)
-          source.AddRange((IEnumerable<OrderType>) ebayGetOrdersResponse1.OrderArray);
-        stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 130881), (object) pageNo, (object) ebayGetOrdersResponse1.HasMoreOrders));
-        int num = pageNo;
-        pageNo = num + 1;
-        if (!ebayGetOrdersResponse1.HasMoreOrders)
-          flag = false;
+    bool hasMorePages = true;
+    for (int pageNo = 1; hasMorePages;) {
+      stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 130499), pageNo));
+      ebayGetOrdersResponse response = (await eBayHelper.GetOrdersAsync(ebaySettings, pageNo)).Item1;
+      if (response != null) {
+        stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131219), pageNo, response.OrderArray.Count()));
+        if (response.OrderArray.Count() != 0)
+          orders.AddRange(response.OrderArray);
+        stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 130881), pageNo, response.HasMoreOrders));
+        pageNo++;
+        if (!response.HasMoreOrders)
+          hasMorePages = false;
       } else {
-        flag = false;
+        hasMorePages = false;
         allOk = false;
       }
     }
   } catch (Exception ex) {
-    stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131388), (object) ex.Message, (object) ex.StackTrace));
+    stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131388), ex.Message, ex.StackTrace));
     allOk = false;
   }
   if (_showdebuginfo)
     await LogMessageAsync(stringBuilder.ToString());
-  return (source, !allOk);
+  return (orders, !allOk);
 }
 
         public virtual async Task ImportOrdersOfAllStoresAsync() {
   eBaySettings ebaySettings = await _settingService.LoadSettingAsync<eBaySettings>(0);
-  DateTime UtcNow = DateTime.UtcNow;
-  int days = (UtcNow - ebaySettings.LastUpdated).Days;
+  DateTime utcNow = DateTime.UtcNow;
+  int days = (utcNow - ebaySettings.LastUpdated).Days;
   if (days < 0 || days > 80)
   {
-    ebaySettings.LastUpdated = UtcNow.AddDays(-20);
+    ebaySettings.LastUpdated = utcNow.AddDays(-20);
     await _settingService.SaveSettingAsync(ebaySettings, setting => setting.LastUpdated, 0, true);
   }
   bool success = true;
-  foreach (Store store in (IEnumerable<Store>) await _storeService.GetAllStoresAsync())
+  foreach (Store store in await _storeService.GetAllStoresAsync())
   {
     if (_showdebuginfo)
-      await LogMessageAsync(string.Format(global::b.a("0DEC0", 130464), (object) store.Name));
+      await LogMessageAsync(string.Format(global::b.a("0DEC0", 130464), store.Name));
     bool result = await UpdateeBayOrdersAsync(store);
     if (_showdebuginfo)
-      await LogMessageAsync(string.Format(global::b.a("", 63068), (object) store.Name, (object) result));
+      await LogMessageAsync(string.Format(global::b.a("", 63068), store.Name, result));
     if (!result)
       success = false;
     if (ebaySettings.SendTrackNumber)
     {
       if (_showdebuginfo)
-        await LogMessageAsync(string.Format(global::b.a("0DEC0", 131217), (object) store.Name));
+        await LogMessageAsync(string.Format(global::b.a("0DEC0", 131217), store.Name));
       result = await SendTrackingNumbersAsync(store);
       if (_showdebuginfo)
-        await LogMessageAsync(string.Format(global::b.a("", 62951), (object) store.Name, (object) result));
+        await LogMessageAsync(string.Format(global::b.a("", 62951), store.Name, result));
       if (!result)
         success = false;
     }
   }
   if (success)
   {
-    ebaySettings.LastUpdated = UtcNow;
-    ISettingService settingService = _settingService;
-    eBaySettings settings = ebaySettings;
-    await settingService.SaveSettingAsync(settings, setting => setting.LastUpdated, 0, true);
+    ebaySettings.LastUpdated = utcNow;
+    await _settingService.SaveSettingAsync(ebaySettings, setting => setting.LastUpdated, 0, true);
     if (_showdebuginfo)
-      await LogMessageAsync(string.Format(global::b.a("0DEC0", 128624), (object) ebaySettings.LastUpdated));
+      await LogMessageAsync(string.Format(global::b.a("0DEC0", 128624), ebaySettings.LastUpdated));
   }
 }
 
