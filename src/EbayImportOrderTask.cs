@@ -33,17 +33,17 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 return; //plugin is not installed
             }
 
-            var ebayProcessingService = EngineContext.Current.Resolve<IEbayOrderService>();
-            var settingService = EngineContext.Current.Resolve<eBaySettings>();
+            var ebayOrderService = EngineContext.Current.Resolve<IEbayOrderService>();
+            var ebaySettings = EngineContext.Current.Resolve<eBaySettings>();
 
             try
             {
-                if (settingService.ImportOrders)
+                if (ebaySettings.ImportOrders)
                 {
-                    await ebayProcessingService.ImportOrdersAsync();
+                    await ebayOrderService.ImportOrdersAsync();
                 }
 
-                await ebayProcessingService.DeleteOldPIIAsync();
+                await ebayOrderService.DeleteOldPIIAsync();
             }
             catch (Exception ex)
             {

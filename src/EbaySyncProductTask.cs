@@ -35,8 +35,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
             try
             {
-                var ebayProcessingService = EngineContext.Current.Resolve<IEbayCatalogService>();
-                await ebayProcessingService.SyncProductsAsync(0);
+                var ebayCatalogService = EngineContext.Current.Resolve<IEbayCatalogService>();
+                await ebayCatalogService.SyncProductsAsync(0);
             }
             catch (Exception ex)
             {

@@ -33,16 +33,16 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 return; //plugin is not installed
             }
 
-            var settingService = EngineContext.Current.Resolve<eBaySettings>();
-            if (!settingService.UploadPrice && !settingService.UploadStockQuantity)
+            var ebaySettings = EngineContext.Current.Resolve<eBaySettings>();
+            if (!ebaySettings.UploadPrice && !ebaySettings.UploadStockQuantity)
             {
                 return; //Uploading stock and price disabled
             }
 
             try
             {
-                var ebayProcessingService = EngineContext.Current.Resolve<IEbayCatalogService>();
-                await ebayProcessingService.UploadPricesStockQuantitiesAsync(0);
+                var ebayCatalogService = EngineContext.Current.Resolve<IEbayCatalogService>();
+                await ebayCatalogService.UploadPricesStockQuantitiesAsync(0);
             }
             catch (Exception ex)
             {
