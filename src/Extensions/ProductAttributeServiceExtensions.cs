@@ -23,9 +23,7 @@ public static class ProductAttributeServiceExtensions
                     orderby pac.Id
                     select pac;
 
-        var productAttributeCombination = await query.FirstOrDefaultAsync();
-
-        return productAttributeCombination;
+        return await query.FirstOrDefaultAsync();
     }
 
     public static async Task<ProductAttributeCombination> GetProductAttributeCombinationByGtinAsync(this IProductAttributeService productAttributeService, string gtin)
@@ -42,8 +40,6 @@ public static class ProductAttributeServiceExtensions
                     orderby pac.Id
                     select pac;
 
-        var productAttributeCombination = await query.FirstOrDefaultAsync();
-
-        return productAttributeCombination;
+        return await query.FirstOrDefaultAsync();
     }
 }

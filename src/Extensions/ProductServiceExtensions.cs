@@ -22,9 +22,7 @@ public static class ProductServiceExtensions
                     orderby p.Id
                     select p;
 
-        var product = await query.FirstOrDefaultAsync();
-
-        return product;
+        return await query.FirstOrDefaultAsync();
     }
 
     public static async Task<Product> GetProductByGtinAsync(this IProductService productService, string gtin)
@@ -40,8 +38,6 @@ public static class ProductServiceExtensions
                     orderby p.Id
                     select p;
 
-        var product = await query.FirstOrDefaultAsync();
-
-        return product;
+        return await query.FirstOrDefaultAsync();
     }
 }

@@ -31,7 +31,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         private readonly ILogger _logger;
 
         private bool _showDebugInfo;
-        private readonly ZENDATRALogger ZENDATRALogger;
+        private readonly ZENDATRALogger _debugLogger;
 
         #endregion Ctor
 
@@ -57,7 +57,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             _logger = logger;
 
             _showDebugInfo = eBaySettings.showDebugInfo;
-            ZENDATRALogger = new ZENDATRALogger(_showDebugInfo);
+            _debugLogger = new ZENDATRALogger(_showDebugInfo);
         }
 
         #region Utilities
@@ -322,7 +322,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             while (true)
             {
                 //Get next page of ebay products
-                var (responce, error) = await eBayHelper.GetSellerListAsync(ebaySettings, sku, pageIndex, pageSize);
+                var (response, error) = await eBayHelper.GetSellerListAsync(ebaySettings, sku, pageIndex, pageSize);
                 if (!string.IsNullOrWhiteSpace(error))
                 {
                     if (!string.IsNullOrWhiteSpace(error))
@@ -335,7 +335,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 }
 
                 //Find items and add new or update new
-                foreach (var itemType in responce.ItemArray)
+                foreach (var itemType in response.ItemArray)
                 {
                     var (status, validateError) = await ValidateEBayItemAsync(storeId, itemType, ebaySettings);
                     if (!status && string.IsNullOrWhiteSpace(validateError))
@@ -345,7 +345,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     }
                 }
 
-                if (!responce.HasMoreItems) break;
+                if (!response.HasMoreItems) break;
 
                 pageIndex++;
             }
@@ -563,7 +563,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         private async Task InsertLog(string message)
         {
             if (_showDebugInfo)
-                await ZENDATRALogger.LogMessageAsync(message);
+                await _debugLogger.LogMessageAsync(message);
         }
 
         #endregion

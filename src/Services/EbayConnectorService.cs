@@ -314,11 +314,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayShipment == null)
                 throw new ArgumentNullException(nameof(eBayShipment));
 
-            var existitem = await _eBayShipmentMapRepository.Table.FirstOrDefaultAsync(_ => _.ShipmentId == eBayShipment.ShipmentId);
-            if (existitem == null)
+            var existingItem = await _eBayShipmentMapRepository.Table.FirstOrDefaultAsync(_ => _.ShipmentId == eBayShipment.ShipmentId);
+            if (existingItem == null)
                 await _eBayShipmentMapRepository.InsertAsync(eBayShipment);
             else
-                eBayShipment = existitem;
+                eBayShipment = existingItem;
         }
 
         #endregion
