@@ -46,7 +46,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             string SKU = "";
             string VariationSKU = "";
             string MPN = "";
-            string Manf = "";
+            string brand = "";
             string title = string.IsNullOrWhiteSpace(orderItem.Item.Title) ? $"Item #{orderItem.Item.ItemID}" : orderItem.Item.Title;
 
             if (!string.IsNullOrWhiteSpace(orderItem.Item.SKU))
@@ -67,23 +67,23 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     if (!string.IsNullOrWhiteSpace(orderItem.Item.ProductListingDetails.BrandMPN.MPN))
                         MPN = orderItem.Item.ProductListingDetails.BrandMPN.MPN.Trim();
                     if (!string.IsNullOrWhiteSpace(orderItem.Item.ProductListingDetails.BrandMPN.Brand))
-                        Manf = orderItem.Item.ProductListingDetails.BrandMPN.Brand.Trim();
+                        brand = orderItem.Item.ProductListingDetails.BrandMPN.Brand.Trim();
                 }
             }
 
             // verbose logging
             if (ebaySettings.showDebugInfo)
-                await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Item Listing - SKU={SKU}; ItemID={orderItem.Item.ItemID}; UPC={UPC}; MPN={MPN}; Brand={Manf}; Title={title}; variationSKU={VariationSKU}");
+                await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Item Listing - SKU={SKU}; ItemID={orderItem.Item.ItemID}; UPC={UPC}; MPN={MPN}; Brand={brand}; Title={title}; variationSKU={VariationSKU}");
 
             // By eBayItemId
             if (ebaySettings.showDebugInfo)
                 await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Attempting to lookup product by eBayItemID");
-            Product prod1 = await GetProductByePIDAsync($"{orderItem.Item.ItemID}");
-            if (prod1 != null && await prod1.CheckProductForEbayAsync()) // found by eBayItemID
+            Product productByItemId = await GetProductByePIDAsync($"{orderItem.Item.ItemID}");
+            if (productByItemId != null && await productByItemId.CheckProductForEbayAsync()) // found by eBayItemID
             {
                 if (ebaySettings.showDebugInfo)
-                    await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Found product by eBayItemID: ProductID={prod1.Id} VariationSKU={VariationSKU}");
-                return (prod1, null);
+                    await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Found product by eBayItemID: ProductID={productByItemId.Id} VariationSKU={VariationSKU}");
+                return (productByItemId, null);
             }
 
             if (!string.IsNullOrWhiteSpace(SKU) || !string.IsNullOrWhiteSpace(VariationSKU) || !string.IsNullOrWhiteSpace(MPN) || !string.IsNullOrWhiteSpace(UPC))
@@ -96,21 +96,21 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         int pid = 0;
                         if (!string.IsNullOrWhiteSpace(SKU) && int.TryParse(SKU, out pid))
                         {
-                            Product prod2 = await _productService.GetProductByIdAsync(pid);
-                            if (prod2 != null && await prod2.CheckProductForEbayAsync()) // found the sku
+                            Product productById = await _productService.GetProductByIdAsync(pid);
+                            if (productById != null && await productById.CheckProductForEbayAsync()) // found the sku
                             {
-                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by nopCommerceID {SKU}; ProductID={prod2.Id}");
-                                return (prod2, null);    // quit now
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by nopCommerceID {SKU}; ProductID={productById.Id}");
+                                return (productById, null);    // quit now
                             }
                         }
                         if (!string.IsNullOrWhiteSpace(VariationSKU) && int.TryParse(VariationSKU, out pid))
                         {
                             // not found, so look for variation as the ID
-                            Product prod3 = await _productService.GetProductByIdAsync(pid);
-                            if (prod3 != null && await prod3.CheckProductForEbayAsync()) // found the sku
+                            Product productByVariationId = await _productService.GetProductByIdAsync(pid);
+                            if (productByVariationId != null && await productByVariationId.CheckProductForEbayAsync()) // found the sku
                             {
-                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation nopCommerceID {VariationSKU}; ProductID={prod3.Id}");
-                                return (prod3, null);    // quit now
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation nopCommerceID {VariationSKU}; ProductID={productByVariationId.Id}");
+                                return (productByVariationId, null);    // quit now
                             }
                         }
                         break;
@@ -135,11 +135,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             // at this point, if there is a VariationSKU, then we look for it as a product instead of an attribute
                             // if VariationSKU exists and we can't find the product, then its a different SKU and the system identified that item
                             // ebay user sku, so importing will bring in the appropriate ebay sku.
-                            Product thisProd2 = await _productService.GetProductBySkuAsync(VariationSKU);
-                            if (thisProd2 != null && await thisProd2.CheckProductForEbayAsync()) // found the sku
+                            Product productByVariationSku = await _productService.GetProductBySkuAsync(VariationSKU);
+                            if (productByVariationSku != null && await productByVariationSku.CheckProductForEbayAsync()) // found the sku
                             {   // found the sku,
-                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation SKU {VariationSKU} after checking for valid product attrubutes; ProductID={thisProd2.Id}");
-                                return (thisProd2, null);    // quit now
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by Variation SKU {VariationSKU} after checking for valid product attrubutes; ProductID={productByVariationSku.Id}");
+                                return (productByVariationSku, null);    // quit now
                             }
                         }
                         // check the main sku if it independant - from the eBay listing
@@ -246,7 +246,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
 
             await _nopLogger.InformationAsync(string.Format("eBay Order: Creating New Product SKU={0}; ePID={1}; Price={2}; UPC={3}; MPN={4}; Brand={5}; Title={6}; ProdType=Downloadable; ProdStatus=Virtual; Desc?",
-                new object[] { SKU, ePID, newProdPrice, UPC, MPN, Manf, title })
+                new object[] { SKU, ePID, newProdPrice, UPC, MPN, brand, title })
                 );
 
             Product prod = new Product
