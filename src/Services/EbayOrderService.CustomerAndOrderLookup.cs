@@ -84,7 +84,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     break;
                 case PasswordFormat.Hashed:
                     {
-                        var saltKey = _encryptionService.CreateSaltKey(5);
+                        var saltKey = _encryptionService.CreateSaltKey(NopCustomerServicesDefaults.PasswordSaltKeySize);
                         pass.PasswordSalt = saltKey;
                         pass.Password = _encryptionService.CreatePasswordHash(randomPassword, saltKey, _customerSettings.HashedPasswordFormat);
                     }
