@@ -90,7 +90,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return result.ToString();
         }
 
-        public static async Task<(T responseXML, string errors)> PostMethodAsync<T>(eBaySettings ebaySettings, string eBayAPIMethod, string xml) where T : AbstractResponseType
+        public static async Task<(T response, string errors)> PostMethodAsync<T>(eBaySettings ebaySettings, string eBayAPIMethod, string xml) where T : AbstractResponseType
         {
             object exDetails = null;
             string errors = "";
@@ -208,7 +208,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return (default, errors);
         }
 
-        public static async Task<(T responseXML, string errors)> PostMethodAsync2<T>(eBaySettings ebaySettings, string eBayAPIMethod, string xml) where T : AbstractResponseType
+        public static async Task<(T response, string errors)> PostMethodByWebRequestAsync<T>(eBaySettings ebaySettings, string eBayAPIMethod, string xml) where T : AbstractResponseType
         {
             object exDetails = null;
             string errors = "";
@@ -362,7 +362,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return (default, errors);
         }
 
-        public static async Task<(ebayGetCategoriesResponse responseXML, string errors)> GetCategoriesAsync(eBaySettings ebaySettings, int categoryParent, int levelLimit)
+        public static async Task<(ebayGetCategoriesResponse response, string errors)> GetCategoriesAsync(eBaySettings ebaySettings, int categoryParent, int levelLimit)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                   $"<GetCategoriesRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -375,7 +375,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetCategoriesResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetCategories, xml: xml);
         }
 
-        public static async Task<(ebayGetStoreResponse responseXML, string errors)> GetStoreRequestAsync(eBaySettings ebaySettings, int categoryParent = 0, int levelLimit = 0)
+        public static async Task<(ebayGetStoreResponse response, string errors)> GetStoreRequestAsync(eBaySettings ebaySettings, int categoryParent = 0, int levelLimit = 0)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<GetStoreRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -387,7 +387,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetStoreResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetStore, xml: xml);
         }
 
-        public static async Task<(ebayGetUserResponse responseXML, string errors)> GetUserAsync(eBaySettings ebaySettings)
+        public static async Task<(ebayGetUserResponse response, string errors)> GetUserAsync(eBaySettings ebaySettings)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<GetUserRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -398,7 +398,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetUserResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetUser, xml: xml);
         }
 
-        public static async Task<(ebayGetSellerListResponse responseXML, string errors)> GetSellerListAsync(eBaySettings ebaySettings, string sku, int pageIndex, int pageSize)
+        public static async Task<(ebayGetSellerListResponse response, string errors)> GetSellerListAsync(eBaySettings ebaySettings, string sku, int pageIndex, int pageSize)
         {
             DateTime dateNow = DateTime.UtcNow;
 
@@ -419,7 +419,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetSellerListResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetSellerList, xml: xml);
         }
 
-        public static async Task<(ebayReviseInventoryStatusResponse responseXML, string errors)> GetReviseInventoryStatusAsync(eBaySettings ebaySettings, System.Collections.Generic.IList<ReviseInventoryItem> items)
+        public static async Task<(ebayReviseInventoryStatusResponse response, string errors)> ReviseInventoryStatusAsync(eBaySettings ebaySettings, System.Collections.Generic.IList<ReviseInventoryItem> items)
         {
             StringBuilder strBuilder = new StringBuilder(
                                  $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
@@ -449,7 +449,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayReviseInventoryStatusResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseInventoryStatus, xml: strBuilder.ToString());
         }
 
-        public static async Task<(ebayFixedPriceItemItemResponse responseXML, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayFixedPriceItemItemResponse response, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                   $"<EndFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -460,7 +460,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayFixedPriceItemItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndFixedPriceItem, xml: xml);
         }
 
-        public static async Task<(ebayEndItemResponse responseXML, string errors)> EndItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayEndItemResponse response, string errors)> EndItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                   $"<EndItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -472,7 +472,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayEndItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndItem, xml: xml);
         }
 
-        public static async Task<(ebayRelistFixedPriceItemResponse responseXML, string errors)> RelistFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
+        public static async Task<(ebayRelistFixedPriceItemResponse response, string errors)> RelistFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<RelistFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -484,7 +484,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayRelistFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.RelistFixedPriceItem, xml: xml);
         }
 
-        public static async Task<(ebayRelistItemResponse responseXML, string errors)> RelistItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayRelistItemResponse response, string errors)> RelistItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<RelistItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -496,7 +496,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayRelistItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.RelistItem, xml: xml);
         }
 
-        public static async Task<(ebayReviseItemResponse responseXML, string errors)> ReviseItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayReviseItemResponse response, string errors)> ReviseItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<ReviseItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -506,7 +506,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayReviseItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseItem, xml: xml);
         }
 
-        public static async Task<(ebayReviseFixedPriceItemResponse responseXML, string errors)> ReviseFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
+        public static async Task<(ebayReviseFixedPriceItemResponse response, string errors)> ReviseFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<ReviseFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -517,7 +517,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayReviseFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseFixedPriceItem, xml: xml);
         }
 
-        public static async Task<(ebayGetItemResponse responseXML, string errors)> GetItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayGetItemResponse response, string errors)> GetItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<GetItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -527,7 +527,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetItem, xml: xml);
         }
 
-        public static async Task<(ebayAddFixedPriceItemResponse responseXML, string errors)> AddFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
+        public static async Task<(ebayAddFixedPriceItemResponse response, string errors)> AddFixedPriceItemAsync(eBaySettings ebaySettings, string itemID, decimal price, int quantity)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<AddFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -538,7 +538,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayAddFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.AddFixedPriceItem, xml: xml);
         }
 
-        public static async Task<(ebayGetOrdersResponse responseXML, string errors)> GetOrdersAsync(eBaySettings ebaySettings, int pageNumber)
+        public static async Task<(ebayGetOrdersResponse response, string errors)> GetOrdersAsync(eBaySettings ebaySettings, int pageNumber)
         {
             var xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<GetOrdersRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -552,7 +552,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetOrdersResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetOrders, xml: xml);
         }
 
-        public static async Task<(eBayCompleteSaleResponse responseXML, string errors)> CompleteSaleAsync(eBaySettings ebaySettings, CompleteSaleRequestType completeSaleRequest)
+        public static async Task<(eBayCompleteSaleResponse response, string errors)> CompleteSaleAsync(eBaySettings ebaySettings, CompleteSaleRequestType completeSaleRequest)
         {
             var xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<CompleteSaleRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +

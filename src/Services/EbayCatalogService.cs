@@ -464,7 +464,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             //We call the plugin just 1 time and review all updates
             if (items.Any())
             {
-                var (_, error) = await eBayHelper.GetReviseInventoryStatusAsync(pluginSettings, items);
+                var (_, error) = await eBayHelper.ReviseInventoryStatusAsync(pluginSettings, items);
                 //eBay took none of them: keep the stored values, so the next run sends them again
                 if (!string.IsNullOrWhiteSpace(error))
                 {
