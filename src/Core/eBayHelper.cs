@@ -112,7 +112,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                     strBuilder = new StringBuilder();
                     strBuilder.AppendLine(string.Format("Call '{0}' ", eBayAPIMethod));
                     strBuilder.AppendLine(string.Format("HTTP Request: {0}", MaskToken(xml, ebaySettings.eBayToken)));
-                    strBuilder.AppendLine(string.Format("Response"));
+                    strBuilder.AppendLine("Response");
                     strBuilder.AppendLine(string.Format("HTTP response: {0}", responseXML));
                     await logger.LogMessageAsync(msg: strBuilder.ToString());
                 }
@@ -177,16 +177,16 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                     exDetails = ex;
                 }
                 
-                if (exDetails is Exception ex2)
+                if (exDetails is Exception readException)
                 {
-                    errors = ex2.Message;
+                    errors = readException.Message;
 
                     if (ebaySettings.showDebugInfo)
                     {
                         ZENDATRALogger logger = new ZENDATRALogger(true);
                         strBuilder = new StringBuilder();
                         strBuilder.AppendLine(string.Format("Error with API method '{0}'", eBayAPIMethod));
-                        strBuilder.AppendLine(string.Format("HTTP response: {0}", ex2.Message));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", readException.Message));
                         await logger.LogMessageAsync(msg: strBuilder.ToString());
                     }
                 }
@@ -216,8 +216,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             StringBuilder strBuilder = new StringBuilder();
 
             string endpoint = GetEndpoint(ebaySettings.UseSandbox);
-
-            var eBayHttpClient = EngineContext.Current.Resolve<eBayHttpClient>();
 
             try
             {
@@ -331,16 +329,16 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                     exDetails = ex;
                 }
 
-                if (exDetails is Exception ex2)
+                if (exDetails is Exception readException)
                 {
-                    errors = ex2.Message;
+                    errors = readException.Message;
 
                     if (ebaySettings.showDebugInfo)
                     {
                         ZENDATRALogger logger = new ZENDATRALogger(true);
                         strBuilder = new StringBuilder();
                         strBuilder.AppendLine(string.Format("Error with EBay End Point: {0} | API method : {1}", endpoint, eBayAPIMethod));
-                        strBuilder.AppendLine(string.Format("HTTP response: {0}", ex2.Message));
+                        strBuilder.AppendLine(string.Format("HTTP response: {0}", readException.Message));
                         await logger.LogMessageAsync(msg: strBuilder.ToString());
                     }
                 }
@@ -572,12 +570,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<eBayCompleteSaleResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.CompleteSale, xml: xml);
         }
 
-        private static string GetEndpoint(bool UseSandbox)
+        private static string GetEndpoint(bool useSandbox)
         {
             var localUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
             if (!string.IsNullOrWhiteSpace(localUrl))
                 return localUrl;
-            return UseSandbox ? eBayConnectorDefaults.eBayApiSandBoxeUrl : eBayConnectorDefaults.eBayApiUrl;
+            return useSandbox ? eBayConnectorDefaults.eBayApiSandBoxeUrl : eBayConnectorDefaults.eBayApiUrl;
         }
 
         private static string MaskToken(string xml, string token)
