@@ -447,7 +447,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayReviseInventoryStatusResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.ReviseInventoryStatus, xml: strBuilder.ToString());
         }
 
-        public static async Task<(ebayFixedPriceItemItemResponse response, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
+        public static async Task<(ebayEndFixedPriceItemResponse response, string errors)> EndFixedPriceItemAsync(eBaySettings ebaySettings, string itemID)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                   $"<EndFixedPriceItemRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -455,7 +455,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                                   $"<ItemID>{itemID}</ItemID><EndingReason>NotAvailable</EndingReason>" +
                                   $"</EndFixedPriceItemRequest>";
 
-            return await PostMethodAsync<ebayFixedPriceItemItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndFixedPriceItem, xml: xml);
+            return await PostMethodAsync<ebayEndFixedPriceItemResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.EndFixedPriceItem, xml: xml);
         }
 
         public static async Task<(ebayEndItemResponse response, string errors)> EndItemAsync(eBaySettings ebaySettings, string itemID)

@@ -5,11 +5,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
 {
     [Serializable]
     [XmlRoot(ElementName = "EndFixedPriceItemResponse", Namespace = "urn:ebay:apis:eBLBaseComponents")]
-    public class ebayFixedPriceItemItemResponse : EndFixedPriceItemResponseType
+    public class ebayEndFixedPriceItemResponse : EndFixedPriceItemResponseType
 	{
 		#region Ctor
 
-		public ebayFixedPriceItemItemResponse()
+		public ebayEndFixedPriceItemResponse()
 		{
 
 		}
