@@ -40,7 +40,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
         private readonly CatalogSettings _catalogSettings;
         private readonly eBaySettings _eBaySettings;
         private readonly ZENDATRALogger _eBayLogger;
-        private bool sdl = false;
+        private bool _debug = false;
 
         #endregion
 
@@ -65,8 +65,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
             this._htmlFormatter = htmlFormatter;
             this._catalogSettings = catalogSettings;
             this._eBaySettings = eBaySettings;
-            this.sdl = this._eBaySettings.showDebugInfo;
-            this._eBayLogger = new ZENDATRALogger(sdl);
+            this._debug = this._eBaySettings.showDebugInfo;
+            this._eBayLogger = new ZENDATRALogger(_debug);
         }
 
         #endregion
@@ -117,7 +117,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
 
 
             //prepare grid model
-            var model = await new EBayCategoryListModel().PrepareToGridAsync(searchModel, eBayCategories, () =>
+            return await new EBayCategoryListModel().PrepareToGridAsync(searchModel, eBayCategories, () =>
             {
                 return eBayCategories.SelectAwait(async x =>
                 {
@@ -129,8 +129,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
                 });
 
             });
-
-            return model;
         }
 
         /// <summary>

@@ -25,8 +25,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
     public class EbayProductModelFactory : IEbayProductModelFactory 
     {
 
-        #region AlteraÃ§Ãµes
-
 
 
         private readonly IBaseAdminModelFactory _baseAdminModelFactory;
@@ -109,12 +107,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
 
             var allEBayProducts = await _ebayConnectorService.GetAllEBayProductsAsync(searchModel.SearchProductName,
                 searchModel.NopProductId,
-                (int)searchModel.SearchItemStatusId,
+                searchModel.SearchItemStatusId,
                 pageIndex: searchModel.Page - 1,
                 pageSize: searchModel.PageSize,
                 storeId: searchModel.SearchStoreId);
             //prepare list model
-            var model = await new EBayProductListModel().PrepareToGridAsync(searchModel, allEBayProducts, () =>
+            return await new EBayProductListModel().PrepareToGridAsync(searchModel, allEBayProducts, () =>
             {
                 return allEBayProducts.SelectAwait(async x =>
                 {
@@ -123,8 +121,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
 
                 });
             });
-
-            return model;
         }
 
         /// <summary>
@@ -221,8 +217,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Factories
             items.Insert(0, new Microsoft.AspNetCore.Mvc.Rendering.SelectListItem { Text = defaultItemText, Value = "0" });
         }
 
-
-        #endregion
 
     }
 }
