@@ -31,7 +31,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
         /// <summary>
         /// Gets the sandbox Trading API URL
         /// </summary>
-        public const string eBayApiSandBoxeUrl = "https://api.sandbox.ebay.com/ws/api.dll";
+        public const string eBayApiSandboxUrl = "https://api.sandbox.ebay.com/ws/api.dll";
 
         /// <summary>
         /// Gets the name of the environment variable that, when set, replaces the Trading API URL
@@ -66,7 +66,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
         #endregion
 
-        public static string Verion {
+        public static string Version {
             get {
                 return "1.6-august_8_2022";
             }

@@ -225,7 +225,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                 request.Method = "POST";
                 request.Accept = "text/xml";
                 request.Headers.Add("X-EBAY-API-SITEID", ((int)ebaySettings.eBaySite).ToString());
-                request.Headers.Add("X-EBAY-API-COMPATIBILITY-LEVEL", eBayConnectorDefaults.Verion);
+                request.Headers.Add("X-EBAY-API-COMPATIBILITY-LEVEL", eBayConnectorDefaults.Version);
                 request.Headers.Add("X-EBAY-API-CALL-NAME", eBayAPIMethod);
 
                 if (!string.IsNullOrWhiteSpace(ebaySettings.AppId))
@@ -547,7 +547,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                                  $"<ModTimeFrom>{ebaySettings.LastUpdated.AddDays(-1).ToString(eBayConnectorDefaults.DateTimeFormat)}</ModTimeFrom>" +
                                  $"<ModTimeTo>{DateTime.UtcNow.AddDays(1).ToString(eBayConnectorDefaults.DateTimeFormat)}</ModTimeTo>" +
                                  $"<Pagination><PageNumber>{pageNumber}</PageNumber><EntriesPerPage>{eBayConnectorDefaults.EntriesPerPage}</EntriesPerPage></Pagination>" +
-                                 $"<OrderRole>{eBayConnectorDefaults.SellerRole}</OrderRole><Version>{eBayConnectorDefaults.Verion}</Version><OrderStatus>All</OrderStatus></GetOrdersRequest>";
+                                 $"<OrderRole>{eBayConnectorDefaults.SellerRole}</OrderRole><Version>{eBayConnectorDefaults.Version}</Version><OrderStatus>All</OrderStatus></GetOrdersRequest>";
 
             return await PostMethodAsync<ebayGetOrdersResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetOrders, xml: xml);
         }
@@ -577,7 +577,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             var localUrl = Environment.GetEnvironmentVariable(eBayConnectorDefaults.eBayApiUrlVariable);
             if (!string.IsNullOrWhiteSpace(localUrl))
                 return localUrl;
-            return UseSandbox ? eBayConnectorDefaults.eBayApiSandBoxeUrl : eBayConnectorDefaults.eBayApiUrl;
+            return UseSandbox ? eBayConnectorDefaults.eBayApiSandboxUrl : eBayConnectorDefaults.eBayApiUrl;
         }
 
         private static string MaskToken(string xml, string token)

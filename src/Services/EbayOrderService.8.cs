@@ -145,7 +145,7 @@ public partial class EbayOrderService : IEbayOrderService
                     OrderID = cnUserName,
                     Shipped = true,
                     Shipment = new ShipmentType(),
-                    Version = eBayConnectorDefaults.Verion
+                    Version = eBayConnectorDefaults.Version
                 };
 
                 var carrierUsed = "Other";

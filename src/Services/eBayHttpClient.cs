@@ -45,7 +45,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 return localUrl;
             if (!useSandbox)
                 return eBayConnectorDefaults.eBayApiUrl;
-            return eBayConnectorDefaults.eBayApiSandBoxeUrl;
+            return eBayConnectorDefaults.eBayApiSandboxUrl;
         }
         #endregion
         #region Methods
@@ -65,7 +65,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             {
                 var content = new StringContent(xmlRequest, Encoding.Default, MimeTypes.ApplicationXml);
                 content.Headers.Add(eBayConnectorDefaults.EBAY_SITE_IDHeader, eBayHelper.GetEbaySiteID(ebaySettings.eBaySite));
-                content.Headers.Add(eBayConnectorDefaults.EBAY_API_VERSIONHeader, eBayConnectorDefaults.Verion);
+                content.Headers.Add(eBayConnectorDefaults.EBAY_API_VERSIONHeader, eBayConnectorDefaults.Version);
                 content.Headers.Add(eBayConnectorDefaults.EBAY_API_CALL_NAMEHeader, eBayAPIMethod);
                 var result = await _httpClient.PostAsync(apiUrl, content);
                 result.EnsureSuccessStatusCode();
