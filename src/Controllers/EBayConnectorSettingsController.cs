@@ -111,13 +111,13 @@ public class EBayConnectorSettingsController : BasePluginController
         int storeScope = await _storeContext.GetActiveStoreScopeConfigurationAsync();
 
         var eBaySets = await _settingService.LoadSettingAsync<eBaySettings>(storeScope);
-        var m = eBaySets.ToSettingsModel<ConfigureModel>();
+        var model = eBaySets.ToSettingsModel<ConfigureModel>();
 
-        m.ActiveStoreScopeConfiguration = storeScope;
+        model.ActiveStoreScopeConfiguration = storeScope;
 
         foreach (NewProductAdjustment product in System.Enum.GetValues(typeof(NewProductAdjustment)))
         {
-            m.AvailableNewProducts.Add(new SelectListItem()
+            model.AvailableNewProducts.Add(new SelectListItem()
             {
                 Text = CommonHelper.ConvertEnum(product.ToString()),
                 Value = product.ToString(),
@@ -127,7 +127,7 @@ public class EBayConnectorSettingsController : BasePluginController
 
         foreach (ProductKey product in System.Enum.GetValues(typeof(ProductKey)))
         {
-            m.AvailableProductKeys.Add(new SelectListItem()
+            model.AvailableProductKeys.Add(new SelectListItem()
             {
                 Text = CommonHelper.ConvertEnum(product.ToString()),
                 Value = product.ToString(),
@@ -137,7 +137,7 @@ public class EBayConnectorSettingsController : BasePluginController
 
         foreach (SiteCodeType eBaySite in System.Enum.GetValues(typeof(SiteCodeType)))
         {
-            m.AvailableeBaySites.Add(new SelectListItem()
+            model.AvailableeBaySites.Add(new SelectListItem()
             {
                 Text = eBaySite.ToString(),
                 Value = eBaySite.ToString(),
@@ -145,32 +145,32 @@ public class EBayConnectorSettingsController : BasePluginController
             });
         }
 
-        m.IsRegisted = _pluginData.IsRegisted;
-        m.StoreUrl = _pluginData.StoreUrl;
+        model.IsRegisted = _pluginData.IsRegisted;
+        model.StoreUrl = _pluginData.StoreUrl;
         //Для мультимагазинов)
         if (storeScope > 0)
         {
-            m.AppId_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.AppId, storeScope);
-            m.DevId_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.DevId, storeScope);
-            m.CertID_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.CertID, storeScope);
-            m.eBayToken_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBayToken, storeScope);
+            model.AppId_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.AppId, storeScope);
+            model.DevId_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.DevId, storeScope);
+            model.CertID_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.CertID, storeScope);
+            model.eBayToken_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBayToken, storeScope);
 
-            m.UseSandbox_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UseSandbox, storeScope);
+            model.UseSandbox_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UseSandbox, storeScope);
 
-            m.eBaySite_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBaySite, storeScope);
-            m.ImportOrders_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ImportOrders, storeScope);
-            m.CalcualteTAX_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.CalcualteTAX, storeScope);
-            m.eBayTaxPercent_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBayTaxPercent, storeScope);
-            m.ConvertToPrimaryStoreCurrency_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ConvertToPrimaryStoreCurrency, storeScope);
-            m.PriceMarkup_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.PriceMarkup, storeScope);
-            m.UploadPrice_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UploadPrice, storeScope);
-            m.UploadStockQuantity_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UploadStockQuantity, storeScope);
-            m.ProductKey_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ProductKey, storeScope);
+            model.eBaySite_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBaySite, storeScope);
+            model.ImportOrders_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ImportOrders, storeScope);
+            model.CalcualteTAX_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.CalcualteTAX, storeScope);
+            model.eBayTaxPercent_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.eBayTaxPercent, storeScope);
+            model.ConvertToPrimaryStoreCurrency_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ConvertToPrimaryStoreCurrency, storeScope);
+            model.PriceMarkup_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.PriceMarkup, storeScope);
+            model.UploadPrice_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UploadPrice, storeScope);
+            model.UploadStockQuantity_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.UploadStockQuantity, storeScope);
+            model.ProductKey_OverrideForStore = await _settingService.SettingExistsAsync(eBaySets, x => x.ProductKey, storeScope);
         }
 
         await PreparePluginSettingsAsync();
 
-        return View(GetSetting("Configure"), m);
+        return View(GetSetting("Configure"), model);
     }
     [HttpPost]
     public async Task<IActionResult> Configure(ConfigureModel model)
@@ -181,10 +181,10 @@ public class EBayConnectorSettingsController : BasePluginController
         if (!ModelState.IsValid)
             return await Configure();
 
-        int eBaySettingsId = await _storeContext.GetActiveStoreScopeConfigurationAsync();
+        int storeScope = await _storeContext.GetActiveStoreScopeConfigurationAsync();
 
         //load settings for a chosen store scope
-        var eBaySets = await _settingService.LoadSettingAsync<eBaySettings>(eBaySettingsId);
+        var eBaySets = await _settingService.LoadSettingAsync<eBaySettings>(storeScope);
 
         eBaySets = model.ToSettings(eBaySets);
         eBaySets.SerialNumber =((string.IsNullOrEmpty(model.SerialNumber) ? "" : model.SerialNumber.Trim()));
@@ -197,10 +197,10 @@ public class EBayConnectorSettingsController : BasePluginController
         if (!string.IsNullOrEmpty(model.NewProduct))
             eBaySets.NewProduct = (NewProductAdjustment)System.Enum.Parse(typeof(NewProductAdjustment), model.NewProduct);
 
-        ProductKey pk = ProductKey.Sku;
+        ProductKey productKey = ProductKey.Sku;
         if (!string.IsNullOrEmpty(model.ProductKey))
-            pk = (ProductKey)System.Enum.Parse(typeof(ProductKey), model.ProductKey);
-        eBaySets.ProductKey = pk;
+            productKey = (ProductKey)System.Enum.Parse(typeof(ProductKey), model.ProductKey);
+        eBaySets.ProductKey = productKey;
 
         //debug
         await _settingService.SaveSettingAsync(eBaySets, x => x.showDebugInfo, clearCache: false);
@@ -216,21 +216,21 @@ public class EBayConnectorSettingsController : BasePluginController
         await _settingService.SaveSettingAsync(eBaySets, x => x.SendTrackNumber, clearCache: false);
         await _settingService.SaveSettingAsync(eBaySets, x => x.NotImportProducts, clearCache: false);
 
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.AppId, model.AppId_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.DevId, model.DevId_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.CertID, model.CertID_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBayToken, model.eBayToken_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UseSandbox, model.UseSandbox_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.AppId, model.AppId_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.DevId, model.DevId_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.CertID, model.CertID_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBayToken, model.eBayToken_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UseSandbox, model.UseSandbox_OverrideForStore, storeScope, false);
 
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBaySite, model.eBaySite_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ImportOrders, model.ImportOrders_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ProductKey, model.ProductKey_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.PriceMarkup, model.PriceMarkup_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UploadPrice, model.UploadPrice_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UploadStockQuantity, model.UploadStockQuantity_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.CalcualteTAX, model.CalcualteTAX_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBayTaxPercent, model.eBayTaxPercent_OverrideForStore, eBaySettingsId, false);
-        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ConvertToPrimaryStoreCurrency, model.ConvertToPrimaryStoreCurrency_OverrideForStore, eBaySettingsId, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBaySite, model.eBaySite_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ImportOrders, model.ImportOrders_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ProductKey, model.ProductKey_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.PriceMarkup, model.PriceMarkup_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UploadPrice, model.UploadPrice_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.UploadStockQuantity, model.UploadStockQuantity_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.CalcualteTAX, model.CalcualteTAX_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.eBayTaxPercent, model.eBayTaxPercent_OverrideForStore, storeScope, false);
+        await _settingService.SaveSettingOverridablePerStoreAsync(eBaySets, x => x.ConvertToPrimaryStoreCurrency, model.ConvertToPrimaryStoreCurrency_OverrideForStore, storeScope, false);
 
         //clear cache
         await _settingService.ClearCacheAsync();
