@@ -281,9 +281,6 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
 
         private object PopulateStoreCategories(IList<EbayStoreCategory> categories, string parentCategory, int level = 1)
         {
-            string parentCategoryValue = parentCategory;
-            int levelValue = level; 
-
             if (categories == null || !categories.Any())
                 return false;
 
@@ -292,17 +289,17 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             {
                 string categoryDetail = x.Name;
 
-                if (!string.IsNullOrWhiteSpace(parentCategoryValue))
+                if (!string.IsNullOrWhiteSpace(parentCategory))
                 {
-                    categoryDetail = parentCategoryValue + @" -> " + categoryDetail;
+                    categoryDetail = parentCategory + @" -> " + categoryDetail;
                 }
 
                 return new
                 {
                     id = x.CategoryID,
                     text = x.Name,
-                    hasChildren = PopulateStoreCategories(x.ChildrenCategories, categoryDetail, levelValue + 1),
-                    level = levelValue,
+                    hasChildren = PopulateStoreCategories(x.ChildrenCategories, categoryDetail, level + 1),
+                    level = level,
                     categorybreadcrumb = categoryDetail
                 };
 
@@ -341,8 +338,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             }
             else
             {
-                var treeloaded = await _ebayCatalogService.GetStoreCategoriesAsync(storeId);
-                result = this.PopulateStoreCategories(treeloaded, "", 1);
+                var storeCategories = await _ebayCatalogService.GetStoreCategoriesAsync(storeId);
+                result = this.PopulateStoreCategories(storeCategories, "", 1);
             }
 
 
