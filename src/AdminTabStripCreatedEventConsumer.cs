@@ -54,12 +54,12 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 return;
 
             var localizationService = EngineContext.Current.Resolve<ILocalizationService>();
-            var eBayEPID = (await EngineContext.Current.Resolve<IEbayConnectorService>().GetEBayProductsByProductIdAsync(productId))?.FirstOrDefault();
+            var eBayProduct = (await EngineContext.Current.Resolve<IEbayConnectorService>().GetEBayProductsByProductIdAsync(productId))?.FirstOrDefault();
             var eBayEPIDModel = new eBayEPIDModel { ProductId = productId };
 
-            if (eBayEPID != null)
+            if (eBayProduct != null)
             {
-                eBayEPIDModel.ePID = eBayEPID.ePID;
+                eBayEPIDModel.ePID = eBayProduct.ePID;
             }
 
             var tabName = "eBayconnectorGeneralPanel";

@@ -216,11 +216,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector
             var settingService = EngineContext.Current.Resolve<ISettingService>();
             var scheduleTaskService = EngineContext.Current.Resolve<IScheduleTaskService>();
 
-            var delPopTask = await scheduleTaskService.GetTaskByTypeAsync("FNS.eBayPop");
-            if (delPopTask != null)
+            var eBayPopTask = await scheduleTaskService.GetTaskByTypeAsync("FNS.eBayPop");
+            if (eBayPopTask != null)
             {
-                delPopTask.Type = "MelveVo.Plugin.Misc.eBayConnector.Task.ePoller";
-                await scheduleTaskService.UpdateTaskAsync(delPopTask);
+                eBayPopTask.Type = "MelveVo.Plugin.Misc.eBayConnector.Task.ePoller";
+                await scheduleTaskService.UpdateTaskAsync(eBayPopTask);
             }
 
             //Install the repaitask, as it does not already exist we do not need to do anything else
@@ -246,15 +246,15 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
                 foreach (var order in orders)
                 {
-                    var item = order.Note.Substring(12);
+                    var eBayOrderId = order.Note.Substring(12);
 
-                    if (!string.IsNullOrWhiteSpace(item))
+                    if (!string.IsNullOrWhiteSpace(eBayOrderId))
                     {
-                        var rec = await orderService.GetOrderByIdAsync(order.Id);
-                        if (rec != null)
+                        var nopOrder = await orderService.GetOrderByIdAsync(order.Id);
+                        if (nopOrder != null)
                         {
-                            await genericAttributeService.SaveAttributeAsync(rec,
-                                eBayConnectorDefaults.eBayConnectorOrderId, item);
+                            await genericAttributeService.SaveAttributeAsync(nopOrder,
+                                eBayConnectorDefaults.eBayConnectorOrderId, eBayOrderId);
                         }
                     }
                 }
