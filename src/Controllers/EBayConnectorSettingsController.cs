@@ -91,7 +91,7 @@ public class EBayConnectorSettingsController : BasePluginController
     {
         _notificationService.SuccessNotification(message, ensureNotifyAbility);
     }
-    private string GetSetting(string name)
+    private string GetViewName(string name)
     {
         return PluginDefaults.AreaName + "." + name;
     }
@@ -115,23 +115,23 @@ public class EBayConnectorSettingsController : BasePluginController
 
         model.ActiveStoreScopeConfiguration = storeScope;
 
-        foreach (NewProductAdjustment product in System.Enum.GetValues(typeof(NewProductAdjustment)))
+        foreach (NewProductAdjustment newProduct in System.Enum.GetValues(typeof(NewProductAdjustment)))
         {
             model.AvailableNewProducts.Add(new SelectListItem()
             {
-                Text = CommonHelper.ConvertEnum(product.ToString()),
-                Value = product.ToString(),
-                Selected = product == eBaySets.NewProduct
+                Text = CommonHelper.ConvertEnum(newProduct.ToString()),
+                Value = newProduct.ToString(),
+                Selected = newProduct == eBaySets.NewProduct
             });
         }
 
-        foreach (ProductKey product in System.Enum.GetValues(typeof(ProductKey)))
+        foreach (ProductKey productKey in System.Enum.GetValues(typeof(ProductKey)))
         {
             model.AvailableProductKeys.Add(new SelectListItem()
             {
-                Text = CommonHelper.ConvertEnum(product.ToString()),
-                Value = product.ToString(),
-                Selected = product == eBaySets.ProductKey
+                Text = CommonHelper.ConvertEnum(productKey.ToString()),
+                Value = productKey.ToString(),
+                Selected = productKey == eBaySets.ProductKey
             });
         }
 
@@ -170,7 +170,7 @@ public class EBayConnectorSettingsController : BasePluginController
 
         await PreparePluginSettingsAsync();
 
-        return View(GetSetting("Configure"), model);
+        return View(GetViewName("Configure"), model);
     }
     [HttpPost]
     public async Task<IActionResult> Configure(ConfigureModel model)
