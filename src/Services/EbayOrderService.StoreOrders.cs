@@ -77,22 +77,22 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     }
                     if (setting.showDebugInfo)
                     {
-                        var sb1 = new StringBuilder();
-                        sb1.AppendLine($"eBay OrderId: {eBayOrderDetails.OrderID}");
-                        sb1.AppendLine($"eBay Buyer email address: {eBayOrderDetails.TransactionArray[0].Buyer.Email}");
-                        sb1.AppendLine($"eBay PayPal email address: {eBayOrderDetails.TransactionArray[0].PayPalEmailAddress}");
-                        sb1.AppendLine($"eBay Order Status: {eBayOrderDetails.OrderStatus}");
-                        sb1.AppendLine($"Date created: {eBayOrderDetails.CreatedTime}");
-                        sb1.AppendLine($"Order Total: {eBayOrderDetails.AdjustmentAmount.Value}");
-                        sb1.AppendLine($"Order Total Paid: {eBayOrderDetails.AmountPaid.Value}");
-                        sb1.AppendLine($"Checkout Status: {eBayOrderDetails.CheckoutStatus.PaymentMethod}");
+                        var orderLog = new StringBuilder();
+                        orderLog.AppendLine($"eBay OrderId: {eBayOrderDetails.OrderID}");
+                        orderLog.AppendLine($"eBay Buyer email address: {eBayOrderDetails.TransactionArray[0].Buyer.Email}");
+                        orderLog.AppendLine($"eBay PayPal email address: {eBayOrderDetails.TransactionArray[0].PayPalEmailAddress}");
+                        orderLog.AppendLine($"eBay Order Status: {eBayOrderDetails.OrderStatus}");
+                        orderLog.AppendLine($"Date created: {eBayOrderDetails.CreatedTime}");
+                        orderLog.AppendLine($"Order Total: {eBayOrderDetails.AdjustmentAmount.Value}");
+                        orderLog.AppendLine($"Order Total Paid: {eBayOrderDetails.AmountPaid.Value}");
+                        orderLog.AppendLine($"Checkout Status: {eBayOrderDetails.CheckoutStatus.PaymentMethod}");
                         if (eBayOrderDetails.ShippingAddress != null)
                         {
-                            sb1.AppendLine($"Shipping First Name: {eBayOrderDetails.ShippingAddress.FirstName}");
-                            sb1.AppendLine($"Shipping Last Name: {eBayOrderDetails.ShippingAddress.LastName}");
+                            orderLog.AppendLine($"Shipping First Name: {eBayOrderDetails.ShippingAddress.FirstName}");
+                            orderLog.AppendLine($"Shipping Last Name: {eBayOrderDetails.ShippingAddress.LastName}");
                         }
-                        sb1.AppendLine($"Transaction Count: " + eBayOrderDetails.TransactionArray.Count());
-                        sb1.AppendLine("eBay SerializeObject:\n");
+                        orderLog.AppendLine($"Transaction Count: " + eBayOrderDetails.TransactionArray.Count());
+                        orderLog.AppendLine("eBay SerializeObject:\n");
 
 
                         var serializer = new XmlSerializer(eBayOrderDetails.GetType());
@@ -101,10 +101,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             serializer.Serialize(stringWriter, eBayOrderDetails);
                             var serializedXml = stringWriter.ToString();
 
-                            sb1.AppendLine(serializedXml);
+                            orderLog.AppendLine(serializedXml);
                         }
 
-                        await _nopLogger.InformationAsync(sb1.ToString());
+                        await _nopLogger.InformationAsync(orderLog.ToString());
                     }
 
                     GetEbayOrderStatus(eBayOrderDetails, out OrderStatus orderStatus, out PaymentStatus paymentStatus, out ShippingStatus shippingStatus);

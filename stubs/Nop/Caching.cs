@@ -13,6 +13,14 @@ using Nop.Services.Events;
 
 namespace Nop.Core.Caching
 {
+    /// <summary>Cache key prefixes of an entity type</summary>
+    public static class NopEntityCacheDefaults<TEntity> where TEntity : BaseEntity
+    {
+        public static string EntityTypeName => typeof(TEntity).Name.ToLowerInvariant();
+        public static string Prefix => $"Nop.{EntityTypeName}.";
+        public static string AllPrefix => $"Nop.{EntityTypeName}.all.";
+    }
+
     public class CacheKey
     {
         public CacheKey(string key, params string[] prefixes)
@@ -93,14 +101,6 @@ namespace Nop.Core.Caching
 
 namespace Nop.Services.Caching
 {
-    /// <summary>Cache key prefixes of an entity type</summary>
-    public static class PlatformEntityCacheDefaults<TEntity> where TEntity : BaseEntity
-    {
-        public static string EntityTypeName => typeof(TEntity).Name.ToLowerInvariant();
-        public static string Prefix => $"Nop.{EntityTypeName}.";
-        public static string AllPrefix => $"Nop.{EntityTypeName}.all.";
-    }
-
     /// <summary>Clears an entity's cache entries when it is inserted, updated or deleted</summary>
     public abstract class CacheEventConsumer<TEntity> : IConsumer<EntityInsertedEvent<TEntity>>, IConsumer<EntityUpdatedEvent<TEntity>>, IConsumer<EntityDeletedEvent<TEntity>>
         where TEntity : BaseEntity
@@ -114,19 +114,19 @@ namespace Nop.Services.Caching
 
         public virtual async Task HandleEventAsync(EntityInsertedEvent<TEntity> eventMessage)
         {
-            await _staticCacheManager.RemoveByPrefixAsync(PlatformEntityCacheDefaults<TEntity>.Prefix);
+            await _staticCacheManager.RemoveByPrefixAsync(NopEntityCacheDefaults<TEntity>.Prefix);
             await ClearCacheAsync(eventMessage.Entity);
         }
 
         public virtual async Task HandleEventAsync(EntityUpdatedEvent<TEntity> eventMessage)
         {
-            await _staticCacheManager.RemoveByPrefixAsync(PlatformEntityCacheDefaults<TEntity>.Prefix);
+            await _staticCacheManager.RemoveByPrefixAsync(NopEntityCacheDefaults<TEntity>.Prefix);
             await ClearCacheAsync(eventMessage.Entity);
         }
 
         public virtual async Task HandleEventAsync(EntityDeletedEvent<TEntity> eventMessage)
         {
-            await _staticCacheManager.RemoveByPrefixAsync(PlatformEntityCacheDefaults<TEntity>.Prefix);
+            await _staticCacheManager.RemoveByPrefixAsync(NopEntityCacheDefaults<TEntity>.Prefix);
             await ClearCacheAsync(eventMessage.Entity);
         }
     }

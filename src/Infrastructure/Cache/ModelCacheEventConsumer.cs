@@ -14,19 +14,19 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Infrastructure.Cache
         /// Key for the eBay product mappings of a product
         /// </summary>
         /// <remarks>{0} : product identifier</remarks>
-        public static CacheKey eBay_NopProductId_Key_CacheKey => new(PlatformEntityCacheDefaults<EBayProduct>.AllPrefix + "nopproductid.{0}", PlatformEntityCacheDefaults<EBayProduct>.AllPrefix);
+        public static CacheKey eBay_NopProductId_Key_CacheKey => new(NopEntityCacheDefaults<EBayProduct>.AllPrefix + "nopproductid.{0}", NopEntityCacheDefaults<EBayProduct>.AllPrefix);
 
         /// <summary>
         /// Key for the eBay category mapping of a category
         /// </summary>
         /// <remarks>{0} : category identifier</remarks>
-        public static CacheKey eBay_NopCategoryId_Key_CacheKey => new(PlatformEntityCacheDefaults<EBayCategory>.AllPrefix + "nopcategoryid.{0}", PlatformEntityCacheDefaults<EBayCategory>.AllPrefix);
+        public static CacheKey eBay_NopCategoryId_Key_CacheKey => new(NopEntityCacheDefaults<EBayCategory>.AllPrefix + "nopcategoryid.{0}", NopEntityCacheDefaults<EBayCategory>.AllPrefix);
 
         /// <summary>
         /// Key for the product of an eBay item
         /// </summary>
         /// <remarks>{0} : eBay item identifier</remarks>
-        public static CacheKey eBay_ePID_Key_CacheKey => new(PlatformEntityCacheDefaults<EBayProduct>.AllPrefix + "epid.{0}", PlatformEntityCacheDefaults<EBayProduct>.AllPrefix);
+        public static CacheKey eBay_ePID_Key_CacheKey => new(NopEntityCacheDefaults<EBayProduct>.AllPrefix + "epid.{0}", NopEntityCacheDefaults<EBayProduct>.AllPrefix);
 
         /// <summary>
         /// Key for a level of eBay's category tree

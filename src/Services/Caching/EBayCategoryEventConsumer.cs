@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using MelveVo.Plugin.Misc.eBayConnector.Domain;
+using Nop.Core.Caching;
 using Nop.Services.Caching;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Services.Caching
@@ -15,7 +16,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services.Caching
         /// <param name="entity">Entity</param>
         protected override async Task ClearCacheAsync(EBayCategory entity)
         {
-            await RemoveByPrefixAsync(PlatformEntityCacheDefaults<EBayCategory>.AllPrefix);
+            await RemoveByPrefixAsync(NopEntityCacheDefaults<EBayCategory>.AllPrefix);
         }
     }
 }
