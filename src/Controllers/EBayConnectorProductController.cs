@@ -29,7 +29,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
     public class EBayConnectorProductController : BaseAdminController
     {
         #region Fields
-        private readonly IEbayProductModelFactory _EbayProductModelFactory;
+        private readonly IEbayProductModelFactory _ebayProductModelFactory;
         private readonly IEbayConnectorService _eBayConnectorService;
         private readonly IEbayCatalogService _eBayCatalogService;
         private readonly IPermissionService _permissionService;
@@ -58,7 +58,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             ISettingService settingService,
             eBaySettings eBaySettings)
         {
-            _EbayProductModelFactory = eBayProductModelFactory;
+            _ebayProductModelFactory = eBayProductModelFactory;
             _eBayConnectorService = eBayConnectorService;
             _eBayCatalogService = ebayCatalogService;
             _permissionService = permissionService;
@@ -128,7 +128,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector))
                 return AccessDeniedView();
 
-            var model = await _EbayProductModelFactory.PrepareEbayProductSearchModelAsync(new EBayProductSearchModel());
+            var model = await _ebayProductModelFactory.PrepareEbayProductSearchModelAsync(new EBayProductSearchModel());
             await reporterrinfo();
 
             return View(PageTemplate("List"), model);
@@ -140,7 +140,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             if (!await _permissionService.AuthorizeAsync(eBayConnectorPermissionProvider.AccessManageEbayConnector))
                 return await AccessDeniedDataTablesJson();
 
-            var model = await _EbayProductModelFactory.PrepareEbayProductListModelAsync(searchModel);
+            var model = await _ebayProductModelFactory.PrepareEbayProductListModelAsync(searchModel);
 
             return Json(model);
         }
@@ -156,7 +156,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             {
                 NopProductId = nopProductId
             };
-            model = await _EbayProductModelFactory.PrepareEbayProductModelAsync(model, null);
+            model = await _ebayProductModelFactory.PrepareEbayProductModelAsync(model, null);
             await reporterrinfo();
 
             return View(PageTemplate("Create"), model);
@@ -180,7 +180,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
 
                 return continueEditing ? RedirectToAction("Edit", new { id = eBayproduct.Id }) : RedirectToAction("List");
             }
-            model = await _EbayProductModelFactory.PrepareEbayProductModelAsync(model, null);
+            model = await _ebayProductModelFactory.PrepareEbayProductModelAsync(model, null);
 
             return View(PageTemplate("Create"), model);
         }
@@ -200,7 +200,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
 
             var model = eBayproduct.ToModel<EBayProductModel>();
             // prepare model
-            model = await _EbayProductModelFactory.PrepareEbayProductModelAsync(model, eBayproduct);
+            model = await _ebayProductModelFactory.PrepareEbayProductModelAsync(model, eBayproduct);
             await reporterrinfo();
 
             // return view
@@ -235,7 +235,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 return continueEditing ? RedirectToAction("Edit", new { id = eBayproduct.Id }) : RedirectToAction("List");
             }
 
-            model = await _EbayProductModelFactory.PrepareEbayProductModelAsync(model, eBayproduct);
+            model = await _ebayProductModelFactory.PrepareEbayProductModelAsync(model, eBayproduct);
 
             return View(PageTemplate("Edit"), model);
         }
@@ -304,11 +304,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 return RedirectToAction("Edit", "EbayConnectorProduct", new { id });
             }
 
-            var (response, resp_error) = await eBayHelper.RelistFixedPriceItemAsync(
+            var (response, responseError) = await eBayHelper.RelistFixedPriceItemAsync(
                pluginSettings, eBayproduct.ePID, price, quantity);
 
-            if (!string.IsNullOrWhiteSpace(resp_error))
-                _notificationService.ErrorNotification(resp_error, true);
+            if (!string.IsNullOrWhiteSpace(responseError))
+                _notificationService.ErrorNotification(responseError, true);
             else
             {
                 if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
@@ -348,11 +348,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
             if (eBayproduct.ItemStatus != ItemStatus.Active)
                 return RedirectToAction("Edit", "EbayConnectorProduct", new { id });
 
-            var (response, resp_error) = await eBayHelper.EndFixedPriceItemAsync(
+            var (response, responseError) = await eBayHelper.EndFixedPriceItemAsync(
                 await _settingService.LoadSettingAsync<eBaySettings>(eBayproduct.StoreId), eBayproduct.ePID);
 
-            if (!string.IsNullOrWhiteSpace(resp_error))
-                _notificationService.ErrorNotification(resp_error, true);
+            if (!string.IsNullOrWhiteSpace(responseError))
+                _notificationService.ErrorNotification(responseError, true);
             else
             {
                 if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
@@ -414,11 +414,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 return RedirectToAction("Edit", "EbayConnectorProduct", new { id });
             }
 
-            var (response, resp_error) = await eBayHelper.ReviseFixedPriceItemAsync(
+            var (response, responseError) = await eBayHelper.ReviseFixedPriceItemAsync(
                 pluginSettings, eBayproduct.ePID, price, quantity);
 
-            if (!string.IsNullOrWhiteSpace(resp_error))
-                _notificationService.ErrorNotification(resp_error, true);
+            if (!string.IsNullOrWhiteSpace(responseError))
+                _notificationService.ErrorNotification(responseError, true);
             else
             {
                 if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
@@ -480,11 +480,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
                 return RedirectToAction("Edit", "EbayConnectorProduct", new { id });
             }
 
-            var (response, resp_error) = await eBayHelper.AddFixedPriceItemAsync(
+            var (response, responseError) = await eBayHelper.AddFixedPriceItemAsync(
                 pluginSettings, eBayproduct.ePID, price, quantity);
             
-            if (!string.IsNullOrWhiteSpace(resp_error))
-                _notificationService.ErrorNotification(resp_error, true);
+            if (!string.IsNullOrWhiteSpace(responseError))
+                _notificationService.ErrorNotification(responseError, true);
             else
             {
                 if (response.Ack == AckCodeType.Success || response.Ack == AckCodeType.Warning)
