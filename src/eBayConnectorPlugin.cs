@@ -291,13 +291,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadProductTask.Type);
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.syncProductTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadSalesTask.Type);
+            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.updatePriceQuantityTask.Type);
             if (ePollTask != null)
             {
                 await scheduleTaskService.DeleteTaskAsync(ePollTask);

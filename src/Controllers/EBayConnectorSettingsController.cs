@@ -295,9 +295,9 @@ public class EBayConnectorSettingsController : BasePluginController
             {
                 case 1: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.importOrdersTask.Type);
                     break;
-                case 2: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadProductTask.Type);
+                case 2: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.syncProductTask.Type);
                     break;
-                case 3: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadSalesTask.Type);
+                case 3: task = await _scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.updatePriceQuantityTask.Type);
                     break;
             }
 

@@ -23,7 +23,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Extensions
         /// <summary>
         /// Sync products between eBay and nopCommerce
         /// </summary>
-        public static readonly ScheduleTask uploadProductTask = new()
+        public static readonly ScheduleTask syncProductTask = new()
         {
             Name = eBayConnectorDefaults.TaskNameSyncProduct,
             Seconds = 86400,
@@ -33,7 +33,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Extensions
         /// <summary>
         /// Upload prices and stock quantities to eBay
         /// </summary>
-        public static readonly ScheduleTask uploadSalesTask = new()
+        public static readonly ScheduleTask updatePriceQuantityTask = new()
         {
             Name = eBayConnectorDefaults.TaskNameUpdatePriceQuantity,
             Seconds = 86400,
@@ -66,25 +66,25 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Extensions
                 });
 
             //Sync products from eBay
-            task = await scheduleTaskService.GetTaskByTypeAsync(uploadProductTask.Type);
+            task = await scheduleTaskService.GetTaskByTypeAsync(syncProductTask.Type);
             if (task is null)
                 await scheduleTaskService.InsertTaskAsync(new()
                 {
-                    Name = uploadProductTask.Name,
-                    Seconds = uploadProductTask.Seconds,
-                    Type = uploadProductTask.Type,
+                    Name = syncProductTask.Name,
+                    Seconds = syncProductTask.Seconds,
+                    Type = syncProductTask.Type,
                     Enabled = true,
                     StopOnError = false
                 });
 
             //Upload prices and stock quantities
-            task = await scheduleTaskService.GetTaskByTypeAsync(uploadSalesTask.Type);
+            task = await scheduleTaskService.GetTaskByTypeAsync(updatePriceQuantityTask.Type);
             if (task is null)
                 await scheduleTaskService.InsertTaskAsync(new()
                 {
-                    Name = uploadSalesTask.Name,
-                    Seconds = uploadSalesTask.Seconds,
-                    Type = uploadSalesTask.Type,
+                    Name = updatePriceQuantityTask.Name,
+                    Seconds = updatePriceQuantityTask.Seconds,
+                    Type = updatePriceQuantityTask.Type,
                     Enabled = true,
                     StopOnError = false
                 });
