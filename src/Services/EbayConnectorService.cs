@@ -17,8 +17,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
     {
         #region Fields
 
-        private readonly IRepository<EBayCategory> _eBayCategoryMaprepository;
-        private readonly IRepository<EBayProduct> _eBayProductMaprepository;
+        private readonly IRepository<EBayCategory> _eBayCategoryMapRepository;
+        private readonly IRepository<EBayProduct> _eBayProductMapRepository;
         private readonly IRepository<EBayShipment> _eBayShipmentMapRepository;
         private readonly IRepository<EBayPII> _eBayPIIMapRepository;
         private readonly IStaticCacheManager _staticCacheManager;
@@ -27,14 +27,14 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
         #region Ctor
 
-        public EbayConnectorService(IRepository<EBayCategory> eBayCategoryMaprepository,
-            IRepository<EBayProduct> eBayProductMaprepository,
+        public EbayConnectorService(IRepository<EBayCategory> eBayCategoryMapRepository,
+            IRepository<EBayProduct> eBayProductMapRepository,
             IRepository<EBayShipment> eBayShipmentMapRepository,
             IRepository<EBayPII> eBayPIIMapRepository,
             IStaticCacheManager staticCacheManager)
         {
-            _eBayCategoryMaprepository = eBayCategoryMaprepository;
-            _eBayProductMaprepository = eBayProductMaprepository;
+            _eBayCategoryMapRepository = eBayCategoryMapRepository;
+            _eBayProductMapRepository = eBayProductMapRepository;
             _eBayShipmentMapRepository = eBayShipmentMapRepository;
             _eBayPIIMapRepository = eBayPIIMapRepository;
             _staticCacheManager = staticCacheManager;
@@ -68,7 +68,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 pageSize = int.MaxValue - 1;
             }
 
-            var query = _eBayProductMaprepository.Table;
+            var query = _eBayProductMapRepository.Table;
             
             if (productId > 0)
                 query = query.Where(c => c.NopProductId == productId);
@@ -100,7 +100,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             return await _staticCacheManager.GetAsync(key, async () =>
             {
-                var query = from cm in _eBayProductMaprepository.Table
+                var query = from cm in _eBayProductMapRepository.Table
                             where cm.NopProductId == productId
                             select cm;
 
@@ -118,7 +118,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayProductId == 0)
                 return null;
             
-            return await _eBayProductMaprepository.GetByIdAsync(eBayProductId, cache => null);
+            return await _eBayProductMapRepository.GetByIdAsync(eBayProductId, cache => null);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (string.IsNullOrWhiteSpace(ePID))
                 return null;
 
-            return await _eBayProductMaprepository.Table.FirstOrDefaultAsync(_ => _.ePID.Equals(ePID));
+            return await _eBayProductMapRepository.Table.FirstOrDefaultAsync(_ => _.ePID.Equals(ePID));
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayProduct == null)
                 throw new ArgumentNullException(nameof(eBayProduct));
 
-            await _eBayProductMaprepository.DeleteAsync(eBayProduct);
+            await _eBayProductMapRepository.DeleteAsync(eBayProduct);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayProduct == null)
                 throw new ArgumentNullException(nameof(eBayProduct));
 
-            await _eBayProductMaprepository.InsertAsync(eBayProduct);
+            await _eBayProductMapRepository.InsertAsync(eBayProduct);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayProduct == null)
                 throw new ArgumentNullException(nameof(eBayProduct));
 
-            await _eBayProductMaprepository.UpdateAsync(eBayProduct);
+            await _eBayProductMapRepository.UpdateAsync(eBayProduct);
         }
 
         #endregion
@@ -194,7 +194,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 pageSize = int.MaxValue - 1;
             }
 
-            var query = _eBayCategoryMaprepository.Table;
+            var query = _eBayCategoryMapRepository.Table;
 
             if (categoryId > 0)
                 query = query.Where(c => c.NopCategoryId == categoryId);
@@ -223,7 +223,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             return await _staticCacheManager.GetAsync(key, async () =>
             {
-                var query = from cm in _eBayCategoryMaprepository.Table
+                var query = from cm in _eBayCategoryMapRepository.Table
                             where cm.NopCategoryId == categoryId
                             select cm;
 
@@ -241,7 +241,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayCategoryId == 0)
                 return null;
             
-            return await _eBayCategoryMaprepository.GetByIdAsync(eBayCategoryId, cache => null);
+            return await _eBayCategoryMapRepository.GetByIdAsync(eBayCategoryId, cache => null);
         }
         
         /// <summary>
@@ -253,7 +253,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayCategory == null)
                 throw new ArgumentNullException(nameof(eBayCategory));
 
-            await _eBayCategoryMaprepository.DeleteAsync(eBayCategory);
+            await _eBayCategoryMapRepository.DeleteAsync(eBayCategory);
         }
 
          /// <summary>
@@ -265,7 +265,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayCategory == null)
                 throw new ArgumentNullException(nameof(eBayCategory));
 
-            await _eBayCategoryMaprepository.InsertAsync(eBayCategory);
+            await _eBayCategoryMapRepository.InsertAsync(eBayCategory);
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (eBayCategory == null)
                 throw new ArgumentNullException(nameof(eBayCategory));
 
-            await _eBayCategoryMaprepository.UpdateAsync(eBayCategory);
+            await _eBayCategoryMapRepository.UpdateAsync(eBayCategory);
         }
 
         #endregion
