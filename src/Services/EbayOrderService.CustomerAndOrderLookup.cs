@@ -32,7 +32,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (string.IsNullOrWhiteSpace(email))
                 return null;
 
-            if (_showdebuginfo)
+            if (_showDebugInfo)
                 await WriteDebugLogAsync(string.Format("{0}-{1}", email, storeId));
 
             email = email.Trim();
@@ -125,7 +125,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             {
                 var debugMessage = new System.Text.StringBuilder();
 
-                if (_showdebuginfo)
+                if (_showDebugInfo)
                 {
                     debugMessage.AppendLine(string.Format("--> Request for Order: {0}", string.Join(",", eBayOrderIds)));
                 }
@@ -152,7 +152,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     }
                 }
 
-                if (_showdebuginfo)
+                if (_showDebugInfo)
                 {
                     debugMessage.AppendLine("--> Result for Order:");
 

@@ -10,7 +10,7 @@ using MelveVo.Plugin.Misc.eBayConnector.Core;
 namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     public partial class EbayOrderService : IEbayOrderService {
         public async Task<(IList<OrderType> eBayTransactions, bool reachedLimit)> GetOrdersFromEbayAsync(eBaySettings ebaySettings) {
-  if (_showdebuginfo)
+  if (_showDebugInfo)
     await LogMessageAsync(nameof (GetOrdersFromEbayAsync));
   List<OrderType> orders = new List<OrderType>();
   StringBuilder stringBuilder = new StringBuilder();
@@ -37,7 +37,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     stringBuilder.AppendLine(string.Format(global::b.a("0DEC0", 131388), ex.Message, ex.StackTrace));
     allOk = false;
   }
-  if (_showdebuginfo)
+  if (_showDebugInfo)
     await LogMessageAsync(stringBuilder.ToString());
   return (orders, !allOk);
 }
@@ -54,19 +54,19 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
   bool success = true;
   foreach (Store store in await _storeService.GetAllStoresAsync())
   {
-    if (_showdebuginfo)
+    if (_showDebugInfo)
       await LogMessageAsync(string.Format(global::b.a("0DEC0", 130464), store.Name));
     bool result = await UpdateeBayOrdersAsync(store);
-    if (_showdebuginfo)
+    if (_showDebugInfo)
       await LogMessageAsync(string.Format(global::b.a("", 63068), store.Name, result));
     if (!result)
       success = false;
     if (ebaySettings.SendTrackNumber)
     {
-      if (_showdebuginfo)
+      if (_showDebugInfo)
         await LogMessageAsync(string.Format(global::b.a("0DEC0", 131217), store.Name));
       result = await SendTrackingNumbersAsync(store);
-      if (_showdebuginfo)
+      if (_showDebugInfo)
         await LogMessageAsync(string.Format(global::b.a("", 62951), store.Name, result));
       if (!result)
         success = false;
@@ -76,13 +76,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services {
   {
     ebaySettings.LastUpdated = utcNow;
     await _settingService.SaveSettingAsync(ebaySettings, setting => setting.LastUpdated, 0, true);
-    if (_showdebuginfo)
+    if (_showDebugInfo)
       await LogMessageAsync(string.Format(global::b.a("0DEC0", 128624), ebaySettings.LastUpdated));
   }
 }
 
         private async Task LogMessageAsync(string message) {
-  if (!_showdebuginfo)
+  if (!_showDebugInfo)
     return;
   await WriteDebugLogAsync(message);
 }

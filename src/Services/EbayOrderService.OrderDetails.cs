@@ -112,7 +112,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 					}
 				}
 
-				if (_showdebuginfo)
+				if (_showDebugInfo)
 				{
 					var addressLog = new StringBuilder();
 					addressLog.AppendLine(global::b.a("", 60316));
@@ -186,7 +186,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				await _addressService.InsertAddressAsync(address);
 				placeOrderContainer.BillingAddress = address;
 				placeOrderContainer.ShippingAddress = address;
-				if (_showdebuginfo)
+				if (_showDebugInfo)
 				{
 					await WriteDebugLogAsync(global::b.a("", 57669));
 				}
@@ -195,7 +195,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			placeOrderContainer.CheckoutAttributesXml = string.Empty;
 			placeOrderContainer.CheckoutAttributeDescription = string.Empty;
 			placeOrderContainer.OrderItems = processeBayRequest.eBayOrder.TransactionArray.ToArray();
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				var itemsLog = new StringBuilder();
 				itemsLog.AppendLine(string.Format(global::b.a("", 60505), processeBayRequest.eBayOrderId));
@@ -260,7 +260,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
 			GetEbayOrderStatus(processeBayRequest.eBayOrder, out var orderStatus, out var paymentStatus, out var shippingStatus);
 			placeOrderContainer.ShippingStatus = shippingStatus;
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				await WriteDebugLogAsync(global::b.a("", 58145));
 			}
@@ -271,7 +271,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			{
 				shippingTax = (decimal)processeBayRequest.eBayOrder.ShippingDetails.SalesTax.SalesTaxAmount.Value;
 			}
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				await WriteDebugLogAsync(global::b.a("", 60404));
 			}
@@ -281,7 +281,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			{
 				shippingTotal = (decimal)selectedShippingService.ShippingServiceCost.Value;
 			}
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				await WriteDebugLogAsync(global::b.a("", 58975));
 			}
@@ -292,7 +292,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			}
 			placeOrderContainer.OrderShippingTotalInclTax = shippingTotal;
 			placeOrderContainer.OrderShippingTotalExclTax = shippingTotal - shippingTax;
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				await WriteDebugLogAsync(global::b.a("", 62105));
 			}
@@ -307,7 +307,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			}
 
 			placeOrderContainer.TaxRates = "";
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				await WriteDebugLogAsync(global::b.a("", 58512));
 			}
@@ -330,7 +330,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				processeBayRequest.OrderTotal = placeOrderContainer.OrderTotal;
 			}
 
-			if (_showdebuginfo)
+			if (_showDebugInfo)
 			{
 				await WriteDebugLogAsync(global::b.a("", 62771));
 			}

@@ -79,14 +79,14 @@ public partial class EbayOrderService : IEbayOrderService
         if (days < 0 || days > 80)
             setting.LastUpdated = dt;
 
-        if (_showdebuginfo)
+        if (_showDebugInfo)
             await WriteDebugLogAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
 
         var shipments = await _shipmentService.GetShipmentsByIdsAsync(ebayshipmentids);
 
         if (!shipments.Any())
         {
-            if (_showdebuginfo)
+            if (_showDebugInfo)
                 await WriteDebugLogAsync("shipments is null");
 
             //Getting an list of where status `at Ebay` is already shipped, then delete.
@@ -129,13 +129,13 @@ public partial class EbayOrderService : IEbayOrderService
 
                 if (string.IsNullOrWhiteSpace(ebayOrderId))
                 {
-                    if (_showdebuginfo)
+                    if (_showDebugInfo)
                         await WriteDebugLogAsync($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
 
                     continue;
                 }
 
-                if (_showdebuginfo)
+                if (_showDebugInfo)
                     await WriteDebugLogAsync($"cnUserName:{s.Id}");
 
                 trackingNumber = s.TrackingNumber;
@@ -178,14 +178,14 @@ public partial class EbayOrderService : IEbayOrderService
                 request.Shipment.ShippingCarrierUsed = carrierUsed;
                 request.Shipment.ShippedTime = s.ShippedDateUtc ?? DateTime.UtcNow;
 
-                if (_showdebuginfo)
+                if (_showDebugInfo)
                     await WriteDebugLogAsync($"shipment id:{s.Id}");
                 
                 var (response, error) = await eBayHelper.CompleteSaleAsync(setting, request);
 
                 if (response != null)
                 {
-                    if (_showdebuginfo)
+                    if (_showDebugInfo)
                         await WriteDebugLogAsync(
                             $"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
 
@@ -201,7 +201,7 @@ public partial class EbayOrderService : IEbayOrderService
                 {
                     unsentShipmentIds.Add(s.Id);
 
-                    if (_showdebuginfo)
+                    if (_showDebugInfo)
                         await WriteDebugLogAsync($"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
                     await _nopLogger.ErrorAsync($"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
@@ -248,7 +248,7 @@ public partial class EbayOrderService : IEbayOrderService
         {
             await _nopLogger.ErrorAsync($"Shipping update failed, cnUserName:{ebayOrderId},TrackingNumber:{trackingNumber}", exception);
 
-            if (_showdebuginfo)
+            if (_showDebugInfo)
                 await WriteDebugLogAsync($"Loop failed,{exception.Message},cnUserName:{ebayOrderId},TrackingNumber:{trackingNumber}");
 
             return false;

@@ -76,7 +76,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
        
 
-        private bool _showdebuginfo = false;
+        private bool _showDebugInfo = false;
 
         private const string ShippingEasyAttributeKey = "ShippingEasy.Queue";
         private const int BlockPiiOlderThanDays = 7;
@@ -149,9 +149,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             else
                 _isPayPalStandardAvailable = false;
 
-            _showdebuginfo = eBaySettings.showDebugInfo;
+            _showDebugInfo = eBaySettings.showDebugInfo;
 
-            _debugLogger = new ZENDATRALogger(_showdebuginfo);
+            _debugLogger = new ZENDATRALogger(_showDebugInfo);
         }
 
 
