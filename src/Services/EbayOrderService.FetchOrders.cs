@@ -9,7 +9,7 @@ using MelveVo.Plugin.Misc.eBayConnector.Core;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Services {
     public partial class EbayOrderService : IEbayOrderService {
-        public async Task<(IList<OrderType> eBayTransactions, bool reachedLimit)> GetOrdersFromEbayAsync(eBaySettings ebaySettings) {
+        public async Task<(IList<OrderType> eBayOrders, bool failed)> GetOrdersFromEbayAsync(eBaySettings ebaySettings) {
   if (_showDebugInfo)
     await LogMessageAsync(nameof (GetOrdersFromEbayAsync));
   List<OrderType> orders = new List<OrderType>();

@@ -34,7 +34,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
         /// </summary>
         /// <param name="orderItem"></param>
         /// <returns></returns>
-        public async System.Threading.Tasks.Task<(Product prod, ProductAttributeCombination ProdAttrComb)> RetrieveProductAsync(TransactionType orderItem, eBaySettings ebaySettings)
+        public async Task<(Product product, ProductAttributeCombination combination)> RetrieveProductAsync(TransactionType orderItem, eBaySettings ebaySettings)
         {
             if (orderItem == null)
                 return (null, null);

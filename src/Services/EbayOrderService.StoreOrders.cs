@@ -58,14 +58,14 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             try
             {
                 var orders = await GetOrdersFromEbayAsync(setting);
-                if (orders.reachedLimit)
+                if (orders.failed)
                 {
                     await _nopLogger.InformationAsync("Error limit for eBay ");
                     await _nopLogger.WarningAsync("Error limit for eBay ", null, null);
                     return false;
                 }
-                var knownOrders = await ResolveOrdersByEbayIdsAsync(orders.eBayTransactions.Select(o => o.OrderID).ToList());
-                foreach (var eBayOrderDetails in orders.eBayTransactions)
+                var knownOrders = await ResolveOrdersByEbayIdsAsync(orders.eBayOrders.Select(o => o.OrderID).ToList());
+                foreach (var eBayOrderDetails in orders.eBayOrders)
                 {
                     if (eBayOrderDetails.OrderStatus != OrderStatusCodeType.Completed && !knownOrders.ContainsKey(eBayOrderDetails.OrderID))
                         continue;

@@ -27,15 +27,15 @@ public partial class EbayOrderService : IEbayOrderService
 {
     #region Utils
 
-    private bool IsEnabled(eBaySettings s)
+    private bool IsEnabled(eBaySettings settings)
     {
-        if (s == null)
+        if (settings == null)
             return false;
 
-        if (!s.ImportOrders)
+        if (!settings.ImportOrders)
             return false;
 
-        if (string.IsNullOrWhiteSpace(s.eBayToken))
+        if (string.IsNullOrWhiteSpace(settings.eBayToken))
             return false;
 
         return true;
@@ -72,12 +72,12 @@ public partial class EbayOrderService : IEbayOrderService
         var ebayshipmentids = ebayshipments.Select(s => s.ShipmentId).ToArray();
 
         //Reset ...
-        var dt = DateTime.UtcNow;
+        var utcNow = DateTime.UtcNow;
 
         //If different just more than two months then reset just to prevent date off some how 
-        var days = (dt - setting.LastUpdated).Days;
+        var days = (utcNow - setting.LastUpdated).Days;
         if (days < 0 || days > 80)
-            setting.LastUpdated = dt;
+            setting.LastUpdated = utcNow;
 
         if (_showDebugInfo)
             await WriteDebugLogAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");

@@ -250,8 +250,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             });
 
             var customerRoles = await _customerService.GetAllCustomerRolesAsync();
-            var registerRole = customerRoles.FirstOrDefault(cr => cr.SystemName == NopCustomerDefaults.GuestsRoleName);
-            await _customerService.AddCustomerRoleMappingAsync(new CustomerCustomerRoleMapping { CustomerId = customer.Id, CustomerRoleId = registerRole.Id });
+            var guestRole = customerRoles.FirstOrDefault(cr => cr.SystemName == NopCustomerDefaults.GuestsRoleName);
+            await _customerService.AddCustomerRoleMappingAsync(new CustomerCustomerRoleMapping { CustomerId = customer.Id, CustomerRoleId = guestRole.Id });
 
             return customer;
         }
