@@ -28,7 +28,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 			Currency orderCurrency = null;
 			if (processeBayRequest.eBayOrder.AdjustmentAmount != null)
 			{
-				orderCurrency = await _currencyService.GetCurrencyByCodeAsync(((Enum)processeBayRequest.eBayOrder.AdjustmentAmount.currencyID).ToString(global::b.a("", 59492)));
+				orderCurrency = await _currencyService.GetCurrencyByCodeAsync(processeBayRequest.eBayOrder.AdjustmentAmount.currencyID.ToString(global::b.a("", 59492)));
 			}
 			if (orderCurrency == null)
 			{
@@ -84,7 +84,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				Country country = null;
 				if (shippingAddress.CountrySpecified)
 				{
-					country = await _countryService.GetCountryByTwoLetterIsoCodeAsync(((Enum)shippingAddress.Country).ToString(global::b.a("", 59492)));
+					country = await _countryService.GetCountryByTwoLetterIsoCodeAsync(shippingAddress.Country.ToString(global::b.a("", 59492)));
 				}
 				if (country == null)
 				{
@@ -123,7 +123,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 					addressLog.AppendLine(string.Format(global::b.a("", 62146), shippingAddress.Street1));
 					addressLog.AppendLine(string.Format(global::b.a("", 61984), shippingAddress.Street2));
 					addressLog.AppendLine(string.Format(global::b.a("", 62319), shippingAddress.CityName));
-					addressLog.AppendLine(string.Format(global::b.a("", 61523), ((Enum)shippingAddress.Country).ToString(global::b.a("", 59492))));
+					addressLog.AppendLine(string.Format(global::b.a("", 61523), shippingAddress.Country.ToString(global::b.a("", 59492))));
 					addressLog.AppendLine(string.Format(global::b.a("", 62083), shippingAddress.CountryName));
 					addressLog.AppendLine(string.Format(global::b.a("", 60637), shippingAddress.Phone));
 					addressLog.AppendLine(string.Format(global::b.a("", 60130), shippingAddress.PostalCode));
@@ -202,11 +202,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				foreach (TransactionType item in placeOrderContainer.OrderItems)
 				{
 					itemsLog.AppendLine(string.Format(global::b.a("", 58882), item.Item.ItemID, item.Item.SKU, item.Variation?.SKU, item.Item.Title));
-					itemsLog.AppendLine(string.Format(global::b.a("", 63399), item.QuantityPurchased, item.TransactionPrice.Value, ((Enum)item.TransactionPrice.currencyID).ToString(global::b.a("", 59492))));
+					itemsLog.AppendLine(string.Format(global::b.a("", 63399), item.QuantityPurchased, item.TransactionPrice.Value, item.TransactionPrice.currencyID.ToString(global::b.a("", 59492))));
 					if (item.Taxes != null)
 					{
 						var totalTaxAmount = item.Taxes?.TotalTaxAmount;
-						itemsLog.AppendLine(string.Format(global::b.a("", 59899), totalTaxAmount?.Value, totalTaxAmount == null ? null : ((Enum)totalTaxAmount.currencyID).ToString(global::b.a("", 59492))));
+						itemsLog.AppendLine(string.Format(global::b.a("", 59899), totalTaxAmount?.Value, totalTaxAmount == null ? null : totalTaxAmount.currencyID.ToString(global::b.a("", 59492))));
 					}
 					else
 					{

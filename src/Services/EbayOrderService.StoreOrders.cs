@@ -168,7 +168,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
                         if (setting.showDebugInfo)
                         {
-                            await _nopLogger.InformationAsync(string.Format("Fetching Payment Info from eBay"));
+                            await _nopLogger.InformationAsync("Fetching Payment Info from eBay");
                         }
                     }
                     Customer? customer = null;
@@ -365,7 +365,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         //Import Order From eBay to local database
                         if (setting.showDebugInfo)
                         {
-                            await _nopLogger.InformationAsync(string.Format("Processing items"));
+                            await _nopLogger.InformationAsync("Processing items");
                         }
                         foreach (var item in data.OrderItems)
                         {
