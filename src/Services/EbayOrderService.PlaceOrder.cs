@@ -136,11 +136,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
                 #region Addresses
                 //customer addresses
-                Country countryByThreeLetterIsoCodeCode = _countryService.GetCountryByThreeLetterIsoCodeAsync(processeBayRequest.Model.BuyerCustomerInfo.Address.Country).Result;
+                Country countryByThreeLetterIsoCode = _countryService.GetCountryByThreeLetterIsoCodeAsync(processeBayRequest.Model.BuyerCustomerInfo.Address.Country).Result;
                 // The state is looked up only when the three-letter country code matched, since
                 // the abbreviation is resolved within that country.
-                StateProvince stateProvinceByAbbreviationAndCountryId = countryByThreeLetterIsoCodeCode == null ? null
-                : _stateProvinceService.GetStateProvinceByAbbreviationAsync(processeBayRequest.Model.BuyerCustomerInfo.Address.State, countryByThreeLetterIsoCodeCode.Id).Result;
+                StateProvince stateProvinceByAbbreviationAndCountryId = countryByThreeLetterIsoCode == null ? null
+                : _stateProvinceService.GetStateProvinceByAbbreviationAsync(processeBayRequest.Model.BuyerCustomerInfo.Address.State, countryByThreeLetterIsoCode.Id).Result;
 
                 Address address = new Address
                 {
@@ -148,7 +148,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     Address2 = processeBayRequest.Model.BuyerCustomerInfo.Address.Address2,
                     City = processeBayRequest.Model.BuyerCustomerInfo.Address.City,
                     Company = customer.Company,
-                    CountryId = countryByThreeLetterIsoCodeCode?.Id,
+                    CountryId = countryByThreeLetterIsoCode?.Id,
                     CreatedOnUtc = DateTime.UtcNow,
                     Email = processeBayRequest.Model.BuyerCustomerInfo.PrimaryEmail,
                     PhoneNumber = processeBayRequest.Model.BuyerCustomerInfo.Phone,
@@ -250,11 +250,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
                 #region Order Shipping
                 decimal orderShippingTotalInclTax = 0;
-                foreach (var shippingMath in processeBayRequest.Model.ShippingMethod)
+                foreach (var shippingMethod in processeBayRequest.Model.ShippingMethod)
                 {
                     // Shipping rates of all methods are summed as text-parsed prices in their raw
                     // currency.
-                    orderShippingTotalInclTax += shippingMath.ShippingRate.ConvertPriceToDecimal();
+                    orderShippingTotalInclTax += shippingMethod.ShippingRate.ConvertPriceToDecimal();
                 }
 
                 decimal orderShippingTotalExclTax = orderShippingTotalInclTax;

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Nop.Core;
 using Nop.Core.Domain.Customers;
 using Nop.Core.Domain.Orders;
+using Nop.Services.Customers;
 
 namespace MelveVo.Plugin.Misc.eBayConnector.Services
 {
@@ -111,7 +112,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                     break;
 
                 case PasswordFormat.Hashed:
-                    var saltKey = _encryptionService.CreateSaltKey(5);
+                    var saltKey = _encryptionService.CreateSaltKey(NopCustomerServicesDefaults.PasswordSaltKeySize);
                     customerPassword.PasswordSalt = saltKey;
                     customerPassword.Password = _encryptionService.CreatePasswordHash(password, saltKey, _customerSettings.HashedPasswordFormat);
                     break;
