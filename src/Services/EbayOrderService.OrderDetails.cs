@@ -99,16 +99,16 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 				StateProvince stateProvince = null;
 				if (country != null && !string.IsNullOrWhiteSpace(shippingAddress.StateOrProvince))
 				{
-					var aStateOrRegion = shippingAddress.StateOrProvince;
+					var stateOrProvince = shippingAddress.StateOrProvince;
 					var stateProvinces = await _stateProvinceService.GetStateProvincesByCountryIdAsync(country.Id, 0, true);
-					stateProvince = stateProvinces.FirstOrDefault(s => string.Equals(s.Abbreviation, aStateOrRegion, StringComparison.OrdinalIgnoreCase));
+					stateProvince = stateProvinces.FirstOrDefault(s => string.Equals(s.Abbreviation, stateOrProvince, StringComparison.OrdinalIgnoreCase));
 					if (stateProvince == null)
 					{
-						stateProvince = stateProvinces.FirstOrDefault(s => string.Equals(s.Name, aStateOrRegion, StringComparison.OrdinalIgnoreCase));
+						stateProvince = stateProvinces.FirstOrDefault(s => string.Equals(s.Name, stateOrProvince, StringComparison.OrdinalIgnoreCase));
 					}
 					if (stateProvince == null)
 					{
-						city = string.Format(global::b.a("", 60785), city, aStateOrRegion);
+						city = string.Format(global::b.a("", 60785), city, stateOrProvince);
 					}
 				}
 

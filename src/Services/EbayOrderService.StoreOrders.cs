@@ -47,9 +47,9 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             //The LastUpdated must be a date that happened no more than 90 days ago.
             //Currently set to 80 just to be safe.
             var nowUtc = DateTime.UtcNow;
-            var daysdifference = (nowUtc - setting.LastUpdated).Days;
-            if (daysdifference < 0 || daysdifference > 80)
-                setting.LastUpdated = daysdifference < 0 ? nowUtc : nowUtc.AddDays(-80);
+            var daysDifference = (nowUtc - setting.LastUpdated).Days;
+            if (daysDifference < 0 || daysDifference > 80)
+                setting.LastUpdated = daysDifference < 0 ? nowUtc : nowUtc.AddDays(-80);
 
             if (setting.showDebugInfo)
                 await _nopLogger.InformationAsync($"eBay Store: {store.Id} Last Updated: {setting.LastUpdated}");
@@ -378,15 +378,15 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                             if (product != null)
                             {
 
-                                decimal originalProductCost = default(decimal), totalPrice = default(decimal), UnitPriceInclTax = default(decimal), 
-                                    UnitPriceExclTax = default(decimal), priceInclTax = default(decimal), priceExclTax = default(decimal), discountAmountInclTax= default,
+                                decimal originalProductCost = default(decimal), totalPrice = default(decimal), unitPriceInclTax = default(decimal), 
+                                    unitPriceExclTax = default(decimal), priceInclTax = default(decimal), priceExclTax = default(decimal), discountAmountInclTax= default,
                                     discountAmountExclTax = default(decimal);
 
                                 originalProductCost = (decimal)item.TransactionPrice.Value;
                                 totalPrice = await _priceCalculationService.RoundPriceAsync(item.QuantityPurchased * originalProductCost);
 
-                                UnitPriceInclTax = originalProductCost;
-                                UnitPriceExclTax = GetPriceExcludingTax(originalProductCost, data.TaxPercent);
+                                unitPriceInclTax = originalProductCost;
+                                unitPriceExclTax = GetPriceExcludingTax(originalProductCost, data.TaxPercent);
                                 priceInclTax = totalPrice;
                                 priceExclTax = GetPriceExcludingTax(totalPrice, data.TaxPercent);
                                 var itemWeight = product.Weight;
@@ -402,8 +402,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                 if (setting.ConvertToPrimaryStoreCurrency)
                                 {
                                     //convert to the primary nop store's currency ...
-                                    UnitPriceInclTax = await _priceCalculationService.RoundPriceAsync(UnitPriceInclTax / data.CurrencyCrossRate);
-                                    UnitPriceExclTax = await _priceCalculationService.RoundPriceAsync(UnitPriceExclTax / data.CurrencyCrossRate);
+                                    unitPriceInclTax = await _priceCalculationService.RoundPriceAsync(unitPriceInclTax / data.CurrencyCrossRate);
+                                    unitPriceExclTax = await _priceCalculationService.RoundPriceAsync(unitPriceExclTax / data.CurrencyCrossRate);
                                     priceInclTax = await _priceCalculationService.RoundPriceAsync(priceInclTax / data.CurrencyCrossRate);
                                     priceExclTax = await _priceCalculationService.RoundPriceAsync(priceExclTax / data.CurrencyCrossRate);
                                     originalProductCost = await _priceCalculationService.RoundPriceAsync(originalProductCost / data.CurrencyCrossRate);
@@ -414,8 +414,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                                     OrderItemGuid = Guid.NewGuid(),
                                     OrderId = newOrder.Id,
                                     ProductId = product.Id,
-                                    UnitPriceInclTax = UnitPriceInclTax,
-                                    UnitPriceExclTax = UnitPriceExclTax,
+                                    UnitPriceInclTax = unitPriceInclTax,
+                                    UnitPriceExclTax = unitPriceExclTax,
                                     PriceInclTax = priceInclTax,
                                     PriceExclTax = priceExclTax,
                                     OriginalProductCost = originalProductCost,

@@ -445,10 +445,10 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             int? stateProvinceId = null;
             if (country != null && processeBayRequest.eBayOrder.ShippingAddress.StateOrProvince != null)
             {
-                var aStateOrRegion = processeBayRequest.eBayOrder.ShippingAddress.StateOrProvince;
+                var stateOrProvince = processeBayRequest.eBayOrder.ShippingAddress.StateOrProvince;
                 var stateProvinces = await _stateProvinceService.GetStateProvincesByCountryIdAsync(country.Id);
-                stateProvinceId = (stateProvinces.FirstOrDefault(s => (s.Abbreviation ?? "").Equals(aStateOrRegion, StringComparison.InvariantCultureIgnoreCase))
-                    ?? stateProvinces.FirstOrDefault(s => (s.Name ?? "").Equals(aStateOrRegion, StringComparison.InvariantCultureIgnoreCase)))?.Id;
+                stateProvinceId = (stateProvinces.FirstOrDefault(s => (s.Abbreviation ?? "").Equals(stateOrProvince, StringComparison.InvariantCultureIgnoreCase))
+                    ?? stateProvinces.FirstOrDefault(s => (s.Name ?? "").Equals(stateOrProvince, StringComparison.InvariantCultureIgnoreCase)))?.Id;
             }
 
             var address = new Address()
