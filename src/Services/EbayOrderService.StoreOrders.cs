@@ -247,10 +247,8 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         allPrepared = false;
                         continue;
                     }
-                    var createdDate = DateTime.UtcNow;
-                    createdDate = eBayOrderDetails.CreatedTime.ToUniversalTime();
-                    var paidDate = DateTime.UtcNow;
-                    paidDate = eBayOrderDetails.PaidTime.ToUniversalTime();
+                    var createdDate = eBayOrderDetails.CreatedTime.ToUniversalTime();
+                    var paidDate = eBayOrderDetails.PaidTime.ToUniversalTime();
 
                     #region add the Order
                     var newOrder = new Order

@@ -63,13 +63,13 @@ public partial class EbayOrderService : IEbayOrderService
             return true;
 
         //Get list shipment Ids
-        var ebayshipments = await _ebayConnectorService.GetEBayShipmentsAsync();
+        var ebayShipments = await _ebayConnectorService.GetEBayShipmentsAsync();
 
-        if (!ebayshipments.Any())
+        if (!ebayShipments.Any())
             return true;
 
         //Convert it to array
-        var ebayshipmentids = ebayshipments.Select(s => s.ShipmentId).ToArray();
+        var ebayShipmentIds = ebayShipments.Select(s => s.ShipmentId).ToArray();
 
         //Reset ...
         var utcNow = DateTime.UtcNow;
@@ -80,9 +80,9 @@ public partial class EbayOrderService : IEbayOrderService
             setting.LastUpdated = utcNow;
 
         if (_showDebugInfo)
-            await WriteDebugLogAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayshipmentids)}");
+            await WriteDebugLogAsync($"Store: {store.Id},Setting: {setting.LastUpdated},mapEBayShipmentID{string.Join(',',ebayShipmentIds)}");
 
-        var shipments = await _shipmentService.GetShipmentsByIdsAsync(ebayshipmentids);
+        var shipments = await _shipmentService.GetShipmentsByIdsAsync(ebayShipmentIds);
 
         if (!shipments.Any())
         {
@@ -90,7 +90,7 @@ public partial class EbayOrderService : IEbayOrderService
                 await WriteDebugLogAsync("shipments is null");
 
             //Getting an list of where status `at Ebay` is already shipped, then delete.
-            foreach (var eBayShipment in ebayshipments)
+            foreach (var eBayShipment in ebayShipments)
                 await _ebayConnectorService.DeleteEBayShipmentAsync(eBayShipment);
 
             return true;
@@ -217,7 +217,7 @@ public partial class EbayOrderService : IEbayOrderService
             }
 
             //Getting an list of where status `at Ebay` is already shipped, then delete.
-            foreach (var eBayShipment in ebayshipments)
+            foreach (var eBayShipment in ebayShipments)
             {
                 //later than 10 days, remove it.
 
