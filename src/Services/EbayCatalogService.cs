@@ -238,13 +238,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             return await _staticCacheManager.GetAsync(cacheKey, async () =>
             {
                 var settings = await _settingService.LoadSettingAsync<eBaySettings>(storeId);
-                var (getCategories, error) = await eBayHelper.GetCategoriesAsync(settings, parentCategoryId, categorylevel);
+                var (response, error) = await eBayHelper.GetCategoriesAsync(settings, parentCategoryId, categorylevel);
                 if(!string.IsNullOrWhiteSpace(error)){
                     await _logger.ErrorAsync($"GetTaxonomyCategoriesAsync Exception: {error}");
                 }
 
                 //we filter all categories to categories of specified level
-                return FilteringTaxonomyCategories(parentCategoryId, categorylevel, getCategories.CategoryArray);
+                return FilteringTaxonomyCategories(parentCategoryId, categorylevel, response.CategoryArray);
             });
         }
 
@@ -258,13 +258,13 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             return await _staticCacheManager.GetAsync(cacheKey, async () =>
             {
                 var settings = await _settingService.LoadSettingAsync<eBaySettings>(storeId);
-                var (getCategories, error) = await eBayHelper.GetStoreRequestAsync(settings, 0, 0);
+                var (response, error) = await eBayHelper.GetStoreRequestAsync(settings, 0, 0);
                 if (!string.IsNullOrWhiteSpace(error))
                 {
                     await _logger.ErrorAsync($"GetStoreCategoriesAsync Exception: {error}");
                 }
 
-                return FilteringCustomCategories(getCategories.Store.CustomCategories);
+                return FilteringCustomCategories(response.Store.CustomCategories);
             });
         }
 

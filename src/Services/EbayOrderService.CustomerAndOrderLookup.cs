@@ -67,7 +67,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             var randomPassword = CommonHelper.GenerateRandomDigitCode(6);
 
-            var pass = new CustomerPassword
+            var customerPassword = new CustomerPassword
             {
                 CustomerId = customer.Id,
                 PasswordFormat = _customerSettings.DefaultPasswordFormat,
@@ -77,21 +77,21 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             switch (_customerSettings.DefaultPasswordFormat)
             {
                 case PasswordFormat.Clear:
-                    pass.Password = randomPassword;
+                    customerPassword.Password = randomPassword;
                     break;
                 case PasswordFormat.Encrypted:
-                    pass.Password = _encryptionService.EncryptText(randomPassword);
+                    customerPassword.Password = _encryptionService.EncryptText(randomPassword);
                     break;
                 case PasswordFormat.Hashed:
                     {
                         var saltKey = _encryptionService.CreateSaltKey(NopCustomerServicesDefaults.PasswordSaltKeySize);
-                        pass.PasswordSalt = saltKey;
-                        pass.Password = _encryptionService.CreatePasswordHash(randomPassword, saltKey, _customerSettings.HashedPasswordFormat);
+                        customerPassword.PasswordSalt = saltKey;
+                        customerPassword.Password = _encryptionService.CreatePasswordHash(randomPassword, saltKey, _customerSettings.HashedPasswordFormat);
                     }
                     break;
             }
 
-            await _customerService.InsertCustomerPasswordAsync(pass);
+            await _customerService.InsertCustomerPasswordAsync(customerPassword);
 
             var registeredRole = await _customerService.GetCustomerRoleBySystemNameAsync(NopCustomerDefaults.RegisteredRoleName);
             if (registeredRole == null)

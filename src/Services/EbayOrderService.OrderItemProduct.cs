@@ -42,7 +42,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 return (null, null);
 
             // setup default data
-            string UPC = "";
+            string gtin = "";
             string SKU = "";
             string VariationSKU = "";
             string MPN = "";
@@ -57,11 +57,11 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             if (orderItem.Item.ProductListingDetails != null)
             {
                 if (!string.IsNullOrWhiteSpace(orderItem.Item.ProductListingDetails.UPC))
-                    UPC = orderItem.Item.ProductListingDetails.UPC.Trim();
+                    gtin = orderItem.Item.ProductListingDetails.UPC.Trim();
                 if (!string.IsNullOrWhiteSpace(orderItem.Item.ProductListingDetails.EAN))
-                    UPC = orderItem.Item.ProductListingDetails.EAN.Trim();
+                    gtin = orderItem.Item.ProductListingDetails.EAN.Trim();
                 if (!string.IsNullOrWhiteSpace(orderItem.Item.ProductListingDetails.ISBN))
-                    UPC = orderItem.Item.ProductListingDetails.ISBN.Trim();
+                    gtin = orderItem.Item.ProductListingDetails.ISBN.Trim();
                 if (orderItem.Item.ProductListingDetails.BrandMPN != null)
                 {
                     if (!string.IsNullOrWhiteSpace(orderItem.Item.ProductListingDetails.BrandMPN.MPN))
@@ -73,7 +73,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
 
             // verbose logging
             if (ebaySettings.showDebugInfo)
-                await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Item Listing - SKU={SKU}; ItemID={orderItem.Item.ItemID}; UPC={UPC}; MPN={MPN}; Brand={brand}; Title={title}; variationSKU={VariationSKU}");
+                await _nopLogger.InformationAsync($"eBay Order ItemID {orderItem.Item.ItemID}: Item Listing - SKU={SKU}; ItemID={orderItem.Item.ItemID}; UPC={gtin}; MPN={MPN}; Brand={brand}; Title={title}; variationSKU={VariationSKU}");
 
             // By eBayItemId
             if (ebaySettings.showDebugInfo)
@@ -86,7 +86,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 return (productByItemId, null);
             }
 
-            if (!string.IsNullOrWhiteSpace(SKU) || !string.IsNullOrWhiteSpace(VariationSKU) || !string.IsNullOrWhiteSpace(MPN) || !string.IsNullOrWhiteSpace(UPC))
+            if (!string.IsNullOrWhiteSpace(SKU) || !string.IsNullOrWhiteSpace(VariationSKU) || !string.IsNullOrWhiteSpace(MPN) || !string.IsNullOrWhiteSpace(gtin))
             {
                 ProductKey mode = ebaySettings.ProductKey;
 
@@ -195,25 +195,25 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                         break;
                     case ProductKey.Gtin:
                         // check the main sku if it independant - from the eBay listing
-                        if (!string.IsNullOrWhiteSpace(UPC))
+                        if (!string.IsNullOrWhiteSpace(gtin))
                         {
                             // first check the product
-                            Product prodUpc = await _productService.GetProductByGtinAsync(UPC);
+                            Product prodUpc = await _productService.GetProductByGtinAsync(gtin);
                             if (prodUpc != null && await prodUpc.CheckProductForEbayAsync())
                             {
-                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by UPC/GTIN {UPC}; ProductID={prodUpc.Id}");
+                                await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by UPC/GTIN {gtin}; ProductID={prodUpc.Id}");
                                 return (prodUpc, null);    // found it
                             }
                             else
                             {
                                 // variations next
-                                ProductAttributeCombination pacUpc = await _productAttributeService.GetProductAttributeCombinationByGtinAsync(UPC);
+                                ProductAttributeCombination pacUpc = await _productAttributeService.GetProductAttributeCombinationByGtinAsync(gtin);
                                 if (pacUpc != null)
                                 {   // found the variation, so get the products
                                     Product thisPacProduct = await _productService.GetProductByIdAsync(pacUpc.ProductId);
                                     if (thisPacProduct != null && await thisPacProduct.CheckProductForEbayAsync())
                                     {
-                                        await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by attribute UPC/GTIN {UPC}; ProductID={thisPacProduct.Id}");
+                                        await _nopLogger.InformationAsync($"eBay Order: Found nopCommerce product by attribute UPC/GTIN {gtin}; ProductID={thisPacProduct.Id}");
                                         return (thisPacProduct, pacUpc);    // found it
                                     }
                                 }
@@ -246,7 +246,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             }
 
             await _nopLogger.InformationAsync(string.Format("eBay Order: Creating New Product SKU={0}; ePID={1}; Price={2}; UPC={3}; MPN={4}; Brand={5}; Title={6}; ProdType=Downloadable; ProdStatus=Virtual; Desc?",
-                new object[] { SKU, ePID, newProdPrice, UPC, MPN, brand, title })
+                new object[] { SKU, ePID, newProdPrice, gtin, MPN, brand, title })
                 );
 
             Product prod = new Product
@@ -259,7 +259,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
                 ProductType = ProductType.SimpleProduct, // Simple
                 LowStockActivity = LowStockActivity.Nothing, // reset product stock
                 ManageInventoryMethod = ManageInventoryMethod.DontManageStock,
-                Gtin = UPC ?? "",
+                Gtin = gtin ?? "",
                 ManufacturerPartNumber = MPN ?? "",
                 CreatedOnUtc = DateTime.UtcNow,
                 UpdatedOnUtc = DateTime.UtcNow,
