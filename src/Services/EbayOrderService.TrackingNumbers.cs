@@ -106,17 +106,17 @@ public partial class EbayOrderService : IEbayOrderService
 
         try
         {
-            foreach (var s in shipments)
+            foreach (var shipment in shipments)
             {
-                if (!s.ShippedDateUtc.HasValue || string.IsNullOrWhiteSpace(s.TrackingNumber))
+                if (!shipment.ShippedDateUtc.HasValue || string.IsNullOrWhiteSpace(shipment.TrackingNumber))
                     continue;
 
-                var order = await _orderService.GetOrderByIdAsync(s.OrderId);
+                var order = await _orderService.GetOrderByIdAsync(shipment.OrderId);
 
                 if (order == null || order.StoreId != store.Id)
                 {
                     if (order != null)
-                        unsentShipmentIds.Add(s.Id);
+                        unsentShipmentIds.Add(shipment.Id);
                     continue;
                 }
 
@@ -130,15 +130,15 @@ public partial class EbayOrderService : IEbayOrderService
                 if (string.IsNullOrWhiteSpace(ebayOrderId))
                 {
                     if (_showDebugInfo)
-                        await WriteDebugLogAsync($"cnUserName is empty of shipment id:{s.Id}, orderId:{s.OrderId}");
+                        await WriteDebugLogAsync($"cnUserName is empty of shipment id:{shipment.Id}, orderId:{shipment.OrderId}");
 
                     continue;
                 }
 
                 if (_showDebugInfo)
-                    await WriteDebugLogAsync($"cnUserName:{s.Id}");
+                    await WriteDebugLogAsync($"cnUserName:{shipment.Id}");
 
-                trackingNumber = s.TrackingNumber;
+                trackingNumber = shipment.TrackingNumber;
 
                 var request = new CompleteSaleRequestType
                 {
@@ -173,13 +173,13 @@ public partial class EbayOrderService : IEbayOrderService
 
                 #endregion
 
-                request.Shipment.ShipmentTrackingNumber = s.TrackingNumber;
+                request.Shipment.ShipmentTrackingNumber = shipment.TrackingNumber;
 
                 request.Shipment.ShippingCarrierUsed = carrierUsed;
-                request.Shipment.ShippedTime = s.ShippedDateUtc ?? DateTime.UtcNow;
+                request.Shipment.ShippedTime = shipment.ShippedDateUtc ?? DateTime.UtcNow;
 
                 if (_showDebugInfo)
-                    await WriteDebugLogAsync($"shipment id:{s.Id}");
+                    await WriteDebugLogAsync($"shipment id:{shipment.Id}");
                 
                 var (response, error) = await eBayHelper.CompleteSaleAsync(setting, request);
 
@@ -187,7 +187,7 @@ public partial class EbayOrderService : IEbayOrderService
                 {
                     if (_showDebugInfo)
                         await WriteDebugLogAsync(
-                            $"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
+                            $"cnUserName:{ebayOrderId},TrackingNumber:{shipment.TrackingNumber} Shippment:{order.ShippingMethod} Updated");
 
                     await _orderService.InsertOrderNoteAsync(new OrderNote
                     {
@@ -199,12 +199,12 @@ public partial class EbayOrderService : IEbayOrderService
                 }
                 else
                 {
-                    unsentShipmentIds.Add(s.Id);
+                    unsentShipmentIds.Add(shipment.Id);
 
                     if (_showDebugInfo)
-                        await WriteDebugLogAsync($"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+                        await WriteDebugLogAsync($"cnUserName:{ebayOrderId},TrackingNumber:{shipment.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
-                    await _nopLogger.ErrorAsync($"cnUserName:{ebayOrderId},TrackingNumber:{s.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
+                    await _nopLogger.ErrorAsync($"cnUserName:{ebayOrderId},TrackingNumber:{shipment.TrackingNumber} Shippment:{order.ShippingMethod} got error:{error}");
 
                     await _orderService.InsertOrderNoteAsync(new OrderNote
                     {
