@@ -279,28 +279,28 @@ namespace MelveVo.Plugin.Misc.eBayConnector
 
             // schedule tasks
             var scheduleTaskService = EngineContext.Current.Resolve<IScheduleTaskService>();
-            var ePollTask = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Task.ePoller");
-            if (ePollTask != null)
+            var scheduleTask = await scheduleTaskService.GetTaskByTypeAsync("MelveVo.Plugin.Misc.eBayConnector.Task.ePoller");
+            if (scheduleTask != null)
             {
-                await scheduleTaskService.DeleteTaskAsync(ePollTask);
+                await scheduleTaskService.DeleteTaskAsync(scheduleTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.importOrdersTask.Type);
-            if (ePollTask != null)
+            scheduleTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.importOrdersTask.Type);
+            if (scheduleTask != null)
             {
-                await scheduleTaskService.DeleteTaskAsync(ePollTask);
+                await scheduleTaskService.DeleteTaskAsync(scheduleTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadProductTask.Type);
-            if (ePollTask != null)
+            scheduleTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadProductTask.Type);
+            if (scheduleTask != null)
             {
-                await scheduleTaskService.DeleteTaskAsync(ePollTask);
+                await scheduleTaskService.DeleteTaskAsync(scheduleTask);
             }
 
-            ePollTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadSalesTask.Type);
-            if (ePollTask != null)
+            scheduleTask = await scheduleTaskService.GetTaskByTypeAsync(ScheduleTaskExtensions.uploadSalesTask.Type);
+            if (scheduleTask != null)
             {
-                await scheduleTaskService.DeleteTaskAsync(ePollTask);
+                await scheduleTaskService.DeleteTaskAsync(scheduleTask);
             }
 
             // remove plugs settings
