@@ -39,7 +39,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
         private readonly TestDataPlugin _keyTestMethods;
 
         private readonly bool ShowDebugInfo = false;
-        ZENDATRALogger Log;
+        ZENDATRALogger _logger;
         public EBayConnectorCategoryController(
             IEbayCategoryModelFactory eBayCategoryModelFactory,
             IEbayConnectorService eBayConnectorService,
@@ -62,7 +62,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
 
             this._keyTestMethods = new TestDataPlugin();
             ShowDebugInfo = eBaySettings.showDebugInfo;
-            Log = new ZENDATRALogger(ShowDebugInfo);
+            _logger = new ZENDATRALogger(ShowDebugInfo);
         }
 
         #region helpers   
@@ -70,7 +70,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Controllers
         {
             if (ShowDebugInfo)
             {
-                await Log.LogMessageAsync(message);
+                await _logger.LogMessageAsync(message);
             }
         }
 
