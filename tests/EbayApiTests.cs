@@ -24,7 +24,7 @@ public class EbayApiTests
             var (categories, _) = await eBayHelper.GetCategoriesAsync(Settings, 11450, 2);
             Assert.Contains(categories.CategoryArray, c => c.CategoryID == "93427" && c.CategoryLevel == 2 && c.CategoryParentID[0] == "11450");
 
-            var (store, _) = await eBayHelper.GetStoreRequestAsync(Settings);
+            var (store, _) = await eBayHelper.GetStoreAsync(Settings);
             Assert.NotEmpty(store.Store.CustomCategories);
 
             var (orders, _) = await eBayHelper.GetOrdersAsync(Settings, 1);

@@ -373,7 +373,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetCategoriesResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetCategories, xml: xml);
         }
 
-        public static async Task<(ebayGetStoreResponse response, string errors)> GetStoreRequestAsync(eBaySettings ebaySettings, int categoryParent = 0, int levelLimit = 0)
+        public static async Task<(ebayGetStoreResponse response, string errors)> GetStoreAsync(eBaySettings ebaySettings, int categoryParent = 0, int levelLimit = 0)
         {
             string xml = $"<?xml version=\"1.0\" encoding=\"utf-8\" ?>" +
                                  $"<GetStoreRequest xmlns=\"urn:ebay:apis:eBLBaseComponents\">" +
@@ -396,7 +396,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
             return await PostMethodAsync<ebayGetUserResponse>(ebaySettings: ebaySettings, eBayAPIMethod: eBayConnectorDefaults.GetUser, xml: xml);
         }
 
-        public static async Task<(ebayGetSellerListResponse response, string errors)> GetSellerListAsync(eBaySettings ebaySettings, string sku, int pageIndex, int pageSize)
+        public static async Task<(ebayGetSellerListResponse response, string errors)> GetSellerListAsync(eBaySettings ebaySettings, string sku, int pageNumber, int pageSize)
         {
             DateTime dateNow = DateTime.UtcNow;
 
@@ -406,7 +406,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Core
                                  $"<DetailLevel>ReturnAll</DetailLevel>" +
                                  $"<StartTimeFrom>{dateNow.AddDays(-30).ToString(eBayConnectorDefaults.DateFormat)}</StartTimeFrom>" +
                                  $"<StartTimeTo>{dateNow.AddDays(90).ToString(eBayConnectorDefaults.DateFormat)}</StartTimeTo>" +
-                                 $"<Pagination><EntriesPerPage>{pageSize}</EntriesPerPage><PageNumber>{pageIndex}</PageNumber></Pagination>";
+                                 $"<Pagination><EntriesPerPage>{pageSize}</EntriesPerPage><PageNumber>{pageNumber}</PageNumber></Pagination>";
 
 
             if (!string.IsNullOrWhiteSpace(sku))

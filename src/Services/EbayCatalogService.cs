@@ -258,7 +258,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             return await _staticCacheManager.GetAsync(cacheKey, async () =>
             {
                 var settings = await _settingService.LoadSettingAsync<eBaySettings>(storeId);
-                var (getCategories, error) = await eBayHelper.GetStoreRequestAsync(settings, 0, 0);
+                var (getCategories, error) = await eBayHelper.GetStoreAsync(settings, 0, 0);
                 if (!string.IsNullOrWhiteSpace(error))
                 {
                     await _logger.ErrorAsync($"GetStoreCategoriesAsync Exception: {error}");
