@@ -258,7 +258,7 @@ namespace MelveVo.Plugin.Misc.eBayConnector.Services
             return await _staticCacheManager.GetAsync(cacheKey, async () =>
             {
                 var settings = await _settingService.LoadSettingAsync<eBaySettings>(storeId);
-                var (response, error) = await eBayHelper.GetStoreRequestAsync(settings, 0, 0);
+                var (response, error) = await eBayHelper.GetStoreAsync(settings, 0, 0);
                 if (!string.IsNullOrWhiteSpace(error))
                 {
                     await _logger.ErrorAsync($"GetStoreCategoriesAsync Exception: {error}");
